@@ -1,0 +1,161 @@
+using System;
+using System.Diagnostics;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraCharts;
+using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+using System.Data.OleDb;
+using DevExpress.XtraBars;
+using System.Drawing.Imaging;
+
+namespace Reports
+{
+    public partial class MainForm : RibbonForm
+    {
+        private void HandleFormLoad2(object sender, EventArgs e)
+        {
+        }
+        private void OnChartPaint(object sender, PaintEventArgs e)
+        {
+        }
+        /// <summary>
+        /// Turning the switch on only enables the bound editors and Apply; the typed limits reach
+        /// the chart only when ApplyRanges runs.
+        /// </summary>
+        private void ToggleRangeInputs(object sender, EventArgs e)
+        {
+            if (OptionsToggle.IsOn)
+            {
+                OptionsWidthLabel.Enabled = true;
+                OptionsToggleLabel.Enabled = true;
+                OptionsWidthEdit.Enabled = true;
+                OptionsHeightEdit.Enabled = true;
+                OptionsPathLabel.Enabled = true;
+                OptionsHeightLabel.Enabled = true;
+                OptionsPathEdit.Enabled = true;
+                OptionsPrefixEdit.Enabled = true;
+                OptionsBrowseButton.Enabled = true;
+                IsInitialized = true;
+    
+                return;
+            }
+            // Turning the switch off disables the editors and returns both axes to automatic
+            // scaling, so typed limits stop applying without a separate step.
+            OptionsWidthLabel.Enabled = false;
+            OptionsToggleLabel.Enabled = false;
+            OptionsWidthEdit.Enabled = false;
+            OptionsHeightEdit.Enabled = false;
+            OptionsPathLabel.Enabled = false;
+            OptionsHeightLabel.Enabled = false;
+            OptionsPathEdit.Enabled = false;
+            OptionsPrefixEdit.Enabled = false;
+            OptionsBrowseButton.Enabled = false;
+            // The cast assumes the chart's diagram is an XYDiagram; any other diagram type throws
+            // InvalidCastException here.
+            XYDiagram xYDiagram = (XYDiagram)TrendChartPanel.Diagram;
+            xYDiagram.AxisX.VisualRange.Auto = true;
+            xYDiagram.AxisX.WholeRange.Auto = true;
+            xYDiagram.AxisY.VisualRange.Auto = true;
+            xYDiagram.AxisY.WholeRange.Auto = true;
+            // Side margins are turned back on because ApplyRanges switches them off for the Y
+            // axis.
+            xYDiagram.AxisY.VisualRange.AutoSideMargins = true;
+            xYDiagram.AxisY.WholeRange.AutoSideMargins = true;
+            IsInitialized = false;
+        }
+        /// <summary>
+        /// Any change to a bound editor re-enables Apply so the new value can be applied.
+        /// </summary>
+        private void EnableApplyOnEditChanged(object sender, EventArgs e)
+        {
+            OptionsBrowseButton.Enabled = true;
+        }
+        private void EnableApplyOnSwitch(object sender, EventArgs e)
+        {
+            OptionsBrowseButton.Enabled = true;
+        }
+        /// <summary>
+        /// Visual and whole ranges get the same bounds, so scrolling and zooming cannot leave the
+        /// typed limits.
+        /// </summary>
+        private void ApplyRanges(object sender, EventArgs e)
+        {
+            XYDiagram xYDiagram = (XYDiagram)TrendChartPanel.Diagram;
+            xYDiagram.AxisX.VisualRange.MinValue = Convert.ToDouble(OptionsWidthEdit.Text);
+            xYDiagram.AxisX.VisualRange.MaxValue = Convert.ToDouble(OptionsHeightEdit.Text);
+            xYDiagram.AxisX.WholeRange.MinValue = Convert.ToDouble(OptionsWidthEdit.Text);
+            xYDiagram.AxisX.WholeRange.MaxValue = Convert.ToDouble(OptionsHeightEdit.Text);
+            // Y margins are zeroed before the Y limits are set, so the axis ends exactly at the
+            // typed values (for example 0 to 100, not slightly wider).
+            xYDiagram.AxisY.VisualRange.AutoSideMargins = false;
+            xYDiagram.AxisY.VisualRange.EndSideMargin = 0.0;
+            xYDiagram.AxisY.VisualRange.SideMarginsValue = 0.0;
+            xYDiagram.AxisY.VisualRange.StartSideMargin = 0.0;
+            xYDiagram.AxisY.WholeRange.AutoSideMargins = false;
+            xYDiagram.AxisY.WholeRange.EndSideMargin = 0.0;
+            xYDiagram.AxisY.WholeRange.SideMarginsValue = 0.0;
+            xYDiagram.AxisY.WholeRange.StartSideMargin = 0.0;
+            xYDiagram.AxisY.VisualRange.MinValue = Convert.ToDouble(OptionsPathEdit.Text);
+            xYDiagram.AxisY.VisualRange.MaxValue = Convert.ToDouble(OptionsPrefixEdit.Text);
+            xYDiagram.AxisY.WholeRange.MinValue = Convert.ToDouble(OptionsPathEdit.Text);
+            xYDiagram.AxisY.WholeRange.MaxValue = Convert.ToDouble(OptionsPrefixEdit.Text);
+            IsInitialized = true;
+            // Refresh redraws the chart at once with the new ranges.
+            TrendChartPanel.Refresh();
+        }
+        private void HandleChartLoad(object sender, EventArgs e)
+        {
+        }
+        private void HandleFormShown(object sender, EventArgs e)
+        {
+        }
+
+        private void OpenFirstLink(object sender, EventArgs e)
+        {
+            OptionsHelpLink.LinkVisited = true;
+            Process process = Process.Start(StringTable.ReadString(6659));
+        }
+        private void OpenSecondLink(object sender, EventArgs e)
+        {
+            OptionsSiteLink.LinkVisited = true;
+            Process process = Process.Start(StringTable.ReadString(6722));
+        }
+
+        private void LoadAndPrintRecords(object sender, ItemClickEventArgs e)
+        {
+            // The using blocks close the reader, command and connection even when a cast or a read
+            // throws.
+            using (OleDbConnection connection = new OleDbConnection(StringTable.ReadString(6779)))
+            {
+                connection.Open();
+                using (OleDbCommand command = new OleDbCommand(StringTable.ReadString(6917), connection))
+                {
+                    using (OleDbDataReader reader = command.ExecuteReader())
+                    {
+                        while (reader.Read())
+                        {
+                            // These direct casts throw InvalidCastException when a column holds
+                            // DBNull or a different type.
+                            int num = (int)reader[StringTable.ReadString(6966)];
+                            string str = (string)reader[StringTable.ReadString(6971)];
+                            int num2 = (int)reader[StringTable.ReadString(6980)];
+                            Console.WriteLine(StringTable.ReadString(6987), (object)num, (object)str, (object)num2);
+                        }
+                    }
+                }
+                connection.Close();
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (Components != null))
+            {
+                Components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

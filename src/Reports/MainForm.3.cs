@@ -1,0 +1,619 @@
+using System;
+
+namespace Reports
+{
+    public partial class MainForm : DevExpress.XtraBars.Ribbon.RibbonForm
+    {
+        /// <summary>
+        /// Loads a tab-separated log file picked by the user. The header lines are read by fixed
+        /// line number (0, 1, 2, 7, 21, 36), and every line from 37 on is a record. Any exception
+        /// while reading aborts with a single "invalid file" message, so the state built up so far
+        /// stays as it is.
+        /// </summary>
+        private void HandleOpenFileClick(object sender,
+                             DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            // The dialog is not disposed here; RestoreDirectory puts the working directory back
+            // after it closes.
+            System.Windows.Forms.OpenFileDialog openDialog = new System.Windows.Forms.OpenFileDialog();
+            openDialog.Filter = "Binary Files (*.log|*.*";
+            openDialog.FilterIndex = 1;
+            openDialog.RestoreDirectory = true;
+            if (openDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            {
+                try
+                {
+                    // A non-empty file name box means a file was loaded before. The form is reset
+                    // so the old rows, combo items and parent rows do not mix with the new file.
+                    if (FilterEdit.Text.Length > 0)
+                    {
+                        ResetForm(0);
+                    }
+                    InfoScrollBar.Enabled = true;
+                    // The reader is only disposed at the end of the try block, so an exception or
+                    // an early return leaves the file open.
+                    System.IO.StreamReader reader = new System.IO.StreamReader(openDialog.FileName);
+                    ExportFile = new System.IO.FileInfo(openDialog.FileName);
+                    ExportFolder = ExportFile.Directory;
+                    SearchEdit.Text = ExportFile.DirectoryName;
+                    FilterEdit.Text = ExportFile.Name;
+                    ExportFileName = ExportFile.Name;
+                    QuantityLabel.Visible = true;
+                    // The progress maximum is the byte length cast to int, so files larger than
+                    // int.MaxValue bytes would overflow the range.
+                    long streamLength = reader.BaseStream.Length;
+                    LoadProgress.Properties.Step = 1;
+                    LoadProgress.Properties.PercentView = true;
+                    LoadProgress.Properties.Maximum = (int)streamLength;
+                    LoadProgress.Properties.Minimum = 0;
+                    this.Text = "                          2.0 - " + ExportFile.Name;
+                    ApplyButton.Enabled = true;
+                    string line;
+                    // Every split in this method uses a single tab as the field separator.
+                    char[] charArray = "\t".ToCharArray();
+                    PagesGrid.DataSource = PageTable;
+                    SummaryGrid.DataSource = detailTable;
+                    int pageIndex = 0, detailIndex = 0, itemNumber = 0;
+                    RowIndex = 0;
+                    // RowIndex counts physical lines from zero, and each header branch depends on
+                    // that count. Removing or adding a line before the header changes which branch
+                    // handles each line.
+                    while ((line = reader.ReadLine()) != null)
+                    {
+                        if (RowIndex == 0)
+                        {
+                            // Get the Header row
+                            string capturedDate = line.Split(charArray)[5].Substring(0, 8);
+                            // en-GB is fixed so the parse does not depend on the machine's
+                            // culture. Culture is kept in a field for use elsewhere.
+                            Culture = new System.Globalization.CultureInfo("en-GB");
+                            // The sixth tab field of line 0 must start with an eight-digit
+                            // yyyyMMdd date. For example "20230415..." parses to 15 April 2023,
+                            // and the "y" format shows it as a year-month string.
+                            DateTime mydt = DateTime.ParseExact(capturedDate, "yyyyMMdd", Culture);
+                            TaxEdit.Text = mydt.ToString("y");
+                        }
+                        else if (RowIndex == 1)
+                        {
+                            string[] fields = line.Split(charArray);
+                            string firstField = fields[0];
+                            // Drops the last character of the first field. This text is
+                            // overwritten later by the port count from line 2.
+                            TotalEdit.Text = fields[0].Remove(firstField.Length - 1, 1);
+                        }
+                        else if (RowIndex == 2)
+                        {
+                            // Line 2 holds the port settings. Field 0 is a base value, fields 1 to
+                            // 14 map to the controls txtFW1 to txtFW14, and named tags such as
+                            // "CFACTOR=" are located by their position.
+                            string[] fields = line.Split(charArray,
+                                StringSplitOptions.RemoveEmptyEntries);
+                            int portCount = 0;
+                            string[] textEditNames = new string[] { "txtFW1", "txtFW2", "txtFW3", "txtFW4", "txtFW5", "txtFW6", "txtFW7","txtFW8","txtFW9","txtFW10","txtFW11", "txtFW12", "txtFW13","txtFW14" };
+                            string[] labelNames = new string[] { "lblFW1", "lblFW2", "lblFW3", "lblFW4", "lblFW5", "lblFW6", "lblFW7","lblFW8","lblFW9","lblFW10","lblFW11", "lblFW12", "lblFW13","lblFW14" };
+                            string[] checkEditNames = new string[] { "cbFW1", "cbFW2", "cbFW3", "cbFW4", "cbFW5", "cbFW6", "cbFW7","cbFW8","cbFW9","cbFW10","cbFW11","cbFW12", "cbFW13","cbFW14" };
+                            for (int index = 0; index < fields.Length; index++)
+                            {
+                                // A field starting with a letter is treated as a label rather than
+                                // a number, and its controls at index-1 are hidden. At index 0
+                                // that would read textEditNames[-1], so field 0 must begin with a
+                                // number.
+                                if (System.Text.RegularExpressions.Regex.IsMatch(fields[index], @"^[a-zA-Z]", System.Text.RegularExpressions.RegexOptions.None))
+                                {
+                                    // Only indexes 1 to 14 have controls, so letter fields beyond
+                                    // 14 are ignored.
+                                    if (index < 15)
+                                    {
+                                        (FindControlByName(textEditNames[index - 1]) as DevExpress.XtraEditors.TextEdit).Visible = false;
+                                        (FindControlByName(labelNames[index - 1]) as DevExpress.XtraEditors.LabelControl).Visible = false;
+                                        (FindControlByName(checkEditNames[index - 1]) as DevExpress.XtraEditors.CheckEdit).Visible = false;
+                                    }
+                                }
+                                else
+                                {
+                                    // Takes the first signed decimal in the field. For example
+                                    // "P1=12.5" gives "12.5", and a field with no digits gives "".
+                                    firstNames[index] = System.Text.RegularExpressions.Regex.Match(fields[index], @"[+-]?([0-9]*[.])?[0-9]+").Value;
+                                    // Index 0 has no control. Its value is the base number that is
+                                    // copied to DiscountEdit and later used in the flow
+                                    // calculation.
+                                    if (index > 0)
+                                    {
+                                        (FindControlByName(textEditNames[index - 1]) as DevExpress.XtraEditors.TextEdit).Text = firstNames[index];
+                                        // Each numeric field after the first counts as a port.
+                                        // That count later decides how many Asc columns are filled
+                                        // and shown.
+                                        portCount++;
+                                        (FindControlByName(labelNames[index - 1]) as DevExpress.XtraEditors.LabelControl).Visible = true;
+                                        (FindControlByName(checkEditNames[index - 1]) as DevExpress.XtraEditors.CheckEdit).Visible = true;
+                                    }
+                                }
+                            }
+                            // Hides the controls for port slots the file does not use. For
+                            // example, with 8 fields, slots 8 to 14 are hidden.
+                            if (fields.Length < 15)
+                            {
+                                for (int index = fields.Length; index < 15; index++)
+                                {
+                                    (FindControlByName(textEditNames[index - 1]) as DevExpress.XtraEditors.TextEdit).Visible = false;
+                                    (FindControlByName(labelNames[index - 1]) as DevExpress.XtraEditors.LabelControl).Visible = false;
+                                    (FindControlByName(checkEditNames[index - 1]) as DevExpress.XtraEditors.CheckEdit).Visible = false;
+                                }
+                            }
+                            // Replaces the line 1 value. Later code uses Convert.ToInt16 on this
+                            // text to choose how many Asc columns to fill.
+                            TotalEdit.Text = System.Convert.ToString(portCount);
+                            DiscountEdit.Text = firstNames[0];
+                            // Searches firstNames for exact tag strings. Their positions are
+                            // stored in PageCount, ItemsPerPage and StartRow for use elsewhere. A
+                            // missing tag shows a message and returns before any records load.
+                            PageCount = System.Array.IndexOf<string>(firstNames, "CFACTOR=");
+                            if (PageCount == -1)
+                            {
+                                System.Windows.Forms.MessageBox.Show("Missing CFACTOR= in file", "Lorratra",
+                                 System.Windows.Forms.MessageBoxButtons.OK,
+                                 System.Windows.Forms.MessageBoxIcon.Asterisk);
+                                // This return leaves the open reader and the half-set form in
+                                // place, and skips the map and chart refresh at the end.
+                                return;
+                            }
+
+                            ItemsPerPage = System.Array.IndexOf<string>(firstNames, "FLOWCOR=");
+                            if (ItemsPerPage == -1)
+                            {
+                                System.Windows.Forms.MessageBox.Show("Missing FLOWCOR= in file", "Lorratra",
+                                 System.Windows.Forms.MessageBoxButtons.OK,
+                                 System.Windows.Forms.MessageBoxIcon.Asterisk);
+                                return;
+                            }
+
+                            StartRow = System.Array.IndexOf<string>(firstNames, "PULSE/L");
+                            if (StartRow == -1)
+                            {
+                                // Falls back to the cubic-feet tag and sets the unit combo to
+                                // index 1. The combo is switched before the fallback is checked,
+                                // so it stays switched even when both tags are missing.
+                                StartRow = System.Array.IndexOf<string>(firstNames, "PULSE/FT3=");
+                                TableGroupCombo.SelectedIndex = 1;
+                                if (StartRow == -1)
+                                {
+                                    System.Windows.Forms.MessageBox.Show("Missing EITHER PULSE/L= or PULSE/FT3= in file", "Lorratra",
+                                     System.Windows.Forms.MessageBoxButtons.OK,
+                                     System.Windows.Forms.MessageBoxIcon.Asterisk);
+                                    return;
+                                }
+                            }
+                        }
+                        else if (RowIndex == 7)
+                        {
+                            // Fixed-width slices of line 7, at columns 16, 24 and 40, each 8
+                            // characters wide. A shorter line throws and aborts the whole load.
+                            UnitPriceEdit.Text = line.Substring(16, 8);
+                            ShippingEdit.Text = line.Substring(24, 8);
+                            InfoFieldSevenEdit.Text = line.Substring(40, 8);
+                        }
+                        else if (RowIndex == 21)
+                        {
+                            // Splitting on an empty pattern gives one element per character plus
+                            // empty ends, so flags[1] is the first character. Each flag is
+                            // therefore a single digit in its column.
+                            string[] flags = System.Text.RegularExpressions.Regex.Split(line, "");
+                            if (System.Convert.ToInt32(flags[1]) == 0)
+                            {
+                                ThemeCombo.SelectedIndex = 0;
+                            }
+                            else
+                            {
+                                ThemeCombo.SelectedIndex = 1;
+                            }
+                            if (System.Convert.ToInt32(flags[2]) == 0)
+                            {
+                                LayerCombo.SelectedIndex = 0;
+                            }
+                            else
+                            {
+                                LayerCombo.SelectedIndex = 1;
+                            }
+                            // Only the value 2 selects zoom index 0; every other digit selects
+                            // index 1.
+                            if (System.Convert.ToInt32(flags[6]) == 2)
+                            {
+                                ZoomCombo.SelectedIndex = 0;
+                            }
+                            else if (System.Convert.ToInt32(flags[6]) == 3)
+                            {
+                                ZoomCombo.SelectedIndex = 1;
+                            }
+                            else if (System.Convert.ToInt32(flags[6]) == 5)
+                            {
+                                ZoomCombo.SelectedIndex = 1;
+                            }
+                            else if (System.Convert.ToInt32(flags[6]) == 6)
+                            {
+                                ZoomCombo.SelectedIndex = 1;
+                            }
+                            else 
+                            {
+                                ZoomCombo.SelectedIndex = 1;
+                            }
+                            if (System.Convert.ToInt32(flags[10]) == 0)
+                            {
+                                InfoFieldThreeCombo.SelectedIndex = 0;
+                            }
+                            else
+                            {
+                                InfoFieldThreeCombo.SelectedIndex = 1;
+                            }
+                            if (System.Convert.ToInt32(flags[11]) == 0)
+                            {
+                                InfoFieldTwoCombo.SelectedIndex = 0;
+                            }
+                            else
+                            {
+                                InfoFieldTwoCombo.SelectedIndex = 1;
+                            }
+                            if (System.Convert.ToInt32(flags[12]) == 0)
+                            {
+                                InfoFieldOneCombo.SelectedIndex = 0;
+                            }
+                            else
+                            {
+                                InfoFieldOneCombo.SelectedIndex = 1;
+                            }
+
+                        }
+                        else if (RowIndex == 36)
+                        {
+                            // Line 36 without its first character goes to FolderEdit.
+                            FolderEdit.Text = line.Remove(0, 1);
+                        }
+                        else if (RowIndex >= 37)
+                        {
+                            // Record lines start at 37. "PP:" starts a position group, "DD:" adds
+                            // the position detail, "JJ:" adds the satellite list, and any other
+                            // line is a port reading belonging to the current group.
+                            string[] fields = line.Split(charArray,
+                                StringSplitOptions.RemoveEmptyEntries);
+                            
+                            if (fields[0].StartsWith("PP:"))
+                            { 
+                                // PageNumber 1 marks that "PP:" lines are present. The "DD:"
+                                // handling and the map plotting at the end both depend on this
+                                // value.
+                                PageNumber = 1;
+                                // Groups are numbered from 1, and row pageIndex-1 in PageTable is
+                                // the current group.
+                                pageIndex = PageTable.Rows.Count + 1;
+                                itemNumber = 1;
+                                System.Data.DataRow newRow;
+                                newRow = PageTable.NewRow();
+                                newRow["WiFi"] = pageIndex;
+                                newRow["No"] = pageIndex;
+                                PageTable.Rows.Add(newRow);
+                                InfoRegionCombo.Properties.Items.Add(pageIndex);
+                                parentRows.Add(System.Convert.ToInt16(pageIndex));
+                                // Fixed-width columns for longitude (8,11), latitude (19,12), date
+                                // (31,6), site (37,3) and route (40,4). They are stored as text
+                                // and converted when the map is centred.
+                                PageTable.Rows[pageIndex - 1]["Longitude"] = line.Substring(8, 11);
+                                PageTable.Rows[pageIndex - 1]["Latitude"] = line.Substring(19, 12);
+                                PageTable.Rows[pageIndex - 1]["Date"] = line.Substring(31, 6);
+                                PageTable.Rows[pageIndex - 1]["Site"] = line.Substring(37, 3);
+                                PageTable.Rows[pageIndex - 1]["Route"] = line.Substring(40, 4);
+                            }
+                            else if (fields[0].StartsWith("DD:"))
+                            {
+                                // When the file has "PP:" lines, "DD:" fills in the group that
+                                // "PP:" opened. Otherwise each "DD:" opens a new group.
+                                if (PageNumber == 1)
+                                {
+                                    PageTable.Rows[pageIndex - 1]["Position"] = Convert.ToDouble(line.Substring(1, 8));
+                                    PageTable.Rows[pageIndex - 1]["WAAS"] = line.Substring(9, 4);
+                                }
+                                else
+                                {
+                                    pageIndex = PageTable.Rows.Count + 1;
+                                    itemNumber = 1;
+                                    System.Data.DataRow newRow;
+                                    newRow = PageTable.NewRow();
+                                    newRow["WiFi"] = pageIndex;
+                                    newRow["No"] = pageIndex;
+                                    PageTable.Rows.Add(newRow);
+                                    InfoRegionCombo.Properties.Items.Add(pageIndex);
+                                    parentRows.Add(System.Convert.ToInt16(pageIndex));
+                                    PageTable.Rows[pageIndex - 1]["Position"] = Convert.ToDouble(line.Substring(1, 8));
+                                    PageTable.Rows[pageIndex - 1]["WAAS"] = line.Substring(9, 4);
+                                }
+
+                                // A field made only of spaces is stored as DBNull rather than
+                                // parsed. Any other text must parse as a double, or the load
+                                // fails.
+                                if (line.Substring(13, 5) == "     ")
+                                {
+                                    PageTable.Rows[pageIndex - 1]["Altitude"] = DBNull.Value;
+                                }
+                                else
+                                {
+                                    string altitudeText = line.Substring(13, 5);
+                                    PageTable.Rows[pageIndex - 1]["Altitude"] = Convert.ToDouble(altitudeText);
+                                }
+                                if (line.Substring(20, 3) == "   ")
+                                {
+                                    PageTable.Rows[pageIndex - 1]["Speed"] = DBNull.Value;
+                                }
+                                else
+                                {
+                                    PageTable.Rows[pageIndex - 1]["Speed"] = Convert.ToDouble(line.Substring(20, 3));
+                                }
+                                if (line.Substring(23, 3) == "   ")
+                                {
+                                    PageTable.Rows[pageIndex - 1]["Heading"] = DBNull.Value;
+                                }
+                                else
+                                {
+                                    PageTable.Rows[pageIndex - 1]["Heading"] = Convert.ToDouble(line.Substring(23, 3));
+                                }
+                                if (line.Substring(28, 4) == "    ")
+                                {
+                                    PageTable.Rows[pageIndex - 1]["Visibility"] = DBNull.Value;
+                                }
+                                else
+                                {
+                                    PageTable.Rows[pageIndex - 1]["Visibility"] = line.Substring(28, 4);
+                                }
+                            }
+                            else if (fields[0].StartsWith("JJ:"))
+                            {
+                                // TrimStart takes a set of characters, not a prefix. It removes
+                                // any leading 'J' and ':' characters, not only the "JJ:" prefix.
+                                PageTable.Rows[pageIndex - 1]["SVs"] = line.TrimStart("JJ:".ToCharArray());
+
+                            }
+                            else
+                            {
+                                System.Data.DataRow newRow;
+                                newRow = detailTable.NewRow();
+                                // Each reading row gets a running index across the whole file, the
+                                // position within its group starting at 1, and the group number,
+                                // which links it to PageTable.
+                                newRow["No"] = detailIndex;
+                                newRow["ItemNo"] = itemNumber;
+                                newRow["WiFi"] = pageIndex;
+                                detailTable.Rows.Add(newRow);
+
+                                detailTable.Rows[detailIndex]["TimeStr"] = line.Substring(0, 6);
+                                // Flow calculation. The first 6 characters are a reading and the
+                                // base value is divided by 1000 to give r, with area = pi*r^2. For
+                                // example, base 50 gives r 0.05, area about 0.007854, and a
+                                // reading of 100 gives Calc_flow 0.79.
+                                MinLongitude = System.Convert.ToDouble(line.Substring(0, 6));
+                                MinLatitude = System.Convert.ToDouble(DiscountEdit.Text) / 1000;
+                                MaxLatitude = 3.141592653589793 * (MinLatitude * MinLatitude);
+                                CenterLatitude = MinLongitude * MaxLatitude;
+                                detailTable.Rows[detailIndex]["Calc_flow"] = System.Math.Round(CenterLatitude, 2);
+                                // Orifice calc
+                                ZoomFactor = System.Convert.ToDouble(ChartSeriesEdit.Text);
+                                // Orifice flow uses the ratio from ChartSeriesEdit as b:
+                                // 2*(1-b^2)*r*reading/second field*1000, rounded to a whole
+                                // number. A second field of zero gives infinity, since this is
+                                // double division.
+                                CenterLongitude = System.Convert.ToDouble(line.Substring(6, 6));
+                                MaxLongitude = 2 * (1 - ZoomFactor * ZoomFactor) * MinLatitude * MinLongitude / CenterLongitude * 1000;
+                                detailTable.Rows[detailIndex]["Calc_flow_Orifice"] = System.Math.Round(MaxLongitude, 0);
+                                // Port columns are 6 characters wide and start at column 6, so Asc
+                                // n is read from 6*n. Only port counts 6 to 10 are filled; any
+                                // other count leaves all Asc columns empty.
+                                if (System.Convert.ToInt16(TotalEdit.Text) == 6)
+                                {
+                                    detailTable.Rows[detailIndex]["Asc1"] = line.Substring(6, 6);
+                                    detailTable.Rows[detailIndex]["Asc2"] = line.Substring(12, 6);
+                                    detailTable.Rows[detailIndex]["Asc3"] = line.Substring(18, 6);
+                                    detailTable.Rows[detailIndex]["Asc4"] = line.Substring(24, 6);
+                                    detailTable.Rows[detailIndex]["Asc5"] = line.Substring(30, 6);
+                                    detailTable.Rows[detailIndex]["Asc6"] = line.Substring(36, 6);
+                                }
+                                else if (System.Convert.ToInt16(TotalEdit.Text) == 7)
+                                {
+                                    detailTable.Rows[detailIndex]["Asc1"] = line.Substring(6, 6);
+                                    detailTable.Rows[detailIndex]["Asc2"] = line.Substring(12, 6);
+                                    detailTable.Rows[detailIndex]["Asc3"] = line.Substring(18, 6);
+                                    detailTable.Rows[detailIndex]["Asc4"] = line.Substring(24, 6);
+                                    detailTable.Rows[detailIndex]["Asc5"] = line.Substring(30, 6);
+                                    detailTable.Rows[detailIndex]["Asc6"] = line.Substring(36, 6);
+                                    detailTable.Rows[detailIndex]["Asc7"] = line.Substring(42, 6);
+                                }
+                                else if (System.Convert.ToInt16(TotalEdit.Text) == 8)
+                                {
+                                    detailTable.Rows[detailIndex]["Asc1"] = line.Substring(6, 6);
+                                    detailTable.Rows[detailIndex]["Asc2"] = line.Substring(12, 6);
+                                    detailTable.Rows[detailIndex]["Asc3"] = line.Substring(18, 6);
+                                    detailTable.Rows[detailIndex]["Asc4"] = line.Substring(24, 6);
+                                    detailTable.Rows[detailIndex]["Asc5"] = line.Substring(30, 6);
+                                    detailTable.Rows[detailIndex]["Asc6"] = line.Substring(36, 6);
+                                    detailTable.Rows[detailIndex]["Asc7"] = line.Substring(42, 6);
+                                    detailTable.Rows[detailIndex]["Asc8"] = line.Substring(48, 6);
+                                }
+                                else if (System.Convert.ToInt16(TotalEdit.Text) == 9)
+                                {
+                                    detailTable.Rows[detailIndex]["Asc1"] = line.Substring(6, 6);
+                                    detailTable.Rows[detailIndex]["Asc2"] = line.Substring(12, 6);
+                                    detailTable.Rows[detailIndex]["Asc3"] = line.Substring(18, 6);
+                                    detailTable.Rows[detailIndex]["Asc4"] = line.Substring(24, 6);
+                                    detailTable.Rows[detailIndex]["Asc5"] = line.Substring(30, 6);
+                                    detailTable.Rows[detailIndex]["Asc6"] = line.Substring(36, 6);
+                                    detailTable.Rows[detailIndex]["Asc7"] = line.Substring(42, 6);
+                                    detailTable.Rows[detailIndex]["Asc8"] = line.Substring(48, 6);
+                                    detailTable.Rows[detailIndex]["Asc9"] = line.Substring(54, 6);
+                                }
+                                else if (System.Convert.ToInt16(TotalEdit.Text) == 10)
+                                {
+                                    detailTable.Rows[detailIndex]["Asc1"] = line.Substring(6, 6);
+                                    detailTable.Rows[detailIndex]["Asc2"] = line.Substring(12, 6);
+                                    detailTable.Rows[detailIndex]["Asc3"] = line.Substring(18, 6);
+                                    detailTable.Rows[detailIndex]["Asc4"] = line.Substring(24, 6);
+                                    detailTable.Rows[detailIndex]["Asc5"] = line.Substring(30, 6);
+                                    detailTable.Rows[detailIndex]["Asc6"] = line.Substring(36, 6);
+                                    detailTable.Rows[detailIndex]["Asc7"] = line.Substring(42, 6);
+                                    detailTable.Rows[detailIndex]["Asc8"] = line.Substring(48, 6);
+                                    detailTable.Rows[detailIndex]["Asc9"] = line.Substring(54, 6);
+                                    detailTable.Rows[detailIndex]["Asc10"] = line.Substring(60, 6);
+                                }
+                                detailIndex++;
+                                itemNumber++;
+                            }
+                        }
+
+                        // The progress bar is incremented by the absolute stream position, not by
+                        // the change since the last line. The reader also buffers ahead, so the
+                        // position runs ahead of the lines parsed.
+                        RowIndex = RowIndex + 1;
+                        int position = (int)reader.BaseStream.Position;
+                        LoadProgress.Increment(position);
+                        LoadProgress.Update();
+                    }
+                    QuantityLabel.Text = "RECORDS READ NOW IN MEMORY, PRESS ANALYSE BUTTON";
+                    // Counts come from the dataset tables "ASFILE" and "LOGFILE". This assumes
+                    // detailTable and PageTable are those tables inside dataSet, linked by
+                    // FK_ASFILE_LOGFILE.
+                    int recordCount = dataSet.Tables["ASFILE"].Rows.Count;
+                    InfoScrollBar.Value = 0;
+                    // An empty file gives a maximum of -1.
+                    InfoScrollBar.Maximum = recordCount - 1;
+                    InfoNoteEdit.Text = recordCount.ToString();
+
+                    // Only the children of the first group fill the item combos, so their item
+                    // numbers describe group 1.
+                    CurrentRow = dataSet.Tables["LOGFILE"].Rows[0];
+                    LocationRelation = dataSet.Relations["FK_ASFILE_LOGFILE"];
+                    SelectedRows = CurrentRow.GetChildRows(LocationRelation);
+
+                    foreach (System.Data.DataRow childRow in SelectedRows)
+                    {
+                        InfoTypeCombo.Properties.Items.Add(childRow["ItemNo"]);
+                        TableSortCombo.Properties.Items.Add(childRow["ItemNo"]);
+                    }
+                    // The handlers are detached so setting the selected indexes below does not
+                    // fire HandleSelectionChanged before the load finishes. They are attached
+                    // again near the end of the method, and an early return before that leaves
+                    // them detached.
+                    InfoRegionCombo.SelectedIndexChanged -= new System.EventHandler(HandleSelectionChanged);
+                    InfoTypeCombo.SelectedIndexChanged -= new System.EventHandler(HandleSelectionChanged);
+                    InfoRegionCombo.SelectedIndex = 0;
+                    // No readings under the first group is taken to mean an unsupported file
+                    // format.
+                    if (InfoTypeCombo.Properties.Items.Count == 0)
+                    {
+                        System.Windows.Forms.MessageBox.Show("This version of the Analyser is not compatible with this log file (FWDG003), donload the latest version to read this file.", "Lorratra",
+                         System.Windows.Forms.MessageBoxButtons.OK,
+                         System.Windows.Forms.MessageBoxIcon.Asterisk);
+                        InfoRegionCombo.SelectedIndex = 1;
+                    }
+                    else
+                    {
+                        InfoTypeCombo.SelectedIndex = 0;
+                        // EndRow is the number of readings in group 1. The charts below are drawn
+                        // for the last of them, at EndRow-1.
+                        EndRow = TableSortCombo.Properties.Items.Count;
+                        TableSortCombo.SelectedIndex = EndRow - 1;
+                    }
+                    PagesGrid.AutoResizeColumns(System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells);
+                    SummaryGrid.AutoResizeColumns(System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells);
+                    // Hides the Asc columns beyond the port count. For 10 ports, Asc11 to Asc14
+                    // stay visible.
+                    if (System.Convert.ToInt16(TotalEdit.Text) == 6)
+                    {
+                        SummaryGrid.Columns["Asc7"].Visible = false;
+                        SummaryGrid.Columns["Asc8"].Visible = false;
+                        SummaryGrid.Columns["Asc9"].Visible = false;
+                        SummaryGrid.Columns["Asc10"].Visible = false;
+                        SummaryGrid.Columns["Asc11"].Visible = false;
+                        SummaryGrid.Columns["Asc12"].Visible = false;
+                        SummaryGrid.Columns["Asc13"].Visible = false;
+                        SummaryGrid.Columns["Asc14"].Visible = false;
+
+                    }
+                    else if (System.Convert.ToInt16(TotalEdit.Text) == 7)
+                    {
+                        SummaryGrid.Columns["Asc8"].Visible = false;
+                        SummaryGrid.Columns["Asc9"].Visible = false;
+                        SummaryGrid.Columns["Asc10"].Visible = false;
+                        SummaryGrid.Columns["Asc11"].Visible = false;
+                        SummaryGrid.Columns["Asc12"].Visible = false;
+                        SummaryGrid.Columns["Asc13"].Visible = false;
+                        SummaryGrid.Columns["Asc14"].Visible = false;
+                    }
+                    else if (System.Convert.ToInt16(TotalEdit.Text) == 8)
+                    {
+                        SummaryGrid.Columns["Asc9"].Visible = false;
+                        SummaryGrid.Columns["Asc10"].Visible = false;
+                        SummaryGrid.Columns["Asc11"].Visible = false;
+                        SummaryGrid.Columns["Asc12"].Visible = false;
+                        SummaryGrid.Columns["Asc13"].Visible = false;
+                        SummaryGrid.Columns["Asc14"].Visible = false;
+
+                    }
+                    else if (System.Convert.ToInt16(TotalEdit.Text) == 9)
+                    {
+                        SummaryGrid.Columns["Asc10"].Visible = false;
+                        SummaryGrid.Columns["Asc11"].Visible = false;
+                        SummaryGrid.Columns["Asc12"].Visible = false;
+                        SummaryGrid.Columns["Asc13"].Visible = false;
+                        SummaryGrid.Columns["Asc14"].Visible = false;
+                    }
+
+                    DockingManager.DockController.Activate(TrendDock);
+
+                    SummaryGrid.Columns["Weights"].Visible = false;
+                    SummaryGrid.Columns["SVs"].Visible = false;
+                    TableExportButton.Enabled = true;
+                    reader.Dispose();
+                }
+                catch
+                {
+                    System.Windows.Forms.MessageBox.Show(openDialog.FileName + ", may be an invalid file...", "Lorratra",
+                    System.Windows.Forms.MessageBoxButtons.OK,
+                    System.Windows.Forms.MessageBoxIcon.Stop);
+                    return;
+                }
+
+            }
+            else
+            {
+                return;
+            }
+            // The code from here on runs only after a successful load; every failure path returns
+            // before reaching it.
+            ColumnIndex = 0;
+            ShowRecordDetails(0, 0);
+            GrandTotalEdit.Text = Convert.ToString(parentRows.Count);
+            QuantityEdit.Text = Convert.ToString(detailTable.Rows.Count);
+            InfoRegionCombo.SelectedIndexChanged += new System.EventHandler(HandleSelectionChanged);
+            InfoTypeCombo.SelectedIndexChanged += new System.EventHandler(HandleSelectionChanged);
+            // The map is drawn only when "PP:" lines gave coordinates. It centres on the middle
+            // group, for example group index 5 of 10.
+            if (PageNumber == 1)
+            {
+                DevExpress.XtraMap.MapItemStorage storage;
+                storage = new DevExpress.XtraMap.MapItemStorage();
+                DevExpress.XtraMap.MapItem[] callouts;
+                callouts = CreateCallouts();
+
+                storage.Items.AddRange(callouts);
+                VectorLayer.Data = storage;
+                MapControl.ZoomLevel = 19;
+                MapControl.CenterPoint = new DevExpress.XtraMap.GeoPoint(System.Convert.ToDouble(PageTable.Rows[parentRows.Count / 2]["Longitude"]), System.Convert.ToDouble(PageTable.Rows[parentRows.Count / 2]["Latitude"]));
+            }
+
+            // Fetches the first group's readings again to feed the summary and trend charts.
+            CurrentRow = dataSet.Tables["LOGFILE"].Rows[0];
+            LocationRelation = dataSet.Relations["FK_ASFILE_LOGFILE"];
+            SelectedRows = CurrentRow.GetChildRows(LocationRelation);
+
+            FillSummarySeries(SelectedRows, dataSet);
+            FillColumnChart(SelectedRows, 1);
+            PopulateChartSeries(EndRow - 1);
+            RefreshSeriesCharts(EndRow - 1);
+            ProgressValue = 1;
+        }
+    }
+}

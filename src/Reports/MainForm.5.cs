@@ -1,0 +1,279 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraCharts;
+using DevExpress.XtraEditors;
+
+namespace Reports
+{
+    public partial class MainForm : DevExpress.XtraBars.Ribbon.RibbonForm
+    {
+        private void HandleSelectionChanged(object sender, EventArgs e)
+        {
+            string monthText;
+            string dayText;
+            if (sender == InfoScrollBar)
+            {
+                // The combos are detached while they are set from the scroll position, so their
+                // own SelectedIndexChanged does not re-enter this handler; they are reattached
+                // before leaving this branch.
+                InfoRegionCombo.SelectedIndexChanged -= new System.EventHandler(HandleSelectionChanged);
+                InfoTypeCombo.SelectedIndexChanged -= new System.EventHandler(HandleSelectionChanged);
+                int rowIndex = InfoScrollBar.Value;
+                InfoLinkEdit.Text = (rowIndex + 1).ToString();
+                var detailRow = detailTable.Rows[rowIndex];
+                monthText = detailRow["PrefixMonth"].ToString();
+                dayText = detailRow["Day"].ToString();
+                string itemsInOrder = detailRow["ItemsInOrder"].ToString();
+                // The day list and the summary series are rebuilt only when the record belongs to
+                // a different month than last time; ColumnIndex holds the one-based month shown.
+                if (Convert.ToInt16(monthText) != ColumnIndex)
+                {
+                    CurrentRow = dataSet.Tables["SelectedOrder"].Rows[Convert.ToInt16(monthText) - 1];
+                    LocationRelation = dataSet.Relations["SelectedOrder_Day"];
+                    SelectedRows = CurrentRow.GetChildRows(LocationRelation);
+                    InfoTypeCombo.Properties.Items.Clear();
+                    foreach (var childRow in SelectedRows)
+                    {
+                        InfoTypeCombo.Properties.Items.Add(childRow["Day"]);
+                    }
+                    FillSummarySeries(SelectedRows, dataSet);
+                }
+                // Month text is one-based while the combo index is zero-based.
+                InfoRegionCombo.SelectedIndex = Convert.ToInt16(monthText) - 1;
+                int dayIndex = 0;
+                // If the day is not in the list, the first day stays selected.
+                for (int i = 0; i < InfoTypeCombo.Properties.Items.Count; i++)
+                {
+                    if (InfoTypeCombo.Properties.Items[i].ToString() == dayText)
+                    {
+                        dayIndex = i;
+                    }
+                }
+                InfoTypeCombo.SelectedIndex = Convert.ToInt16(dayIndex);
+                ShowRecordDetails(Convert.ToInt16(monthText) - 1, rowIndex);
+                FillColumnChart(SelectedRows, Convert.ToInt32(dayText));
+                RefreshSeriesCharts(EndRow - 1);
+                InfoRegionCombo.SelectedIndexChanged += new System.EventHandler(HandleSelectionChanged);
+                InfoTypeCombo.SelectedIndexChanged += new System.EventHandler(HandleSelectionChanged);
+                // Stored last so the next scroll can compare against the month just shown.
+                ColumnIndex = Convert.ToInt16(monthText);
+            }
+            else if (sender == InfoRegionCombo)
+            {
+                int monthIndex = InfoRegionCombo.SelectedIndex;
+                CurrentRow = PageTable.Rows[monthIndex];
+                SelectedRows = CurrentRow.GetChildRows(LocationRelation);
+                InfoTypeCombo.Properties.Items.Clear();
+                foreach (var childRow in SelectedRows)
+                {
+                    // Only the first day of the month moves the scroll bar and the detail view;
+                    // the scroll bar handler is detached first so this does not recurse.
+                    if (InfoTypeCombo.Properties.Items.Count == 0)
+                    {
+                        int firstItem = Convert.ToInt16(childRow["ItemsInOrder"]);
+                        InfoScrollBar.ValueChanged -= new
+                        System.EventHandler(HandleSelectionChanged);
+                        InfoScrollBar.Value = Convert.ToInt16(childRow["ItemsInOrder"]) + 1;
+                        InfoLinkEdit.Text = (Convert.ToInt16(childRow["ItemsInOrder"]) + 1).ToString();
+                        ShowRecordDetails(monthIndex, firstItem);
+                    }
+                    int addedIndex = InfoTypeCombo.Properties.Items.Add(childRow["Day"]);
+                    InfoTypeCombo.SelectedIndex = 0;
+                }
+                // A month without days shows a message and advances to the next month, which
+                // raises this handler again for that month.
+                if (InfoTypeCombo.Properties.Items.Count == 0)
+                {
+                    DialogResult result = MessageBox.Show($"No data", $"Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    int currentIndex = InfoRegionCombo.SelectedIndex;
+                    InfoRegionCombo.SelectedIndex = currentIndex + 1;
+                }
+                else
+                {
+                    InfoTypeCombo.SelectedIndex = 0;
+                }
+                FillColumnChart(SelectedRows, InfoTypeCombo.SelectedIndex + 1);
+                FillSummarySeries(SelectedRows, dataSet);
+                RefreshSeriesCharts(EndRow - 1);
+                // Reattaches the scroll bar handler detached inside the loop; when the month has
+                // no days it was never detached, so it ends up attached twice.
+                InfoScrollBar.ValueChanged += new System.
+               EventHandler(HandleSelectionChanged);
+            }
+            else
+            {
+                int dayIndex = InfoTypeCombo.SelectedIndex;
+                int monthIndex = InfoRegionCombo.SelectedIndex;
+                CurrentRow = PageTable.Rows[monthIndex];
+                SelectedRows = CurrentRow.GetChildRows(LocationRelation);
+                // Unlike the month branch, this branch leaves the scroll bar handler attached, so
+                // setting Value here re-enters the handler with the scroll bar as sender.
+                InfoScrollBar.Value = Convert.ToInt16(SelectedRows[dayIndex]["ItemsInOrder"]);
+                InfoLinkEdit.Text = (Convert.ToInt16(SelectedRows[dayIndex]["ItemsInOrder"]) + 1).ToString();
+                ShowRecordDetails(monthIndex, Convert.ToInt16(SelectedRows[dayIndex]["ItemsInOrder"]));
+                FillColumnChart(SelectedRows, InfoTypeCombo.SelectedIndex + 1);
+                RefreshSeriesCharts(EndRow - 1);
+            }
+            ((DevExpress.XtraCharts.XYDiagram)TrendChartPanel.Diagram).AxisX.ConstantLines.GetConstantLineByName("VerticalLine").AxisValue = Convert.ToDouble(InfoTotalEdit.Text);
+            ((DevExpress.XtraCharts.XYDiagram)OptionsChart.Diagram).AxisX.ConstantLines.GetConstantLineByName("VerticalLine").AxisValue = Convert.ToDouble(InfoTotalEdit.Text);
+            ((DevExpress.XtraCharts.XYDiagram)MapSummaryChart.Diagram).AxisX.ConstantLines.GetConstantLineByName("VerticalLine").AxisValue = Convert.ToDouble(InfoTotalEdit.Text);
+        }
+        /// <summary>
+        /// Plots one point per checked channel for the given one-based day; day 1 reads rows[0].
+        /// </summary>
+        private void FillColumnChart(DataRow[] rows, int dayNumber)
+        {
+            var series = primaryChart.Series["SelectedMonthMeasurements"];
+            series.DataSource = detailTable;
+            series.ArgumentScaleType = ScaleType.Numerical;
+            series.ValueScaleType = ScaleType.Numerical;
+            series.Points.Clear();
+            string[] checkNames = { "C1", "C2", "C3", "C4", "C5", "C6", "C7", "C8", "C9", "C10", "HoldNo", "Point11", "Point12", "Calibration" };
+            // TotalEdit gives the channel count and must not exceed the fourteen check names.
+            for (var i = 0; i < Convert.ToInt32(TotalEdit.Text); i++)
+            {
+                if ((FindControlByName(checkNames[i]) as DevExpress.XtraEditors.CheckEdit).Checked == true)
+                {
+                    int pointIndex = series.Points.Add(new SeriesPoint(
+                     Convert.ToDouble(firstNames[i + 1 - ActivePageIndex]),
+                    rows[dayNumber - 1][6 + i]));
+                }
+            }
+            // Copies the trend chart axis ranges into the option editors.
+            XYDiagram diagram = (XYDiagram)TrendChartPanel.Diagram;
+            OptionsWidthEdit.Text = diagram.AxisX.WholeRange.MinValue.ToString();
+            OptionsHeightEdit.Text = diagram.AxisX.WholeRange.MaxValue.ToString();
+            OptionsPathEdit.Text = diagram.AxisY.WholeRange.MinValue.ToString();
+            OptionsPrefixEdit.Text = diagram.AxisY.WholeRange.MaxValue.ToString();
+        }
+        private void HandleScrollValueChanged(object sender, EventArgs e)
+        {
+            // Forwards with the scroll bar as sender so the scroll branch runs.
+            HandleSelectionChanged(InfoScrollBar, e);
+        }
+        /// <summary>
+        /// Searches child controls recursively and returns the first match, or null when nothing
+        /// has that name.
+        /// </summary>
+        private System.Windows.Forms.Control FindControlByName(string name)
+        {
+            Control[] found = Controls.Find(name, true);
+            if (found.Length != 0)
+            {
+                return found[0];
+            }
+            return null;
+        }
+        private void FillSummarySeries(DataRow[] rows, DataSet data)
+        {
+            var series = ChartGroupChart.Series["AllMeasuredDays"];
+            series.DataSource = data.Tables["AllMeasurements"];
+            series.ArgumentScaleType = ScaleType.Numerical;
+            series.Points.Clear();
+            // One point per day, its entry date against its measured-days value.
+            foreach (var row in rows)
+            {
+                series.ValueScaleType = ScaleType.Numerical;
+                int pointIndex = series.Points.Add(
+                    new SeriesPoint(row["EntryDate"],
+                    row["AllMeasuredDays"]
+                    ));
+            }
+        }
+        /// <summary>
+        /// rowLimit is a zero-based day index; each month contributes the value of that day, for
+        /// every checked channel.
+        /// </summary>
+        private void RefreshSeriesCharts(int rowLimit)
+        {
+            double sampleValue;
+            double deviation;
+            string[] averageNames = { "AverageC1", "AverageC2", "AverageC3", "AverageC4", "AverageC5", "AverageC6", "AverageC7", "AverageC8", "AverageC9", "AverageC10", "AverageHoldNo", "AveragePoint11", "AveragePoint12", "AverageCalibration" };
+            string[] checkNames = { "C1", "C2", "C3", "C4", "C5", "C6", "C7", "C8", "C9", "C10", "HoldNo", "Point11", "Point12", "Calibration" };
+            int childCount = 0;
+            // Each channel gets two series on two charts: raw samples and cumulative deviation
+            // from their average.
+            for (int channel = 0; channel < Convert.ToInt32(TotalEdit.Text); channel++)
+            {
+                double sum = 0;
+                double average = 0;
+                double cumulative = 0;
+                if ((FindControlByName(checkNames[channel]) as DevExpress.XtraEditors.CheckEdit).Checked == true)
+                {
+                    SalesSeries = OptionsChart.Series[averageNames[channel]];
+                    SalesSeries.DataSource = dataSet.Tables["AllMeasurements"];
+                    SalesSeries.Points.Clear();
+                    for (var i = 0; i < parentRows.Count; i++)
+                    {
+                        CurrentRow = PageTable.Rows[i];
+                        SelectedRows = CurrentRow.GetChildRows(LocationRelation);
+                        childCount = SelectedRows.Count();
+                        if (childCount - 1 < rowLimit)
+                        {
+                            // When the month has fewer days than the limit, its last day stands
+                            // in, so every month contributes exactly one sample per channel.
+                            sampleValue = Convert.ToDouble(SelectedRows[childCount - 1][6 + channel]);
+                            sum = sampleValue + sum;
+                        }
+                        else
+                        {
+                            sampleValue = Convert.ToDouble(SelectedRows[rowLimit][6 + channel]);
+                            sum = sampleValue + sum;
+                        }
+                        int pointIndex = SalesSeries.Points.Add(
+                                new SeriesPoint(PageTable.Rows[i]["EntryDate"], sampleValue));
+                        SalesSeries.Visible = true;
+                    }
+                    // Divides by the number of months; for samples 4, 6 and 8 the average is 6, so
+                    // the cumulative curve reads 0, 0, 2.
+                    average = sum / parentRows.Count;
+                    TrendSeries = MapSummaryChart.Series[averageNames[channel]];
+                    TrendSeries.DataSource = dataSet.Tables["AllMeasurements"];
+                    TrendSeries.Points.Clear();
+                    for (var i = 0; i < parentRows.Count; i++)
+                    {
+                        CurrentRow = PageTable.Rows[i];
+                        SelectedRows = CurrentRow.GetChildRows(LocationRelation);
+                        childCount = SelectedRows.Count();
+                        if (i == 0)
+                        {
+                            // The first month is the baseline and always plots zero; later months
+                            // add their deviation from the average to the running total.
+                            cumulative = 0;
+                        }
+                        else
+                        {
+                            if (childCount - 1 < rowLimit)
+                            {
+                                deviation = Convert.ToDouble(SelectedRows[childCount - 1][6 + channel]) - average;
+                            }
+                            else
+                            {
+                                deviation = Convert.ToDouble(SelectedRows[rowLimit][6 + channel]) - average;
+                            }
+                            cumulative = deviation + cumulative;
+                        }
+                        int pointIndex = TrendSeries.Points.Add(new SeriesPoint(PageTable.Rows[i]["EntryDate"], cumulative));
+                        TrendSeries.Visible = true;
+                    }
+                }
+                else
+                {
+                    // Unchecked channels are hidden rather than cleared, so their old points stay
+                    // until the next refresh.
+                    SalesSeries = OptionsChart.Series[averageNames[channel]];
+                    SalesSeries.Visible = false;
+                    TrendSeries = MapSummaryChart.Series[averageNames[channel]];
+                    TrendSeries.Visible = false;
+                }
+            }
+            // The month loops above overwrite CurrentRow and SelectedRows; these lines restore
+            // them to the month selected in the combo.
+            int selectedMonth = InfoRegionCombo.SelectedIndex;
+            CurrentRow = PageTable.Rows[selectedMonth];
+            SelectedRows = CurrentRow.GetChildRows(LocationRelation);
+        }
+    }
+}

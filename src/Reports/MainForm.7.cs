@@ -1,0 +1,396 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Windows.Forms;
+
+namespace Reports
+{
+    public partial class MainForm : DevExpress.XtraBars.Ribbon.RibbonForm
+    {
+        /// <summary>
+        /// Builds the combined report. The filter dialog collects options; the main chart report
+        /// and the MapSettings report are always built, the grid and summary reports only when
+        /// selected. All are merged into one preview.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerStepThrough]
+        private void GenerateReport(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            // EndRow − 1 is passed as the last row index. The option edits must contain numeric
+            // text or the conversion throws before the dialog opens.
+            var dialog = new FilterPanel(SelectedRows, EndRow - 1, Convert.ToInt16(((System.Windows.Forms.Control)TotalEdit).Text), firstNames, Path.GetFileNameWithoutExtension(StringTable.ReadString(5549) + ExportFile.FullName), Convert.ToDouble(((System.Windows.Forms.Control)OptionsWidthEdit).Text), Convert.ToDouble(((System.Windows.Forms.Control)OptionsHeightEdit).Text), Convert.ToDouble(((System.Windows.Forms.Control)OptionsPathEdit).Text), Convert.ToDouble(((System.Windows.Forms.Control)OptionsPrefixEdit).Text), ActivePageIndex);
+            if (DevExpress.XtraEditors.XtraDialog.Show(dialog, StringTable.ReadString(5552), System.Windows.Forms.MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.OK)
+            {
+                try
+                {
+                    LoadingSplash.ShowWaitForm();
+                    // IsLoaded must be set before the reports are constructed below, since it is
+                    // passed into them.
+                    if (dialog.checkOptionA.Checked)
+                    {
+                        IsLoaded = true;
+                        TrendCheck.Checked = true;
+                        ((System.Windows.Forms.Control)TrendEdit).Text = ((System.Windows.Forms.Control)dialog.textPattern).Text;
+                    }
+                    else
+                    {
+                        IsLoaded = false;
+                    }
+                    // Only checked entries are written. Unchecked positions keep whatever
+                    // thirdNames held before, and thirdNames needs at least as many slots as the
+                    // list has items.
+                    for (int i = 0; i <= ((DevExpress.XtraEditors.Controls.ListBoxItemCollection)((DevExpress.XtraEditors.BaseCheckedListBoxControl)dialog.listItems).Items).Count - 1; i++)
+                    {
+                        if (((DevExpress.XtraEditors.BaseCheckedListBoxControl)dialog.listItems).GetItemChecked(i))
+                        {
+                            thirdNames[i] = ((object)((DevExpress.XtraEditors.BaseCheckedListBoxControl)dialog.listItems).Items[i]).ToString();
+                        }
+                    }
+                    // The chart report reads the option edits as doubles; any non-numeric text
+                    // throws and goes to the error dialog.
+                    CurrentView = new ProfitChartReport(PageTable, detailTable, dialog.comboSource.SelectedIndex, parentRows, LocationRelation, PageCount, ItemsPerPage, StartRow, IsLoaded, Convert.ToInt16(((System.Windows.Forms.Control)dialog.textPattern).Text), thirdNames, MaxLatitude, Convert.ToDouble(((System.Windows.Forms.Control)OptionsWidthEdit).Text), Convert.ToDouble(((System.Windows.Forms.Control)OptionsHeightEdit).Text), Convert.ToDouble(((System.Windows.Forms.Control)OptionsPathEdit).Text), Convert.ToDouble(((System.Windows.Forms.Control)OptionsPrefixEdit).Text), IsInitialized, ActivePageIndex);
+                    // MinHeight gets the same value on both branches; only IsBusy depends on the
+                    // check box.
+                    if (dialog.checkUseMode.Checked)
+                    {
+                        IsBusy = true;
+                        MinHeight = Convert.ToInt16(((System.Windows.Forms.Control)dialog.radioMode).Tag);
+                    }
+                    else
+                    {
+                        IsBusy = false;
+                        MinHeight = Convert.ToInt16(((System.Windows.Forms.Control)dialog.radioMode).Tag);
+                    }
+                    // comboSource is read by its text here but by SelectedIndex for the chart
+                    // reports, so its items must be numeric text.
+                    MapSettings = new ComparisonReport(detailTable, PageTable, thirdNames, Convert.ToInt16(((System.Windows.Forms.Control)dialog.comboSource).Text), IsLoaded, Convert.ToInt16(((System.Windows.Forms.Control)dialog.textPattern).Text), MaxLatitude, IsBusy, MinHeight, ActivePageIndex);
+                    
+                    if (dialog.checkOptionE.Checked)
+                    {
+                        if (TorvaNor.Properties.Settings.Default.CompanyLogo != "")
+                        {
+                            // The Bitmap opens the configured file path and throws if the file is
+                            // missing or unreadable; the outer catch reports that. One Bitmap
+                            // instance is shared by both reports.
+                            var logoImage = new System.Drawing.Bitmap(TorvaNor.Properties.Settings.Default.CompanyLogo);
+                            CurrentView.topLogo.Image = logoImage;
+                            MapSettings.logoPicture.Image = logoImage;
+                        }
+                    }
+
+                    if (dialog.checkOptionD.Checked)
+                    {
+                        if (TorvaNor.Properties.Settings.Default.CompanyAddress != "")
+                        {
+                            var address = TorvaNor.Properties.Settings.Default.CompanyAddress;
+                            ((DevExpress.XtraReports.UI.XRControl)CurrentView.topDescriptionLabel).Text = address;
+                            ((DevExpress.XtraReports.UI.XRControl)MapSettings.addressLabel).Text = address;
+                        }
+                    }
+
+                    if (dialog.checkOptionC.Checked)
+                    {
+                        if (TorvaNor.Properties.Settings.Default.staffName != "")
+                        {
+                            var staffName = TorvaNor.Properties.Settings.Default.staffName;
+                            ((DevExpress.XtraReports.UI.XRControl)CurrentView.firstNoteLabel).Text = staffName;
+                            ((DevExpress.XtraReports.UI.XRControl)MapSettings.separatorLabel).Text = staffName;
+                        }
+                        if (TorvaNor.Properties.Settings.Default.staffPosition != "")
+                        {
+                            var staffPosition = TorvaNor.Properties.Settings.Default.staffPosition;
+                            ((DevExpress.XtraReports.UI.XRControl)CurrentView.secondNoteLabel).Text = staffPosition;
+                            ((DevExpress.XtraReports.UI.XRControl)MapSettings.footerNoteLabel).Text = staffPosition;
+                        }
+                        if (TorvaNor.Properties.Settings.Default.staffSignature != "")
+                        {
+                            // Same pattern as the logo: one signature Bitmap is shared between the
+                            // two reports.
+                            var signature = new System.Drawing.Bitmap(TorvaNor.Properties.Settings.Default.staffSignature);
+                            CurrentView.footerLogo.Image = signature;
+                            MapSettings.signaturePicture.Image = signature;
+                        }
+                    }
+
+                    ((DevExpress.XtraReports.UI.XRControl)CurrentView.amountHeaderLabel).Text = ((System.Windows.Forms.Control)TaxEdit).Text;
+                    ((DevExpress.XtraReports.UI.XRControl)MapSettings.dateLabel).Text = ((System.Windows.Forms.Control)TaxEdit).Text;
+                    ((DevExpress.XtraReports.UI.XRControl)CurrentView.titleLabel).Text = ((System.Windows.Forms.Control)dialog.memoNotes).Text;
+                    ((DevExpress.XtraReports.UI.XRControl)MapSettings.titleLabel).Text = ((System.Windows.Forms.Control)dialog.memoNotes).Text;
+                    
+                    ApplyPrimaryAxisLimit(dialog.checkFlag, Convert.ToInt16(((System.Windows.Forms.Control)dialog.textCount).Text), (DevExpress.XtraCharts.XYDiagram)CurrentView.chart.Diagram);
+                    
+                    // CurrentView is built here, after the axis limit is applied, so the chart
+                    // renders with that limit. Its pages are taken at the merge step further down.
+                    CurrentView.CreateDocument();
+                    
+                    if (dialog.checkOptionF.Checked)
+                    {
+                        GridSettings = new PerformanceChartReport(PageTable, detailTable, dialog.comboSource.SelectedIndex, parentRows, LocationRelation, PageCount, ItemsPerPage, StartRow, IsLoaded, Convert.ToInt16(((System.Windows.Forms.Control)dialog.textPattern).Text), thirdNames, MaxLatitude, Convert.ToDouble(((System.Windows.Forms.Control)OptionsWidthEdit).Text), Convert.ToDouble(((System.Windows.Forms.Control)OptionsHeightEdit).Text), Convert.ToDouble(((System.Windows.Forms.Control)OptionsPathEdit).Text), Convert.ToDouble(((System.Windows.Forms.Control)OptionsPrefixEdit).Text), IsInitialized, ActivePageIndex);
+                        
+                        ((DevExpress.XtraReports.UI.XRControl)GridSettings.FooterValueLabel).Text = ((System.Windows.Forms.Control)TaxEdit).Text;
+                        ((DevExpress.XtraReports.UI.XRControl)GridSettings.SubtitleLabel).Text = ((System.Windows.Forms.Control)dialog.memoNotes).Text;
+                        
+                        if (TorvaNor.Properties.Settings.Default.staffName != "")
+                        {
+                            ((DevExpress.XtraReports.UI.XRControl)GridSettings.LegendLabel).Text = TorvaNor.Properties.Settings.Default.staffName;
+                        }
+                        if (TorvaNor.Properties.Settings.Default.staffSignature != "")
+                        {
+                            GridSettings.FooterLogo.Image = new System.Drawing.Bitmap(TorvaNor.Properties.Settings.Default.staffSignature);
+                        }
+                        if (TorvaNor.Properties.Settings.Default.staffPosition != "")
+                        {
+                            ((DevExpress.XtraReports.UI.XRControl)GridSettings.NoteLabel).Text = TorvaNor.Properties.Settings.Default.staffPosition;
+                        }
+                        if (TorvaNor.Properties.Settings.Default.CompanyAddress != "")
+                        {
+                            ((DevExpress.XtraReports.UI.XRControl)GridSettings.HeaderNoteLabel).Text = TorvaNor.Properties.Settings.Default.CompanyAddress;
+                        }
+                        if (TorvaNor.Properties.Settings.Default.CompanyLogo != "")
+                        {
+                            GridSettings.LogoPicture.Image = new System.Drawing.Bitmap(TorvaNor.Properties.Settings.Default.CompanyLogo);
+                        }
+                        GridSettings.CreateDocument();
+                    }
+
+                    if (dialog.checkOptionB.Checked)
+                    {
+                        ChartSettings = new SummaryReport();
+                        ((DevExpress.XtraReports.UI.XRControl)ChartSettings.amountLabel).Text = ((System.Windows.Forms.Control)TaxEdit).Text;
+                        
+                        if (TorvaNor.Properties.Settings.Default.staffName != "")
+                        {
+                            ((DevExpress.XtraReports.UI.XRControl)ChartSettings.lineLabel).Text = TorvaNor.Properties.Settings.Default.staffName;
+                        }
+                        if (TorvaNor.Properties.Settings.Default.staffSignature != "")
+                        {
+                            ChartSettings.signaturePictureBox.Image = new System.Drawing.Bitmap(TorvaNor.Properties.Settings.Default.staffSignature);
+                        }
+                        if (TorvaNor.Properties.Settings.Default.staffPosition != "")
+                        {
+                            ((DevExpress.XtraReports.UI.XRControl)ChartSettings.nameLabel).Text = TorvaNor.Properties.Settings.Default.staffPosition;
+                        }
+                        if (TorvaNor.Properties.Settings.Default.CompanyAddress != "")
+                        {
+                            ((DevExpress.XtraReports.UI.XRControl)ChartSettings.addressLabel).Text = TorvaNor.Properties.Settings.Default.CompanyAddress;
+                        }
+                        if (TorvaNor.Properties.Settings.Default.CompanyLogo != "")
+                        {
+                            ChartSettings.logoPictureBox.Image = new System.Drawing.Bitmap(TorvaNor.Properties.Settings.Default.CompanyLogo);
+                        }
+                        // Both branches export the map. A new title is built only once
+                        // SelectedIndex is at least 1; otherwise the current titleText is reused.
+                        // The index goes up after every export, so later exports get distinct
+                        // names.
+                        if (SelectedIndex >= 1)
+                        {
+                            titleText = StringTable.ReadString(5583) + SelectedIndex + StringTable.ReadString(5608);
+                            ExportMapImage(MapControl, titleText);
+                            SelectedIndex++;
+                        }
+                        else
+                        {
+                            ExportMapImage(MapControl, titleText);
+                            SelectedIndex++;
+                        }
+                        // Loads the JPEG that ExportMapImage has just written to the path in
+                        // SelectedItem, so the export must come first.
+                        ChartSettings.photoPictureBox.Image = new System.Drawing.Bitmap(SelectedItem);
+                        ((DevExpress.XtraReports.UI.XRControl)ChartSettings.titleLabel).Text = ((System.Windows.Forms.Control)dialog.memoNotes).Text;
+                        ChartSettings.CreateDocument();
+                    }
+
+                    ((DevExpress.XtraReports.UI.XRControl)MapSettings.titleLabel).Text = ((System.Windows.Forms.Control)dialog.memoNotes).Text;
+                    MapSettings.CreateDocument();
+                    // Combined document page order: the MapSettings report's own pages first, then
+                    // CurrentView, then the optional grid and summary reports. Each source report
+                    // must already have run CreateDocument, or its Pages collection is empty and
+                    // nothing is appended.
+                    MapSettings.Pages.AddRange(CurrentView.Pages);
+                    if (dialog.checkOptionF.Checked)
+                    {
+                        MapSettings.Pages.AddRange(GridSettings.Pages);
+                    }
+                    if (dialog.checkOptionB.Checked)
+                    {
+                        MapSettings.Pages.AddRange(ChartSettings.Pages);
+                    }
+                    
+                    // The preview shows MapSettings, which by now holds the pages of every
+                    // selected report.
+                    DevExpress.XtraReports.UI.ReportPrintTool printTool = new DevExpress.XtraReports.UI.ReportPrintTool(MapSettings, false);
+                    // Lays out two pages side by side in a single row.
+                    printTool.PreviewForm.PrintControl.SetPageView(2, 1);
+                    printTool.ShowRibbonPreview();
+
+                    LoadingSplash.CloseWaitForm();
+                }
+                catch (Exception ex)
+                {
+                    // The failure may happen before the splash is shown or after it is closed, so
+                    // it is closed only when visible.
+                    if (LoadingSplash.IsSplashFormVisible)
+                    {
+                        LoadingSplash.CloseWaitForm();
+                    }
+                    // The full exception text goes to the details box of the error dialog.
+                    ErrorForm errorForm = new ErrorForm(((System.Windows.Forms.Control)FilterEdit).Text);
+                    ((System.Windows.Forms.Control)errorForm.detailsText).Text = ex.ToString();
+                    DevExpress.XtraEditors.XtraDialog.Show(errorForm, StringTable.ReadString(5617), System.Windows.Forms.MessageBoxButtons.OKCancel);
+                }
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerStepThrough]
+        private void ExportMapImage(DevExpress.XtraMap.MapControl map, string fileName)
+        {
+            // The folder text and file name are joined with no separator, so SearchEdit must end
+            // with a path separator for the file to land inside that folder.
+            SelectedItem = ((System.Windows.Forms.Control)SearchEdit).Text + fileName;
+            // Overwrites any existing file at this path.
+            map.ExportToImage(SelectedItem, System.Drawing.Imaging.ImageFormat.Jpeg);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerStepThrough]
+        private void OnCheckedChanged(object sender, EventArgs e)
+        {
+            // Recalculation runs only while table totals are enabled.
+            if (TableTotalsCheck.Checked)
+            {
+                OnMaxValueChanged(sender, e);
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerStepThrough]
+        private void CalculateConversion(object sender, EventArgs e)
+        {
+            // The diameter is parsed as a 16-bit integer and the value as a double; either throws
+            // on non-numeric text.
+            int diameter = Convert.ToInt16(((System.Windows.Forms.Control)DiscountEdit).Text);
+            double value = Convert.ToDouble(((System.Windows.Forms.Control)TrendEdit).Text);
+            // Divisor used by both conversion directions. For diameter 300: π × 300² / 1,000,000 ≈
+            // 0.2827. A value of 50 then becomes round(50 × 0.2827) = 14 with the toggle on, or
+            // round(50 / 0.2827) = 177 with it off.
+            double pipeArea = (Math.PI * Math.Pow(diameter, 2)) / 1000000;
+
+            // A zero diameter makes the area zero, and dividing by it would give infinity, so zero
+            // is refused here. Convert.ToInt16 throws on non-numeric text or values outside
+            // −32768..32767.
+            if (Convert.ToInt16(((System.Windows.Forms.Control)DiscountEdit).Text) != 0)
+            {
+                // Math.Round with 0 digits rounds midpoints to the even integer, so 2.5 gives 2
+                // and 3.5 gives 4.
+                if (TableToggle.IsOn)
+                {
+                    ((System.Windows.Forms.Control)TrendEdit).Text = Convert.ToString(Math.Round(value * pipeArea, 0));
+                    ((System.Windows.Forms.Control)TrendLabel).Text = StringTable.ReadString(5670);
+                }
+                else
+                {
+                    ((System.Windows.Forms.Control)TrendEdit).Text = Convert.ToString(Math.Round(value / pipeArea, 0));
+                    ((System.Windows.Forms.Control)TrendLabel).Text = StringTable.ReadString(5675);
+                }
+            }
+            else
+            {
+                // The returned result is not examined; the dialog only informs the user.
+                DialogResult result = System.Windows.Forms.MessageBox.Show(StringTable.ReadString(5682), StringTable.ReadString(5803), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                ((System.Windows.Forms.Control)DiscountEdit).ForeColor = System.Drawing.Color.Red;
+                BottomDockPanel.Show();
+                // With a zero diameter the toggle is forced so its "on" value is false.
+                TableToggle.Properties.ValueOn = false;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerStepThrough]
+        private void ResetTextColor(object sender, EventArgs e)
+        {
+            ((System.Windows.Forms.Control)DiscountEdit).ForeColor = System.Drawing.Color.FromArgb(235, 235, 235);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerStepThrough]
+        private void EnableControls()
+        {
+            ((System.Windows.Forms.Control)OptionCheckFourteen).Enabled = true;
+            ((System.Windows.Forms.Control)OptionCheckThirteen).Enabled = true;
+            ((System.Windows.Forms.Control)OptionCheckTwelve).Enabled = true;
+            ((System.Windows.Forms.Control)OptionCheckEight).Enabled = true;
+            ((System.Windows.Forms.Control)OptionCheckSix).Enabled = true;
+            ((System.Windows.Forms.Control)OptionCheckFour).Enabled = true;
+            ((System.Windows.Forms.Control)OptionCheckTwo).Enabled = true;
+            ((System.Windows.Forms.Control)OptionCheckEleven).Enabled = true;
+            ((System.Windows.Forms.Control)OptionCheckTen).Enabled = true;
+            ((System.Windows.Forms.Control)OptionCheckNine).Enabled = true;
+            ((System.Windows.Forms.Control)OptionCheckSeven).Enabled = true;
+            ((System.Windows.Forms.Control)OptionCheckFive).Enabled = true;
+            ((System.Windows.Forms.Control)OptionCheckThree).Enabled = true;
+            ((System.Windows.Forms.Control)OptionCheckOne).Enabled = true;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerStepThrough]
+        private void ConfigureMapRequest(object sender, DevExpress.XtraMap.MapWebRequestEventArgs e)
+        {
+            // Sets the protocol process-wide on every map web request so tile downloads use TLS
+            // 1.2.
+            System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
+            // The referer and user agent come from user settings and are attached to each map tile
+            // request.
+            e.Referer = TorvaNor.Properties.Settings.Default.referer;
+            e.UserAgent = TorvaNor.Properties.Settings.Default.userAgent;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerStepThrough]
+        private void ShowMapDialog(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            // The viewer may edit PageTable, which is then read for coordinates after the dialog
+            // closes.
+            CsvViewerForm viewer = new CsvViewerForm(PageTable);
+            DialogResult result = viewer.ShowDialog();
+            // Reads the second row, so PageTable needs at least two rows. An empty coordinate
+            // there means no map layer is built.
+            if (Convert.ToString(PageTable.Rows[1][StringTable.ReadString(809)]) != "")
+            {
+                DevExpress.XtraMap.MapItemStorage storage = new DevExpress.XtraMap.MapItemStorage();
+                DevExpress.XtraMap.MapItem[] items = CreateCalloutsWithWhile();
+                storage.Items.AddRange(items);
+                VectorLayer.Data = storage;
+                // A fixed close zoom level, so the callouts for individual test points are
+                // distinguishable.
+                MapControl.ZoomLevel = 19;
+                // Centres on the middle row: with 9 parent rows, row index 4. The first column
+                // read supplies the latitude and the second the longitude of the GeoPoint.
+                MapControl.CenterPoint = new DevExpress.XtraMap.GeoPoint(Convert.ToDouble(PageTable.Rows[parentRows.Count / 2][StringTable.ReadString(809)]), Convert.ToDouble(PageTable.Rows[parentRows.Count / 2][StringTable.ReadString(826)]));
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerStepThrough]
+        private void OpenHelp(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            Process process = Process.Start(StringTable.ReadString(5832));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerStepThrough]
+        private void OnRefreshClick(object sender, EventArgs e)
+        {
+            CheckForUpdates();
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerStepThrough]
+        private void OnResetClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            // Resets the page index to 1 before running the same check as the refresh button.
+            LastPageIndex = 1;
+            CheckForUpdates();
+        }
+    }
+}

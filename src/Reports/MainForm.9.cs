@@ -1,0 +1,781 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using System.Collections.Generic;
+using System.IO;
+using System.Text.RegularExpressions;
+using System.Data.SqlClient;
+using System.Globalization;
+using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraBars;
+using System.Linq;
+using DevExpress.XtraEditors;
+using DevExpress.XtraCharts;
+using DevExpress.XtraReports.UI;
+using DevExpress.Data;
+using DevExpress.XtraEditors.Filtering;
+using DevExpress.XtraMap;
+using DevExpress.XtraPrinting.Native;
+
+namespace Reports
+{
+    public partial class MainForm : DevExpress.XtraBars.Ribbon.RibbonForm
+    {
+
+        /// <summary>
+        /// Handles the open-file command. It reads a tab- or space-separated field file line by
+        /// line, and the first token of each line picks the record type. Site details go into the
+        /// editors, each RI line adds a row to PageTable, and each short-tagged line adds a drop
+        /// row to detailTable. After the read it fills the grids, the map and the charts.
+        /// </summary>
+        private void OpenDataFile(object sender, ItemClickEventArgs e)
+        {
+            OpenFileDialog dslg = new OpenFileDialog();
+            // FilterIndex 1 preselects the first filter pair, so the dialog opens on the lRe25
+            // files.
+            dslg.Filter = "FWD Data files lRe25 (*.lRe25)|*.lRe25|DAT Files while running (*.dat)|*.dat|All files (*.*)|*.*|FWD_MDB Files (*.mdb)|*.mdb|FWD_ACCDB Files (*.Accdb)|*.Accdb|Excel files (*.XLSX)|*.XLSX";
+            dslg.FilterIndex = 1;
+            dslg.RestoreDirectory = true;
+
+            if (dslg.ShowDialog() == DialogResult.OK)
+            {
+                try
+                {
+
+                    // A name left in FilterEdit means a file is already loaded, so the form is
+                    // reset before the new file's rows are added.
+                    if (FilterEdit.Text.Length > 0) ResetForm(0);
+
+                    InfoScrollBar.Enabled = true;
+                    // The reader is disposed only at the end of the try block, so a parse failure
+                    // leaves it to the garbage collector.
+                    StreamReader reader = new StreamReader(dslg.FileName);
+                    ExportFile = new FileInfo(dslg.FileName);
+                    ExportFolder = ExportFile.Directory;
+
+
+                    SearchEdit.Text = ExportFile.DirectoryName;
+                    FilterEdit.Text = ExportFile.Name;
+                    ExportFileName = ExportFile.Name;
+                    QuantityLabel.Visible = true;
+
+                    long dsize = reader.BaseStream.Length;
+                    LoadProgress.Properties.Step = 1;
+                    LoadProgress.Properties.PercentView = true;
+                    // The progress maximum is the file length in bytes, cast to int.
+                    LoadProgress.Properties.Maximum = (int)dsize;
+                    LoadProgress.Properties.Minimum = 0;
+                    this.Text = StringTable.ReadString(2168) + ExportFile.Name;
+                    ApplyButton.Enabled = true;
+
+
+
+
+                    char[] delim = { '\t' };
+
+                    PagesGrid.DataSource = PageTable;
+                    SummaryGrid.DataSource = detailTable;
+                    string line;
+                    int records = 0;
+                    int station = 0;
+                    int readings = 0;
+                    RowIndex = 0;
+                    char[] delim2 = { ' ' };
+                    // ActivePageIndex is set before any line is read.
+                    ActivePageIndex = 1;
+
+                    while ((line = reader.ReadLine()) != null)
+                    {
+                        // RemoveEmptyEntries collapses runs of spaces, so column positions count
+                        // non-empty tokens only. A blank line yields an empty array, and words[0]
+                        // then throws; the exception is rewrapped by the catch below.
+                        String[] words = line.Split(delim2, StringSplitOptions.RemoveEmptyEntries);
+
+                       
+
+                        if (words[0].ToString() == "VL")
+                        {
+                            short station_number = Convert.ToInt16(words[4]);
+
+                        }
+                        if (words[0].ToString() == "GP")
+                        {
+
+                            // The first GP token has its quotes stripped and must then be at least
+                            // four characters long. Characters 3 and 4 equal to "LN" select theme
+                            // 0; anything else selects theme 1.
+                            if (words[1].Trim(new Char[] { '\"' }).Substring(2, 2) == "LN")
+                            {
+                                OptionsThemeCombo.SelectedIndex = 0; 
+                            }
+                            else
+                            {
+                                OptionsThemeCombo.SelectedIndex = 1; 
+                            }
+                        }
+                        if (words[0].ToString() == "RD")
+                             {
+                            string mydate = words[3].ToString();
+                            string mytime = words[4].ToString();
+                            string mybproc = words[5].ToString();
+                        
+
+                            // en-AU is fixed here so the day-first pattern parses the same way on
+                            // any machine culture.
+                            Culture = new CultureInfo("en-AU");
+
+
+                            // The three tokens are joined and must form exactly twelve digits in
+                            // ddMMyyHHmmss order, or ParseExact throws. For example, "150324" +
+                            // "0930" + "15" gives 15 Mar 2024 09:30:15, shown as 09:30:15.
+                            DateTime dateValue = DateTime.ParseExact(mydate + mytime + mybproc, @"ddMMyyHHmmss", Culture);
+                                TaxEdit.Text = dateValue.ToString("HH:mm:ss");
+
+                        }
+
+                        if (words[0].ToString() == "ID")
+                             {
+                                OptionsCountEdit.Text = words[1].Trim(new Char[] { '\"' });
+                                OptionsSuffixEdit.Text = words[2].ToString();
+                                OptionsLimitEdit.Text = words[3].ToString();
+                                OptionsExtraEdit.Text = words[4].ToString();
+                                OptionsNoteEdit.Text = words[5].ToString();
+                                // Only the values 2 and 3 in the second ID field change the
+                                // language combo; any other number leaves it as it was. A
+                                // non-numeric value throws.
+                                if (Convert.ToInt32(words[2]) == 2)
+                                {
+                                    OptionsLanguageCombo.SelectedIndex = 0;
+                                }
+                                else if (Convert.ToInt32(words[2]) == 3)
+                                {
+                                    OptionsLanguageCombo.SelectedIndex = 1;
+                                }
+                            }
+
+                        if (words[0].ToString() == "PT")
+                            {
+
+                                DiscountEdit.Text = words[1].Trim();
+                                int count = 0;
+
+                                // The three arrays run in parallel, one entry for each of 14
+                                // pressure slots. Token j maps to slot j - 2, because tokens 0 and
+                                // 1 hold the tag and the radius.
+                                String[] pts1 = { "1.9kpa", "2.2kpa", "2.5kpa", "2.8kpa", "3.1kpa", "3.4kpa", "3.7kpa", "4.0kpa", "4.3kPa", "4.6kpa", "4.9kPa", "5.2kPa", "5.5kPa", "5.8kPa" };
+                                String[] pts2 = { "lblKPA1", "lblKPA2", "lblKPA3", "lblKPA4", "lblKPA5", "lblKPA6", "lblKPA7", "lblKPA8", "lblKPA9", "lblKPA10", "lblKPA11", "lblKPA12", "lblKPA13", "lblKPA14" };
+                                String[] pts3 = { "checkEdit1", "checkEdit2", "checkEdit3", "checkEdit4", "checkEdit5", "checkEdit6", "checkEdit7", "checkEdit8", "checkEdit9", "checkEdit10", "checkEdit11", "checkEdit12", "checkEdit13", "checkEdit14" };
+
+                                for (int j = 0; j < words.Length; j++)
+                                {
+
+                                    // A token split on spaces can still hold a tab. Such a token
+                                    // hides its slot instead of filling it.
+                                    if (Regex.IsMatch(words[j], @"(\t|\s)"))
+                                    {
+                                        // The bound j < 16 keeps j - 2 within the 14 slots. With j
+                                        // of 0 or 1, j - 2 would be negative.
+                                        if (j < 16)
+                                        {
+                                            (FindControlByName(pts1[j - 2]) as DevExpress.XtraEditors.TextEdit).Visible = false;
+                                            (FindControlByName(pts2[j - 2]) as DevExpress.XtraEditors.LabelControl).Visible = false;
+                                            (FindControlByName(pts3[j - 2]) as DevExpress.XtraEditors.CheckEdit).Visible = false;
+                                        }
+                                    }
+                                    else
+                                    {
+                                        // Tokens 0 and 1 are the tag and the DiscountEdit value,
+                                        // so pressure values start at index 2.
+                                        if(j>1)
+                                        {
+                                            if (OptionsThemeCombo.SelectedIndex==0)
+                                            {
+                                                // The regex keeps the first digit followed by two
+                                                // decimals, for example "1.90kpa" becomes "1.90". A
+                                                // token without that pattern stores an empty string.
+                                                firstNames[readings] = Regex.Match(words[j], @"\d(\.\d\d)").Value;
+
+                                            }
+                                            else
+                                            {
+                                            firstNames[readings] = Regex.Match(words[j], @"\d(\.\d\d)").Value;
+                                            }
+
+                                            
+                                            (FindControlByName(pts1[j - 2]) as DevExpress.XtraEditors.TextEdit).Text = firstNames[readings];
+
+                                            count++;
+                                            (FindControlByName(pts2[j - 2]) as DevExpress.XtraEditors.LabelControl).Visible = true;
+                                            (FindControlByName(pts3[j - 2]) as DevExpress.XtraEditors.CheckEdit).Visible = true;
+                                            // readings moves on with every stored pressure, so
+                                            // firstNames is filled in the order the pressures are
+                                            // listed.
+                                            readings++;
+                                        }
+                                    }
+
+                             }
+
+                            TotalEdit.Text = System.Convert.ToString(count);
+                            // The match is exact on "1.90". A value written as "1.9" is not found,
+                            // and the load stops with a warning.
+                            PageCount = Array.IndexOf(firstNames, "1.90");
+                            if (PageCount == -1)
+                            {
+                                MessageBox.Show("Warning - Station  has been changed or No Deflection point - 1.90 kPa", "Warning ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                return;
+                            }
+
+
+                            ItemsPerPage = Array.IndexOf(firstNames, "7.00");
+                            if (PageCount == -1)
+                            {
+                                DialogResult result1 = System.Windows.Forms.MessageBox.Show("Warning - No 7 kPA Deflection point - 7 kPa", "Warning ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+
+
+                                return;
+                            }
+
+                            // The search tries "Sensor 1" first and falls back to "SensorF". The
+                            // fallback switches TableGroupCombo to index 1.
+                            StartRow = Array.IndexOf(firstNames, "Sensor 1");
+
+
+
+                            if (StartRow == -1)
+                            {
+                                StartRow = Array.IndexOf(firstNames, "SensorF");
+                                TableGroupCombo.SelectedIndex = 1;
+
+                                if (StartRow == -1)
+                                {
+                                    DialogResult result1 = System.Windows.Forms.MessageBox.Show("Warning - Cannot see sensorF information while picking up", "Warning ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+
+
+                                    return;
+                                }
+                            }
+
+                        }
+
+                        // flag is declared inside the loop, so it restarts at 0 on every line.
+                        // Only the first zero token of a PN line is added to MapStyleCombo.
+                        int flag = 0;
+                        if (words[0].ToString() == "PN")
+                            {
+                                MapCoordinateEdit.Text = words[1].Trim();
+
+                                for (int j = 0; j < words.Length; j++)
+                                {
+                                    if (!Regex.IsMatch(words[j], @"(\t|\s)"))
+                                    {
+                                        // Every token without whitespace must parse as a 16-bit
+                                        // integer, the tag included, or Convert throws.
+                                        if ((Convert.ToInt16(words[j].Trim()) == 0) && (flag == 0))
+                                        {
+                                            MapStyleCombo.Properties.Items.Add(words[j].Trim());
+                                            flag++;
+                                        }
+                                    }
+                                }
+
+                            }
+                        if (words[0].ToString() == "XL")
+                            {
+                                if (Convert.ToInt16(words[1].Trim()) == 0)
+                                {
+                                    MapUnitCombo.SelectedIndex = 0;
+                                }
+                                else
+                                {
+                                    MapUnitCombo.SelectedIndex = 1;
+                                }
+
+                                for (int j = 0; j < words.Length; j++)
+                                {
+                                    // XL tokens from index 4 onward become legend entries. The
+                                    // selection follows each added item through j - 1.
+                                    if (j > 3)
+                                    {
+
+                                        MapLegendCombo.Properties.Items.Add(words[j].Trim());
+                                        MapLegendCombo.SelectedIndex = j - 1;
+
+
+                                    }
+                                }
+
+                        }
+                        if (words[0].ToString() == "OS")
+                            {
+                                for (int j = 0; j < words.Length; j++)
+                                {
+                                    if (j == 4)
+                                    {
+                                        UnitPriceEdit.Text = words[j].Trim();
+
+                                    }
+                                    else if (j == 5)
+                                    {
+                                        ShippingEdit.Text = words[j].Trim();
+
+                                    }
+                                    else if (j == 7)
+                                    {
+                                        InfoFieldSevenEdit.Text = words[j].Trim();
+
+                                    }
+                                    
+                                
+
+                                }
+                            }
+
+                        if (words[0].ToString() == "OSH")
+                        {
+                            for (int j = 0; j < words.Length; j++)
+                            {
+                                if (j == 1)
+                                {
+                                    GrandTotalEdit.Text = words[j].Trim();
+
+                                }
+                                else if (j == 2)
+                                {
+                                    QuantityEdit.Text = words[j].Trim();
+
+                                }
+
+
+
+                            }
+                        }
+                        if (words[0].ToString() == "OSV5")
+                        {
+                            for (int j = 0; j < words.Length; j++)
+                            {
+                                if (j == 1)
+                                {
+                                    MapSearchEdit.Text = words[j].Trim(new Char[] { '\"' });
+
+                                }
+                            }
+                        }
+
+                        // RNG needs at least fourteen tokens. Tokens 9 to 11 build the timestamp
+                        // in the same twelve-digit ddMMyyHHmmss form as RD.
+                        if (words[0].ToString() == "RNG")
+                            {
+
+
+                                string mydatestr = words[9].Trim().ToString();
+                                string mytimestr = words[10].Trim().ToString();
+                                string mytimezone = words[11].Trim().ToString();
+                                string mydistance = words[12].Trim().ToString();
+                                string GPGGA = words[13].Trim().ToString();
+
+
+                             Culture = new CultureInfo("en-AU");
+
+                                DateTime dateValue1 = DateTime.ParseExact(mydatestr + mytimestr + mytimezone, @"ddMMyyHHmmss", Culture);
+
+                            
+                                
+                            // The first RNG only updates TaxEdit. Later ones also write time,
+                            // calibration temperature and temperature into the newest PageTable
+                            // row, so an RI line must come before them, or records - 1 is -1.
+                            if (isFirstLoad)
+                            {
+                               
+
+                                TaxEdit.Text = dateValue1.ToString("HH:mm:ss");
+                                isFirstLoad = false;
+                            }
+                             else
+                            {
+
+                                TaxEdit.Text = dateValue1.ToString("HH:mm:ss");
+                                PageTable.Rows[records - 1]["Time"] = dateValue1.ToString("HH:mm:ss");
+                                PageTable.Rows[records - 1]["Calibtemp"] = words[5].Trim();
+                                PageTable.Rows[records - 1][@"Temp"]= words[8].TrimEnd();
+
+
+                            }
+
+
+
+                        }
+
+                        if (words[0].ToString() == "RI")
+                            {
+                            PageNumber = 1;
+
+                            // Station numbers are 1-based and follow the row count, so records - 1
+                            // is always the index of the row just added.
+                            records = PageTable.Rows.Count + 1;
+
+                                // readings restarts at 1 for each station, so drop numbers count
+                                // within their station.
+                                readings = 1;
+
+                                DataRow dr1 = PageTable.NewRow();
+                                PageTable.Rows.Add(dr1);
+
+                                dr1["Num"] = records;
+                                PageTable.Rows[records - 1]["Latitude"] = words[3];
+                                PageTable.Rows[records - 1]["Longitude"] = words[4];
+                                PageTable.Rows[records - 1]["Speed"] = words[5];
+                                PageTable.Rows[records - 1]["Height"] = words[6];
+                                PageTable.Rows[records - 1]["Sats"] = words[7];
+
+                                dr1["id_no"] = records;
+
+                                // Each station number goes to InfoRegionCombo and parentRows in
+                                // the same order as PageTable. The map later takes its centre row
+                                // from the parentRows count.
+                                int idx1 = InfoRegionCombo.Properties.Items.Add(records);
+
+                                int idx5 = parentRows.Add(Convert.ToInt16(records));
+
+
+
+
+
+
+
+                        }
+
+
+                            if (words[0].ToString() == "RP")
+                            {
+                                // The first RP line is skipped and only clears isFirstSelection.
+                                // Later RP lines write year, month and day, with "None" stored as
+                                // 0.
+                                if (!isFirstSelection)
+                                {
+                                    if (words[2] == "None")
+                                    {
+                                    PageTable.Rows[records - 1]["Year"] = 0;
+                                    }
+                                    else
+                                    {
+                                    PageTable.Rows[records - 1]["Year"] = words[2];
+                                    }
+
+                                if (words[3] == "None")
+                                {
+                                    PageTable.Rows[records - 1]["Month"] = 0;
+                                }
+                                else
+                                {
+                                    PageTable.Rows[records - 1]["Month"] = words[3];
+                                }
+                                if (words[4] == "None")
+                                {
+                                    PageTable.Rows[records - 1]["Day"] = 0;
+                                }
+                                else
+                                {
+                                    PageTable.Rows[records - 1]["Day"] = words[4];
+                                }
+
+                                    
+                                
+                                }
+                                else
+                                {
+                                    isFirstSelection = false;
+                                }
+                            }
+
+                            // Any line whose first token is shorter than four characters reaches
+                            // this branch. Token 1 is the force and the following tokens are the
+                            // deflections.
+                            if (words[0].Trim().Length < 4) //Deflection data
+                                {
+
+
+                                DataRow dr = detailTable.NewRow();
+                                dr["Station"] = station;
+                                dr["No_Read"] = readings;
+                                dr["Num"] = records;
+                                detailTable.Rows.Add(dr);
+
+                                // The index station counts the detail rows this load has added. It
+                                // equals the row index only when detailTable starts empty.
+                                detailTable.Rows[station]["Force"] = words[1];
+
+                                MinLongitude = Convert.ToDouble(words[1]);
+                                // DiscountEdit is filled from the PT line, so PT must come before
+                                // the first drop line. Its value is divided by 1000 before use.
+                                MinLatitude = Convert.ToDouble(DiscountEdit.Text) / 1000.0;
+                                // The value is π·r². For DiscountEdit = 150, r = 0.15 and the
+                                // result is 0.0707.
+                                MaxLatitude = Math.PI * (MinLatitude * MinLatitude);
+                                // Stress is the force times that area. A force of 50 gives 50 ×
+                                // 0.0707 = 3.53 after rounding.
+                                CenterLatitude = MinLongitude * MaxLatitude;
+                                detailTable.Rows[station]["Stress"] = Math.Round(CenterLatitude,2);
+                                ZoomFactor = Convert.ToDouble(ChartSeriesEdit.Text);
+                                CenterLongitude = Convert.ToDouble(words[2].Trim());
+                                // Modulus = 2·(1 − v²)·r·F / d × 1000, where v comes from
+                                // ChartSeriesEdit and d from token 2. For v = 0.35, r = 0.15, F =
+                                // 50 and d = 200: 1.755 × 0.15 × 50 / 200 × 1000 = 65.8, rounded
+                                // to 66. If d is zero the result is infinity.
+                                MaxLongitude = (2) * (1 - ZoomFactor * ZoomFactor) * MinLatitude * MinLongitude / CenterLongitude * 1000;
+                                detailTable.Rows[station]["Modulus"] = Math.Round(MaxLongitude,0);
+
+                            // TotalEdit holds the number of pressures stored from the PT line. It
+                            // decides how many deflection tokens are copied, from Def1 at token 2
+                            // up to Def10 at token 11. Any other count copies none.
+                            if  (Convert.ToInt16(TotalEdit.Text) == 6)
+                            {
+
+                                detailTable.Rows[station]["Def1"] = words[2];
+                                detailTable.Rows[station]["Def2"] = words[3];
+                                detailTable.Rows[station]["Def3"] = words[4];
+                                detailTable.Rows[station]["Def4"] = words[5];
+                                detailTable.Rows[station]["Def5"] = words[6];
+                                detailTable.Rows[station]["Def6"] = words[7];
+                            }
+                            else if (Convert.ToInt16(TotalEdit.Text) == 7)                            
+                            {
+                                detailTable.Rows[station]["Def1"] = words[2];
+                                detailTable.Rows[station]["Def2"] = words[3];
+                                detailTable.Rows[station]["Def3"] = words[4];
+                                detailTable.Rows[station]["Def4"] = words[5];
+                                detailTable.Rows[station]["Def5"] = words[6];
+                                detailTable.Rows[station]["Def6"] = words[7];
+                                detailTable.Rows[station]["Def7"] = words[8];
+                            }
+                            else if (Convert.ToInt16(TotalEdit.Text) == 8)
+                            {
+                                detailTable.Rows[station]["Def1"] = words[2];
+                                detailTable.Rows[station]["Def2"] = words[3];
+                                detailTable.Rows[station]["Def3"] = words[4];
+                                detailTable.Rows[station]["Def4"] = words[5];
+                                detailTable.Rows[station]["Def5"] = words[6];
+                                detailTable.Rows[station]["Def6"] = words[7];
+                                detailTable.Rows[station]["Def7"] = words[8];
+                                detailTable.Rows[station]["Def8"] = words[9];
+                            }
+                            else if (Convert.ToInt16(TotalEdit.Text) == 9)
+                            {
+                                detailTable.Rows[station]["Def1"] = words[2];
+                                detailTable.Rows[station]["Def2"] = words[3];
+                                detailTable.Rows[station]["Def3"] = words[4];
+                                detailTable.Rows[station]["Def4"] = words[5];
+                                detailTable.Rows[station]["Def5"] = words[6];
+                                detailTable.Rows[station]["Def6"] = words[7];
+                                detailTable.Rows[station]["Def7"] = words[8];
+                                detailTable.Rows[station]["Def8"] = words[9];
+                                detailTable.Rows[station]["Def9"] = words[10];
+                            }
+                            else if (Convert.ToInt16(TotalEdit.Text) == 10)
+                            {
+                                detailTable.Rows[station]["Def1"] = words[2];
+                                detailTable.Rows[station]["Def2"] = words[3];
+                                detailTable.Rows[station]["Def3"] = words[4];
+                                detailTable.Rows[station]["Def4"] = words[5];
+                                detailTable.Rows[station]["Def5"] = words[6];
+                                detailTable.Rows[station]["Def6"] = words[7];
+                                detailTable.Rows[station]["Def7"] = words[8];
+                                detailTable.Rows[station]["Def8"] = words[9];
+                                detailTable.Rows[station]["Def9"] = words[10];
+                                detailTable.Rows[station]["Def10"] = words[11];
+                                
+                            }
+
+                            
+                            // station counts drops over the whole file, while readings counts only
+                            // within the current station.
+                            station = station + 1;
+                                readings = readings + 1;
+
+
+
+                            }
+
+                            RowIndex++;
+                        long RecordNo = reader.BaseStream.Position;
+                        LoadProgress.Increment((int)RecordNo);
+
+                     
+                        LoadProgress.Update();
+
+
+                    }
+
+                    QuantityLabel.Text = "100%";
+
+                    // The station count sets the scroll range, Count_d - 1, so an empty table
+                    // gives a maximum of -1.
+                    int Count_d = dataSet.Tables[StringTable.ReadString(522)].Rows.Count;
+                    InfoScrollBar.Value = 0;
+                    InfoScrollBar.Maximum = Count_d - 1;
+
+                    InfoNoteEdit.Text = Count_d.ToString();
+                    // Row 0 must exist in Stations. Its child rows through StationsResults fill
+                    // the drop selectors.
+                    CurrentRow = dataSet.Tables[@"Stations"].Rows[0];
+                    LocationRelation = dataSet.Relations[@"StationsResults"];
+                    SelectedRows = CurrentRow.GetChildRows(LocationRelation);
+
+                   
+
+
+                    foreach (DataRow dr in SelectedRows)
+                    { 
+                        InfoTypeCombo.Properties.Items.Add(dr["No_Read"]);
+                        int idx2 = TableSortCombo.Properties.Items.Add(dr["No_Read"]);
+                    }
+
+                    // The handlers are detached so that setting the indices below does not run
+                    // HandleSelectionChanged on a half-built form. They are attached again after
+                    // the details are shown.
+                    InfoRegionCombo.SelectedIndexChanged -= new System.EventHandler(HandleSelectionChanged);
+                    InfoTypeCombo.SelectedIndexChanged -= new System.EventHandler(HandleSelectionChanged);
+
+
+                    InfoRegionCombo.SelectedIndex = 0;
+
+                    // If no station has drop rows, the file holds only GPS data. The selection
+                    // then moves to the second station.
+                    if (InfoTypeCombo.Properties.Items.Count == 0)
+                    { 
+                        DialogResult result8 = System.Windows.Forms.MessageBox.Show("File has no Processing Data at all - GPS only - No Processing", "Warning ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+
+                        InfoRegionCombo.SelectedIndex = 1;
+
+
+                }
+                    else
+                   {
+                        InfoTypeCombo.SelectedIndex = 0;
+                        // EndRow is the number of drops of the first station, and the selectors
+                        // start on its last drop.
+                        EndRow = TableSortCombo.Properties.Items.Count;
+                        TableSortCombo.SelectedIndex = EndRow - 1;
+
+
+                   }
+
+                    
+
+                    PagesGrid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
+                    SummaryGrid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
+                    // Deflection columns beyond the sensor count are hidden, along with Force,
+                    // Temp and one column whose name comes from the string table.
+                    if (Convert.ToInt16(TotalEdit.Text) == 6)
+                    {
+                        SummaryGrid.Columns["Def7"].Visible = false;
+                        SummaryGrid.Columns["Def8"].Visible = false;
+                        SummaryGrid.Columns["Def9"].Visible = false;
+                        SummaryGrid.Columns["Def10"].Visible = false;
+                        SummaryGrid.Columns["Def11"].Visible = false;
+                        SummaryGrid.Columns["Force"].Visible = false;
+                        SummaryGrid.Columns["Temp"].Visible = false;
+                        SummaryGrid.Columns[StringTable.ReadString(1102)].Visible = false;
+
+                    }
+                        else if (Convert.ToInt16(TotalEdit.Text) == 7)
+                        {
+                        SummaryGrid.Columns["Def8"].Visible = false;
+                        SummaryGrid.Columns["Def9"].Visible = false;
+                        SummaryGrid.Columns["Def10"].Visible = false;
+                        SummaryGrid.Columns["Def11"].Visible = false;
+                        SummaryGrid.Columns["Force"].Visible = false;
+                        SummaryGrid.Columns["Temp"].Visible = false;
+                        SummaryGrid.Columns[StringTable.ReadString(1102)].Visible = false;
+
+                }
+                    else if (Convert.ToInt16(TotalEdit.Text) == 8)
+                    {
+                        SummaryGrid.Columns["Def9"].Visible = false;
+                        SummaryGrid.Columns["Def10"].Visible = false;
+                        SummaryGrid.Columns["Def11"].Visible = false;
+                        SummaryGrid.Columns["Force"].Visible = false;
+                        SummaryGrid.Columns["Temp"].Visible = false;
+                        SummaryGrid.Columns[StringTable.ReadString(1102)].Visible = false;
+
+                }
+                    else if (Convert.ToInt16(TotalEdit.Text) == 9)
+                    {
+                        SummaryGrid.Columns["Def10"].Visible = false;
+                        SummaryGrid.Columns["Def11"].Visible = false;
+                        SummaryGrid.Columns["Force"].Visible = false;
+                        SummaryGrid.Columns["Temp"].Visible = false;
+                        SummaryGrid.Columns[StringTable.ReadString(1102)].Visible = false;
+                }
+
+                    bool result2 = DockingManager.DockController.Activate(TrendDock);
+                    SummaryGrid.Columns["No_Read"].Visible = false;
+                    SummaryGrid.Columns["RowNo"].Visible = false;
+
+                    TableExportButton.Enabled = true;
+
+
+
+
+                    reader.Dispose();
+                }
+                catch (Exception ex)
+                {
+                    // The whole exception text, stack trace included, becomes the message of the
+                    // new exception.
+                    throw new ApplicationException(ex.ToString());
+                }
+
+            }
+            else
+            {
+                return;
+
+            }
+
+            ColumnIndex = 0;
+            ShowRecordDetails(0,0);
+
+            GrandTotalEdit.Text = Convert.ToString(parentRows.Count);
+            QuantityEdit.Text = Convert.ToString(detailTable.Rows.Count);
+            InfoRegionCombo.SelectedIndexChanged += new System.EventHandler(HandleSelectionChanged);
+            InfoTypeCombo.SelectedIndexChanged += new System.EventHandler(HandleSelectionChanged);
+
+
+
+
+            // PageNumber is set to 1 only by an RI line, so the map is built only when the file
+            // held at least one station.
+            if (PageNumber == 1)
+            {
+
+
+                DevExpress.XtraMap.MapItemStorage layer1 = new DevExpress.XtraMap.MapItemStorage();
+                DevExpress.XtraMap.MapItem[] items = CreateCalloutsFromRows();
+                layer1.Items.AddRange(items);
+                VectorLayer.Data = layer1;
+                MapControl.ZoomLevel = 19.0;
+                // The map centres on the middle station. For 9 stations that is row 4.
+                MapControl.CenterPoint = new DevExpress.XtraMap.GeoPoint(Convert.ToDouble(PageTable.Rows[parentRows.Count / 2]["Latitude"]), Convert.ToDouble(PageTable.Rows[parentRows.Count / 2]["Longitude"]));
+             
+    }
+
+            CurrentRow = dataSet.Tables[@"Stations"].Rows[0];
+            LocationRelation = dataSet.Relations[@"StationsResults"];
+            SelectedRows = CurrentRow.GetChildRows(LocationRelation);
+
+
+            FillSummarySeries(SelectedRows,dataSet);
+            FillColumnChart(SelectedRows, 1);
+
+            // EndRow - 1 is the index of the first station's last drop, matching the selection
+            // made above.
+            PopulateChartSeries(EndRow - 1);
+            RefreshSeriesCharts(EndRow - 1);
+
+            ProgressValue = 1;
+        }
+
+
+    }
+}

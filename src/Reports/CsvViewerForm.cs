@@ -7,12 +7,8 @@ using System.Windows.Forms;
 using Question = System.Windows.Forms.MessageBox;
 
 using DevExpress.Data;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 
-using TorvaNor.Controller;
-using TorvaNor.Model;
-using TorvaNor.Interface;
 using TorvaNor.AppCode;
 
 namespace Reports

@@ -234,8 +234,8 @@ namespace Reports
                         LoadingSplash.CloseWaitForm();
                     }
                     // The full exception text goes to the details box of the error dialog.
-                    ErrorForm errorForm = new ErrorForm(((System.Windows.Forms.Control)FilterEdit).Text);
-                    ((System.Windows.Forms.Control)errorForm.detailsText).Text = ex.ToString();
+                    App.Data.SaveTextControl errorForm = new App.Data.SaveTextControl(((System.Windows.Forms.Control)FilterEdit).Text);
+                    ((System.Windows.Forms.Control)errorForm.MemoContent).Text = ex.ToString();
                     DevExpress.XtraEditors.XtraDialog.Show(errorForm, StringTable.ReadString(5617), System.Windows.Forms.MessageBoxButtons.OKCancel);
                 }
             }

@@ -10,7 +10,6 @@ namespace Reports
     using DevExpress.Utils;
     using System.Drawing.Printing;
     using DevExpress.XtraReports;
-    using DevExpress.XtraPrintingLinks;
     using System.Xml.Serialization;
     using DevExpress.XtraCharts;
     using DevExpress.Drawing;

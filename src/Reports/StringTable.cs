@@ -16,7 +16,7 @@ internal class StringTable
             byte[] nameBytes = System.Convert.FromBase64String(resourceName);
             resourceName = System.Text.Encoding.UTF8.GetString(nameBytes, 0, nameBytes.Length);
             System.IO.Stream resourceStream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(resourceName);
-            StringData = ResourceLoader.Decode(97L, resourceStream);
+            StringData = App.Data.EmbeddedStreamReader.ReadWithFallback(97L, resourceStream);
         }
     }
     

@@ -84,14 +84,14 @@ namespace Reports
                         else if (RowIndex == 2)
                         {
                             // Line 2 holds the port settings. Field 0 is a base value, fields 1 to
-                            // 14 map to the controls txtFW1 to txtFW14, and named tags such as
+                            // 14 map to the slot controls 1.9kpa to 5.8kPa, and named tags such as
                             // "CFACTOR=" are located by their position.
                             string[] fields = line.Split(charArray,
                                 StringSplitOptions.RemoveEmptyEntries);
                             int portCount = 0;
-                            string[] textEditNames = new string[] { "txtFW1", "txtFW2", "txtFW3", "txtFW4", "txtFW5", "txtFW6", "txtFW7","txtFW8","txtFW9","txtFW10","txtFW11", "txtFW12", "txtFW13","txtFW14" };
-                            string[] labelNames = new string[] { "lblFW1", "lblFW2", "lblFW3", "lblFW4", "lblFW5", "lblFW6", "lblFW7","lblFW8","lblFW9","lblFW10","lblFW11", "lblFW12", "lblFW13","lblFW14" };
-                            string[] checkEditNames = new string[] { "cbFW1", "cbFW2", "cbFW3", "cbFW4", "cbFW5", "cbFW6", "cbFW7","cbFW8","cbFW9","cbFW10","cbFW11","cbFW12", "cbFW13","cbFW14" };
+                            string[] textEditNames = new string[] { "1.9kpa", "2.2kpa", "2.5kpa", "2.8kpa", "3.1kpa", "3.4kpa", "3.7kpa", "4.0kpa", "4.3kPa", "4.6kpa", "4.9kPa", "5.2kPa", "5.5kPa", "5.8kPa" };
+                            string[] labelNames = new string[] { "lblKPA1", "lblKPA2", "lblKPA3", "lblKPA4", "lblKPA5", "lblKPA6", "lblKPA7", "lblKPA8", "lblKPA9", "lblKPA10", "lblKPA11", "lblKPA12", "lblKPA13", "lblKPA14" };
+                            string[] checkEditNames = new string[] { "checkEdit1", "checkEdit2", "checkEdit3", "checkEdit4", "checkEdit5", "checkEdit6", "checkEdit7", "checkEdit8", "checkEdit9", "checkEdit10", "checkEdit11", "checkEdit12", "checkEdit13", "checkEdit14" };
                             for (int index = 0; index < fields.Length; index++)
                             {
                                 // A field starting with a letter is treated as a label rather than
@@ -472,10 +472,9 @@ namespace Reports
                         LoadProgress.Update();
                     }
                     QuantityLabel.Text = "RECORDS READ NOW IN MEMORY, PRESS ANALYSE BUTTON";
-                    // Counts come from the dataset tables "ASFILE" and "LOGFILE". This assumes
-                    // detailTable and PageTable are those tables inside dataSet, linked by
-                    // FK_ASFILE_LOGFILE.
-                    int recordCount = dataSet.Tables["ASFILE"].Rows.Count;
+                    // Counts come from detailTable; its rows belong to the PageTable groups
+                    // through PageRelation.
+                    int recordCount = detailTable.Rows.Count;
                     InfoScrollBar.Value = 0;
                     // An empty file gives a maximum of -1.
                     InfoScrollBar.Maximum = recordCount - 1;
@@ -483,8 +482,8 @@ namespace Reports
 
                     // Only the children of the first group fill the item combos, so their item
                     // numbers describe group 1.
-                    CurrentRow = dataSet.Tables["LOGFILE"].Rows[0];
-                    LocationRelation = dataSet.Relations["FK_ASFILE_LOGFILE"];
+                    CurrentRow = PageTable.Rows[0];
+                    LocationRelation = PageRelation;
                     SelectedRows = CurrentRow.GetChildRows(LocationRelation);
 
                     foreach (System.Data.DataRow childRow in SelectedRows)
@@ -605,14 +604,15 @@ namespace Reports
             }
 
             // Fetches the first group's readings again to feed the summary and trend charts.
-            CurrentRow = dataSet.Tables["LOGFILE"].Rows[0];
-            LocationRelation = dataSet.Relations["FK_ASFILE_LOGFILE"];
+            CurrentRow = PageTable.Rows[0];
+            LocationRelation = PageRelation;
             SelectedRows = CurrentRow.GetChildRows(LocationRelation);
 
             FillSummarySeries(SelectedRows, dataSet);
             FillColumnChart(SelectedRows, 1);
             PopulateChartSeries(EndRow - 1);
             RefreshSeriesCharts(EndRow - 1);
+            EnableControls();
             ProgressValue = 1;
         }
     }

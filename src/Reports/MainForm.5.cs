@@ -30,8 +30,8 @@ namespace Reports
                 // a different month than last time; ColumnIndex holds the one-based month shown.
                 if (Convert.ToInt16(monthText) != ColumnIndex)
                 {
-                    CurrentRow = dataSet.Tables["SelectedOrder"].Rows[Convert.ToInt16(monthText) - 1];
-                    LocationRelation = dataSet.Relations["SelectedOrder_Day"];
+                    CurrentRow = PageTable.Rows[Convert.ToInt16(monthText) - 1];
+                    LocationRelation = PageRelation;
                     SelectedRows = CurrentRow.GetChildRows(LocationRelation);
                     InfoTypeCombo.Properties.Items.Clear();
                     foreach (var childRow in SelectedRows)
@@ -130,7 +130,7 @@ namespace Reports
             series.ArgumentScaleType = ScaleType.Numerical;
             series.ValueScaleType = ScaleType.Numerical;
             series.Points.Clear();
-            string[] checkNames = { "C1", "C2", "C3", "C4", "C5", "C6", "C7", "C8", "C9", "C10", "HoldNo", "Point11", "Point12", "Calibration" };
+            string[] checkNames = { "checkEdit1", "checkEdit2", "checkEdit3", "checkEdit4", "checkEdit5", "checkEdit6", "checkEdit7", "checkEdit8", "checkEdit9", "checkEdit10", "checkEdit11", "checkEdit12", "checkEdit13", "checkEdit14" };
             // TotalEdit gives the channel count and must not exceed the fourteen check names.
             for (var i = 0; i < Convert.ToInt32(TotalEdit.Text); i++)
             {
@@ -169,7 +169,7 @@ namespace Reports
         private void FillSummarySeries(DataRow[] rows, DataSet data)
         {
             var series = ChartGroupChart.Series["AllMeasuredDays"];
-            series.DataSource = data.Tables["AllMeasurements"];
+            series.DataSource = ReportTable;
             series.ArgumentScaleType = ScaleType.Numerical;
             series.Points.Clear();
             // One point per day, its entry date against its measured-days value.
@@ -191,7 +191,7 @@ namespace Reports
             double sampleValue;
             double deviation;
             string[] averageNames = { "AverageC1", "AverageC2", "AverageC3", "AverageC4", "AverageC5", "AverageC6", "AverageC7", "AverageC8", "AverageC9", "AverageC10", "AverageHoldNo", "AveragePoint11", "AveragePoint12", "AverageCalibration" };
-            string[] checkNames = { "C1", "C2", "C3", "C4", "C5", "C6", "C7", "C8", "C9", "C10", "HoldNo", "Point11", "Point12", "Calibration" };
+            string[] checkNames = { "checkEdit1", "checkEdit2", "checkEdit3", "checkEdit4", "checkEdit5", "checkEdit6", "checkEdit7", "checkEdit8", "checkEdit9", "checkEdit10", "checkEdit11", "checkEdit12", "checkEdit13", "checkEdit14" };
             int childCount = 0;
             // Each channel gets two series on two charts: raw samples and cumulative deviation
             // from their average.
@@ -203,7 +203,7 @@ namespace Reports
                 if ((FindControlByName(checkNames[channel]) as DevExpress.XtraEditors.CheckEdit).Checked == true)
                 {
                     SalesSeries = OptionsChart.Series[averageNames[channel]];
-                    SalesSeries.DataSource = dataSet.Tables["AllMeasurements"];
+                    SalesSeries.DataSource = ReportTable;
                     SalesSeries.Points.Clear();
                     for (var i = 0; i < parentRows.Count; i++)
                     {
@@ -230,7 +230,7 @@ namespace Reports
                     // the cumulative curve reads 0, 0, 2.
                     average = sum / parentRows.Count;
                     TrendSeries = MapSummaryChart.Series[averageNames[channel]];
-                    TrendSeries.DataSource = dataSet.Tables["AllMeasurements"];
+                    TrendSeries.DataSource = ReportTable;
                     TrendSeries.Points.Clear();
                     for (var i = 0; i < parentRows.Count; i++)
                     {
@@ -274,6 +274,48 @@ namespace Reports
             int selectedMonth = InfoRegionCombo.SelectedIndex;
             CurrentRow = PageTable.Rows[selectedMonth];
             SelectedRows = CurrentRow.GetChildRows(LocationRelation);
+        }
+        /// <summary>
+        /// Shows one record: both grids select and scroll to its group and row, and InfoTotalEdit
+        /// takes the group's entry date, which places the charts' vertical line.
+        /// </summary>
+        private void ShowRecordDetails(int groupIndex, int rowIndex)
+        {
+            InfoTotalEdit.Text = Convert.ToString(PageTable.Rows[groupIndex]["EntryDate"]);
+            PagesGrid.ClearSelection();
+            PagesGrid.Rows[groupIndex].Selected = true;
+            PagesGrid.FirstDisplayedScrollingRowIndex = groupIndex;
+            SummaryGrid.ClearSelection();
+            SummaryGrid.Rows[rowIndex].Selected = true;
+            SummaryGrid.FirstDisplayedScrollingRowIndex = rowIndex;
+        }
+        /// <summary>
+        /// Fills the trend chart's three series with one point per group, against its entry date:
+        /// the channel at PageCount, that channel less the one at ItemsPerPage, and the channel at
+        /// StartRow. rowLimit is a zero-based day index; a group with fewer days gives its last.
+        /// </summary>
+        private void PopulateChartSeries(int rowLimit)
+        {
+            int[] channels = { PageCount, ItemsPerPage, StartRow };
+            foreach (Series series in TrendChartPanel.Series)
+            {
+                series.DataSource = PageTable;
+                series.ArgumentScaleType = ScaleType.Numerical;
+                series.Points.Clear();
+            }
+            for (var i = 0; i < parentRows.Count; i++)
+            {
+                DataRow[] days = PageTable.Rows[i].GetChildRows(LocationRelation);
+                DataRow row = days[Math.Min(rowLimit, days.Length - 1)];
+                // Channel n, an index into firstNames, sits in column 5 + n + ActivePageIndex, as
+                // in FillColumnChart.
+                double[] values = channels.Select(channel => Convert.ToDouble(row[5 + channel + ActivePageIndex])).ToArray();
+                object entryDate = PageTable.Rows[i]["EntryDate"];
+                TrendChartPanel.Series[0].Points.Add(new SeriesPoint(entryDate, values[0]));
+                TrendChartPanel.Series[1].Points.Add(new SeriesPoint(entryDate, values[0] - values[1]));
+                TrendChartPanel.Series[2].Points.Add(new SeriesPoint(entryDate, values[2]));
+            }
+            TrendChartPanel.RefreshData();
         }
     }
 }

@@ -372,6 +372,14 @@ namespace Reports
 
         [System.Diagnostics.DebuggerNonUserCode]
         [System.Diagnostics.DebuggerStepThrough]
+        private void OpenCompanySettings(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            CompanySettingsForm settingsForm = new CompanySettingsForm();
+            DialogResult result = settingsForm.ShowDialog();
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerStepThrough]
         private void OpenHelp(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             Process process = Process.Start(StringTable.ReadString(5832));

@@ -13,9 +13,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraCharts;
 using DevExpress.XtraReports.UI;
 using DevExpress.Data;
-using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraMap;
-using DevExpress.XtraPrinting.Native;
 
 namespace Reports
 {
@@ -615,10 +613,10 @@ namespace Reports
                     InfoScrollBar.Maximum = Count_d - 1;
 
                     InfoNoteEdit.Text = Count_d.ToString();
-                    // Row 0 must exist in Stations. Its child rows through StationsResults fill
+                    // Row 0 must exist in PageTable. Its child rows through PageRelation fill
                     // the drop selectors.
-                    CurrentRow = dataSet.Tables[@"Stations"].Rows[0];
-                    LocationRelation = dataSet.Relations[@"StationsResults"];
+                    CurrentRow = PageTable.Rows[0];
+                    LocationRelation = PageRelation;
                     SelectedRows = CurrentRow.GetChildRows(LocationRelation);
 
                    
@@ -760,8 +758,8 @@ namespace Reports
              
     }
 
-            CurrentRow = dataSet.Tables[@"Stations"].Rows[0];
-            LocationRelation = dataSet.Relations[@"StationsResults"];
+            CurrentRow = PageTable.Rows[0];
+            LocationRelation = PageRelation;
             SelectedRows = CurrentRow.GetChildRows(LocationRelation);
 
 
@@ -773,6 +771,7 @@ namespace Reports
             PopulateChartSeries(EndRow - 1);
             RefreshSeriesCharts(EndRow - 1);
 
+            EnableControls();
             ProgressValue = 1;
         }
 

@@ -53,5 +53,1985 @@ namespace Reports
             }
             return mapItemArray;
         }
+
+        [DebuggerStepThrough, DebuggerNonUserCode]
+        private void InitializeComponent()
+        {
+            this.Components = new System.ComponentModel.Container();
+            DevExpress.XtraCharts.XYDiagram xyDiagram1 = new DevExpress.XtraCharts.XYDiagram();
+            DevExpress.XtraCharts.Series series1 = new DevExpress.XtraCharts.Series();
+            DevExpress.XtraCharts.XYDiagram xyDiagram2 = new DevExpress.XtraCharts.XYDiagram();
+            DevExpress.XtraCharts.Series series2 = new DevExpress.XtraCharts.Series();
+            DevExpress.XtraCharts.XYDiagram xyDiagram3 = new DevExpress.XtraCharts.XYDiagram();
+            DevExpress.XtraCharts.ConstantLine constantLine1 = new DevExpress.XtraCharts.ConstantLine();
+            DevExpress.XtraCharts.Series series3 = new DevExpress.XtraCharts.Series();
+            DevExpress.XtraCharts.Series series4 = new DevExpress.XtraCharts.Series();
+            DevExpress.XtraCharts.Series series5 = new DevExpress.XtraCharts.Series();
+            DevExpress.XtraCharts.XYDiagram xyDiagram4 = new DevExpress.XtraCharts.XYDiagram();
+            DevExpress.XtraCharts.ConstantLine constantLine2 = new DevExpress.XtraCharts.ConstantLine();
+            DevExpress.XtraCharts.Series series6 = new DevExpress.XtraCharts.Series();
+            DevExpress.XtraCharts.Series series7 = new DevExpress.XtraCharts.Series();
+            DevExpress.XtraCharts.Series series8 = new DevExpress.XtraCharts.Series();
+            DevExpress.XtraCharts.Series series9 = new DevExpress.XtraCharts.Series();
+            DevExpress.XtraCharts.Series series10 = new DevExpress.XtraCharts.Series();
+            DevExpress.XtraCharts.Series series11 = new DevExpress.XtraCharts.Series();
+            DevExpress.XtraCharts.Series series12 = new DevExpress.XtraCharts.Series();
+            DevExpress.XtraCharts.Series series13 = new DevExpress.XtraCharts.Series();
+            DevExpress.XtraCharts.Series series14 = new DevExpress.XtraCharts.Series();
+            DevExpress.XtraCharts.Series series15 = new DevExpress.XtraCharts.Series();
+            DevExpress.XtraCharts.Series series16 = new DevExpress.XtraCharts.Series();
+            DevExpress.XtraCharts.Series series17 = new DevExpress.XtraCharts.Series();
+            DevExpress.XtraCharts.Series series18 = new DevExpress.XtraCharts.Series();
+            DevExpress.XtraCharts.Series series19 = new DevExpress.XtraCharts.Series();
+            DevExpress.XtraCharts.XYDiagram xyDiagram5 = new DevExpress.XtraCharts.XYDiagram();
+            DevExpress.XtraCharts.ConstantLine constantLine3 = new DevExpress.XtraCharts.ConstantLine();
+            DevExpress.XtraCharts.Series series20 = new DevExpress.XtraCharts.Series();
+            DevExpress.XtraCharts.Series series21 = new DevExpress.XtraCharts.Series();
+            DevExpress.XtraCharts.Series series22 = new DevExpress.XtraCharts.Series();
+            DevExpress.XtraCharts.Series series23 = new DevExpress.XtraCharts.Series();
+            DevExpress.XtraCharts.Series series24 = new DevExpress.XtraCharts.Series();
+            DevExpress.XtraCharts.Series series25 = new DevExpress.XtraCharts.Series();
+            DevExpress.XtraCharts.Series series26 = new DevExpress.XtraCharts.Series();
+            DevExpress.XtraCharts.Series series27 = new DevExpress.XtraCharts.Series();
+            DevExpress.XtraCharts.Series series28 = new DevExpress.XtraCharts.Series();
+            DevExpress.XtraCharts.Series series29 = new DevExpress.XtraCharts.Series();
+            DevExpress.XtraCharts.Series series30 = new DevExpress.XtraCharts.Series();
+            DevExpress.XtraCharts.Series series31 = new DevExpress.XtraCharts.Series();
+            DevExpress.XtraCharts.Series series32 = new DevExpress.XtraCharts.Series();
+            DevExpress.XtraCharts.Series series33 = new DevExpress.XtraCharts.Series();
+            this.DockingManager = new DevExpress.XtraBars.Docking.DockManager(this.Components);
+            this.ToolTips = new DevExpress.Utils.ToolTipController(this.Components);
+            this.ribbonControl1 = new DevExpress.XtraBars.Ribbon.RibbonControl();
+            this.ribbonPage1 = new DevExpress.XtraBars.Ribbon.RibbonPage();
+            this.ribbonPageGroup1 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
+            this.barButtonItem1 = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem2 = new DevExpress.XtraBars.BarButtonItem();
+            this.ApplyButton = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem4 = new DevExpress.XtraBars.BarButtonItem();
+            this.ribbonPage2 = new DevExpress.XtraBars.Ribbon.RibbonPage();
+            this.ribbonPageGroup2 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
+            this.TableExportButton = new DevExpress.XtraBars.BarButtonItem();
+            this.ChartExportButton = new DevExpress.XtraBars.BarButtonItem();
+            this.OptionsSaveButton = new DevExpress.XtraBars.BarButtonItem();
+            this.ribbonPage3 = new DevExpress.XtraBars.Ribbon.RibbonPage();
+            this.ribbonPageGroup3 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
+            this.barButtonItem8 = new DevExpress.XtraBars.BarButtonItem();
+            this.RefreshButton = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem10 = new DevExpress.XtraBars.BarButtonItem();
+            this.CancelButton = new DevExpress.XtraBars.BarButtonItem();
+            this.OptionsApplyButton = new DevExpress.XtraBars.BarButtonItem();
+            this.dockPanel3 = new DevExpress.XtraBars.Docking.DockPanel();
+            this.dockPanel3_Container = new DevExpress.XtraBars.Docking.ControlContainer();
+            this.xtraScrollableControl2 = new DevExpress.XtraEditors.XtraScrollableControl();
+            this.InfoScroll = new DevExpress.XtraEditors.XtraScrollableControl();
+            this.labelControl21 = new DevExpress.XtraEditors.LabelControl();
+            this.SearchEdit = new DevExpress.XtraEditors.TextEdit();
+            this.simpleButton1 = new DevExpress.XtraEditors.SimpleButton();
+            this.labelControl22 = new DevExpress.XtraEditors.LabelControl();
+            this.FilterEdit = new DevExpress.XtraEditors.TextEdit();
+            this.ExportButton = new DevExpress.XtraEditors.SimpleButton();
+            this.labelControl23 = new DevExpress.XtraEditors.LabelControl();
+            this.TaxEdit = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl24 = new DevExpress.XtraEditors.LabelControl();
+            this.GrandTotalEdit = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl25 = new DevExpress.XtraEditors.LabelControl();
+            this.QuantityEdit = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl26 = new DevExpress.XtraEditors.LabelControl();
+            this.TotalEdit = new DevExpress.XtraEditors.TextEdit();
+            this.LoadProgress = new DevExpress.XtraEditors.ProgressBarControl();
+            this.QuantityLabel = new DevExpress.XtraEditors.LabelControl();
+            this.InfoScrollBar = new DevExpress.XtraEditors.HScrollBar();
+            this.labelControl27 = new DevExpress.XtraEditors.LabelControl();
+            this.InfoLinkEdit = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl28 = new DevExpress.XtraEditors.LabelControl();
+            this.InfoNoteEdit = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl29 = new DevExpress.XtraEditors.LabelControl();
+            this.InfoRegionCombo = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.labelControl30 = new DevExpress.XtraEditors.LabelControl();
+            this.InfoTypeCombo = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.labelControl31 = new DevExpress.XtraEditors.LabelControl();
+            this.InfoTotalEdit = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl32 = new DevExpress.XtraEditors.LabelControl();
+            this.InfoFieldOneEdit = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl33 = new DevExpress.XtraEditors.LabelControl();
+            this.InfoFieldTwoEdit = new DevExpress.XtraEditors.TextEdit();
+            this.OptionCheckOne = new DevExpress.XtraEditors.CheckEdit();
+            this.labelControl7 = new DevExpress.XtraEditors.LabelControl();
+            this.textEdit31 = new DevExpress.XtraEditors.TextEdit();
+            this.OptionCheckTwo = new DevExpress.XtraEditors.CheckEdit();
+            this.labelControl8 = new DevExpress.XtraEditors.LabelControl();
+            this.textEdit32 = new DevExpress.XtraEditors.TextEdit();
+            this.OptionCheckThree = new DevExpress.XtraEditors.CheckEdit();
+            this.labelControl9 = new DevExpress.XtraEditors.LabelControl();
+            this.textEdit33 = new DevExpress.XtraEditors.TextEdit();
+            this.OptionCheckFour = new DevExpress.XtraEditors.CheckEdit();
+            this.labelControl10 = new DevExpress.XtraEditors.LabelControl();
+            this.textEdit34 = new DevExpress.XtraEditors.TextEdit();
+            this.OptionCheckFive = new DevExpress.XtraEditors.CheckEdit();
+            this.labelControl11 = new DevExpress.XtraEditors.LabelControl();
+            this.textEdit35 = new DevExpress.XtraEditors.TextEdit();
+            this.OptionCheckSix = new DevExpress.XtraEditors.CheckEdit();
+            this.labelControl12 = new DevExpress.XtraEditors.LabelControl();
+            this.textEdit36 = new DevExpress.XtraEditors.TextEdit();
+            this.OptionCheckSeven = new DevExpress.XtraEditors.CheckEdit();
+            this.labelControl13 = new DevExpress.XtraEditors.LabelControl();
+            this.textEdit37 = new DevExpress.XtraEditors.TextEdit();
+            this.OptionCheckEight = new DevExpress.XtraEditors.CheckEdit();
+            this.labelControl14 = new DevExpress.XtraEditors.LabelControl();
+            this.textEdit38 = new DevExpress.XtraEditors.TextEdit();
+            this.OptionCheckNine = new DevExpress.XtraEditors.CheckEdit();
+            this.labelControl15 = new DevExpress.XtraEditors.LabelControl();
+            this.textEdit39 = new DevExpress.XtraEditors.TextEdit();
+            this.OptionCheckTen = new DevExpress.XtraEditors.CheckEdit();
+            this.labelControl16 = new DevExpress.XtraEditors.LabelControl();
+            this.textEdit40 = new DevExpress.XtraEditors.TextEdit();
+            this.OptionCheckEleven = new DevExpress.XtraEditors.CheckEdit();
+            this.labelControl17 = new DevExpress.XtraEditors.LabelControl();
+            this.textEdit41 = new DevExpress.XtraEditors.TextEdit();
+            this.OptionCheckTwelve = new DevExpress.XtraEditors.CheckEdit();
+            this.labelControl18 = new DevExpress.XtraEditors.LabelControl();
+            this.textEdit42 = new DevExpress.XtraEditors.TextEdit();
+            this.OptionCheckThirteen = new DevExpress.XtraEditors.CheckEdit();
+            this.labelControl19 = new DevExpress.XtraEditors.LabelControl();
+            this.textEdit43 = new DevExpress.XtraEditors.TextEdit();
+            this.OptionCheckFourteen = new DevExpress.XtraEditors.CheckEdit();
+            this.labelControl20 = new DevExpress.XtraEditors.LabelControl();
+            this.textEdit44 = new DevExpress.XtraEditors.TextEdit();
+            this.dockPanel7 = new DevExpress.XtraBars.Docking.DockPanel();
+            this.dockPanel8 = new DevExpress.XtraBars.Docking.DockPanel();
+            this.dockPanel8_Container = new DevExpress.XtraBars.Docking.ControlContainer();
+            this.xtraScrollableControl3 = new DevExpress.XtraEditors.XtraScrollableControl();
+            this.labelControl34 = new DevExpress.XtraEditors.LabelControl();
+            this.UnitPriceEdit = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl35 = new DevExpress.XtraEditors.LabelControl();
+            this.ShippingEdit = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl36 = new DevExpress.XtraEditors.LabelControl();
+            this.InfoFieldSevenEdit = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl37 = new DevExpress.XtraEditors.LabelControl();
+            this.OptionsCountEdit = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl38 = new DevExpress.XtraEditors.LabelControl();
+            this.OptionsSuffixEdit = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl39 = new DevExpress.XtraEditors.LabelControl();
+            this.OptionsLimitEdit = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl40 = new DevExpress.XtraEditors.LabelControl();
+            this.OptionsExtraEdit = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl41 = new DevExpress.XtraEditors.LabelControl();
+            this.OptionsNoteEdit = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl42 = new DevExpress.XtraEditors.LabelControl();
+            this.MapCoordinateEdit = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl43 = new DevExpress.XtraEditors.LabelControl();
+            this.MapSearchEdit = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl44 = new DevExpress.XtraEditors.LabelControl();
+            this.FolderEdit = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl45 = new DevExpress.XtraEditors.LabelControl();
+            this.ThemeCombo = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.labelControl46 = new DevExpress.XtraEditors.LabelControl();
+            this.LayerCombo = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.labelControl47 = new DevExpress.XtraEditors.LabelControl();
+            this.ZoomCombo = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.labelControl48 = new DevExpress.XtraEditors.LabelControl();
+            this.InfoFieldThreeCombo = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.labelControl49 = new DevExpress.XtraEditors.LabelControl();
+            this.InfoFieldTwoCombo = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.labelControl50 = new DevExpress.XtraEditors.LabelControl();
+            this.InfoFieldOneCombo = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.labelControl51 = new DevExpress.XtraEditors.LabelControl();
+            this.OptionsThemeCombo = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.labelControl52 = new DevExpress.XtraEditors.LabelControl();
+            this.OptionsLanguageCombo = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.labelControl53 = new DevExpress.XtraEditors.LabelControl();
+            this.MapUnitCombo = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.labelControl54 = new DevExpress.XtraEditors.LabelControl();
+            this.MapStyleCombo = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.labelControl55 = new DevExpress.XtraEditors.LabelControl();
+            this.MapLegendCombo = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.BottomDockPanel = new DevExpress.XtraBars.Docking.DockPanel();
+            this.dockPanel4_Container = new DevExpress.XtraBars.Docking.ControlContainer();
+            this.groupControl3 = new DevExpress.XtraEditors.GroupControl();
+            this.SettingsGroup = new DevExpress.XtraEditors.GroupControl();
+            this.groupControl2 = new DevExpress.XtraEditors.GroupControl();
+            this.labelControl56 = new DevExpress.XtraEditors.LabelControl();
+            this.DiscountEdit = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl57 = new DevExpress.XtraEditors.LabelControl();
+            this.ChartSeriesEdit = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl58 = new DevExpress.XtraEditors.LabelControl();
+            this.TrendEdit = new DevExpress.XtraEditors.TextEdit();
+            this.TrendLabel = new DevExpress.XtraEditors.LabelControl();
+            this.TableToggle = new DevExpress.XtraEditors.ToggleSwitch();
+            this.TrendCheck = new DevExpress.XtraEditors.CheckEdit();
+            this.OptionsToggle = new DevExpress.XtraEditors.ToggleSwitch();
+            this.OptionsWidthLabel = new DevExpress.XtraEditors.LabelControl();
+            this.OptionsWidthEdit = new DevExpress.XtraEditors.TextEdit();
+            this.OptionsHeightLabel = new DevExpress.XtraEditors.LabelControl();
+            this.OptionsHeightEdit = new DevExpress.XtraEditors.TextEdit();
+            this.OptionsPathLabel = new DevExpress.XtraEditors.LabelControl();
+            this.OptionsPathEdit = new DevExpress.XtraEditors.TextEdit();
+            this.OptionsToggleLabel = new DevExpress.XtraEditors.LabelControl();
+            this.OptionsPrefixEdit = new DevExpress.XtraEditors.TextEdit();
+            this.OptionsBrowseButton = new DevExpress.XtraEditors.SimpleButton();
+            this.TableTotalsCheck = new DevExpress.XtraEditors.CheckEdit();
+            this.TableFilterEdit = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl59 = new DevExpress.XtraEditors.LabelControl();
+            this.TableGroupCombo = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.labelControl60 = new DevExpress.XtraEditors.LabelControl();
+            this.TableSortCombo = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.OptionsHelpLink = new DevExpress.XtraEditors.HyperlinkLabelControl();
+            this.OptionsSiteLink = new DevExpress.XtraEditors.HyperlinkLabelControl();
+            this.hyperlinkLabelControl1 = new DevExpress.XtraEditors.HyperlinkLabelControl();
+            this.dockPanel9 = new DevExpress.XtraBars.Docking.DockPanel();
+            this.dockPanel10 = new DevExpress.XtraBars.Docking.DockPanel();
+            this.dockPanel10_Container = new DevExpress.XtraBars.Docking.ControlContainer();
+            this.SummaryGrid = new System.Windows.Forms.DataGridView();
+            this.dockPanel1 = new DevExpress.XtraBars.Docking.DockPanel();
+            this.dockPanel1_Container = new DevExpress.XtraBars.Docking.ControlContainer();
+            this.PagesGrid = new System.Windows.Forms.DataGridView();
+            this.TableDock = new DevExpress.XtraBars.Docking.DockPanel();
+            this.dockPanel5 = new DevExpress.XtraBars.Docking.DockPanel();
+            this.TrendDock = new DevExpress.XtraBars.Docking.DockPanel();
+            this.dockPanel12_Container = new DevExpress.XtraBars.Docking.ControlContainer();
+            this.dockPanel2 = new DevExpress.XtraBars.Docking.DockPanel();
+            this.dockPanel2_Container = new DevExpress.XtraBars.Docking.ControlContainer();
+            this.dockPanel15 = new DevExpress.XtraBars.Docking.DockPanel();
+            this.dockPanel15_Container = new DevExpress.XtraBars.Docking.ControlContainer();
+            this.dockPanel6 = new DevExpress.XtraBars.Docking.DockPanel();
+            this.dockPanel6_Container = new DevExpress.XtraBars.Docking.ControlContainer();
+            this.MapControl = new DevExpress.XtraMap.MapControl();
+            this.imageLayer1 = new DevExpress.XtraMap.ImageLayer();
+            this.openStreetMapDataProvider1 = new DevExpress.XtraMap.OpenStreetMapDataProvider();
+            this.VectorLayer = new DevExpress.XtraMap.VectorItemsLayer();
+            this.primaryChart = new DevExpress.XtraCharts.ChartControl();
+            this.ChartGroupChart = new DevExpress.XtraCharts.ChartControl();
+            this.TrendChartPanel = new DevExpress.XtraCharts.ChartControl();
+            this.MapSummaryChart = new DevExpress.XtraCharts.ChartControl();
+            this.OptionsChart = new DevExpress.XtraCharts.ChartControl();
+            this.dockPanel3.SuspendLayout();
+            this.dockPanel3_Container.SuspendLayout();
+            this.xtraScrollableControl2.SuspendLayout();
+            this.InfoScroll.SuspendLayout();
+            this.dockPanel7.SuspendLayout();
+            this.dockPanel8.SuspendLayout();
+            this.dockPanel8_Container.SuspendLayout();
+            this.xtraScrollableControl3.SuspendLayout();
+            this.BottomDockPanel.SuspendLayout();
+            this.dockPanel4_Container.SuspendLayout();
+            this.groupControl3.SuspendLayout();
+            this.SettingsGroup.SuspendLayout();
+            this.groupControl2.SuspendLayout();
+            this.dockPanel9.SuspendLayout();
+            this.dockPanel10.SuspendLayout();
+            this.dockPanel10_Container.SuspendLayout();
+            this.dockPanel1.SuspendLayout();
+            this.dockPanel1_Container.SuspendLayout();
+            this.TableDock.SuspendLayout();
+            this.dockPanel5.SuspendLayout();
+            this.TrendDock.SuspendLayout();
+            this.dockPanel12_Container.SuspendLayout();
+            this.dockPanel2.SuspendLayout();
+            this.dockPanel2_Container.SuspendLayout();
+            this.dockPanel15.SuspendLayout();
+            this.dockPanel15_Container.SuspendLayout();
+            this.dockPanel6.SuspendLayout();
+            this.dockPanel6_Container.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.primaryChart)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ChartGroupChart)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TrendChartPanel)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.MapSummaryChart)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.OptionsChart)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // DockingManager
+            // 
+            this.DockingManager.Form = this;
+            // 
+            // ToolTips
+            // 
+            // 
+            // ribbonControl1
+            // 
+            this.ribbonControl1.Name = "ribbonControl1";
+            this.ribbonControl1.Pages.Add(this.ribbonPage1);
+            this.ribbonControl1.Pages.Add(this.ribbonPage2);
+            this.ribbonControl1.Pages.Add(this.ribbonPage3);
+            // 
+            // ribbonPage1
+            // 
+            this.ribbonPage1.Name = "ribbonPage1";
+            this.ribbonPage1.Text = "Home";
+            this.ribbonPage1.Groups.Add(this.ribbonPageGroup1);
+            // 
+            // ribbonPageGroup1
+            // 
+            this.ribbonPageGroup1.Name = "ribbonPageGroup1";
+            this.ribbonPageGroup1.Text = "File";
+            this.ribbonPageGroup1.ItemLinks.Add(this.barButtonItem1);
+            this.ribbonPageGroup1.ItemLinks.Add(this.barButtonItem2);
+            this.ribbonPageGroup1.ItemLinks.Add(this.ApplyButton);
+            this.ribbonPageGroup1.ItemLinks.Add(this.barButtonItem4);
+            // 
+            // barButtonItem1
+            // 
+            this.barButtonItem1.Caption = "Open FWD file";
+            this.barButtonItem1.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OpenDataFile);
+            // 
+            // barButtonItem2
+            // 
+            this.barButtonItem2.Caption = "Open log file";
+            this.barButtonItem2.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.HandleOpenFileClick);
+            // 
+            // ApplyButton
+            // 
+            this.ApplyButton.Caption = "Report";
+            this.ApplyButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.GenerateReport);
+            // 
+            // barButtonItem4
+            // 
+            this.barButtonItem4.Caption = "Exit";
+            this.barButtonItem4.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnExitItemClick);
+            // 
+            // ribbonPage2
+            // 
+            this.ribbonPage2.Name = "ribbonPage2";
+            this.ribbonPage2.Text = "Tools";
+            this.ribbonPage2.Groups.Add(this.ribbonPageGroup2);
+            // 
+            // ribbonPageGroup2
+            // 
+            this.ribbonPageGroup2.Name = "ribbonPageGroup2";
+            this.ribbonPageGroup2.Text = "Data";
+            this.ribbonPageGroup2.ItemLinks.Add(this.TableExportButton);
+            this.ribbonPageGroup2.ItemLinks.Add(this.ChartExportButton);
+            this.ribbonPageGroup2.ItemLinks.Add(this.OptionsSaveButton);
+            // 
+            // TableExportButton
+            // 
+            this.TableExportButton.Caption = "Import results";
+            this.TableExportButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ShowMapDialog);
+            // 
+            // ChartExportButton
+            // 
+            this.ChartExportButton.Caption = "Print records";
+            this.ChartExportButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.LoadAndPrintRecords);
+            // 
+            // OptionsSaveButton
+            // 
+            this.OptionsSaveButton.Caption = "Company settings";
+            this.OptionsSaveButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OpenCompanySettings);
+            // 
+            // ribbonPage3
+            // 
+            this.ribbonPage3.Name = "ribbonPage3";
+            this.ribbonPage3.Text = "Help";
+            this.ribbonPage3.Groups.Add(this.ribbonPageGroup3);
+            // 
+            // ribbonPageGroup3
+            // 
+            this.ribbonPageGroup3.Name = "ribbonPageGroup3";
+            this.ribbonPageGroup3.Text = "Help";
+            this.ribbonPageGroup3.ItemLinks.Add(this.barButtonItem8);
+            this.ribbonPageGroup3.ItemLinks.Add(this.RefreshButton);
+            this.ribbonPageGroup3.ItemLinks.Add(this.barButtonItem10);
+            // 
+            // barButtonItem8
+            // 
+            this.barButtonItem8.Caption = "Help";
+            this.barButtonItem8.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OpenHelp);
+            // 
+            // RefreshButton
+            // 
+            this.RefreshButton.Caption = "Check for updates";
+            this.RefreshButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnResetClick);
+            // 
+            // barButtonItem10
+            // 
+            this.barButtonItem10.Caption = "Licence";
+            this.barButtonItem10.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.RefreshLicenseStatus);
+            // 
+            // CancelButton
+            // 
+            this.CancelButton.Caption = "Cancel";
+            // 
+            // OptionsApplyButton
+            // 
+            this.OptionsApplyButton.Caption = "Apply";
+            // 
+            // dockPanel3
+            // 
+            this.dockPanel3.Controls.Add(this.dockPanel3_Container);
+            this.dockPanel3.Dock = System.Windows.Forms.DockStyle.Left;
+            this.dockPanel3.Name = "dockPanel3";
+            this.dockPanel3.Size = new System.Drawing.Size(300, 800);
+            this.dockPanel3.Text = "Record";
+            // 
+            // dockPanel3_Container
+            // 
+            this.dockPanel3_Container.Controls.Add(this.xtraScrollableControl2);
+            this.dockPanel3_Container.Controls.Add(this.InfoScroll);
+            this.dockPanel3_Container.Name = "dockPanel3_Container";
+            // 
+            // xtraScrollableControl2
+            // 
+            this.xtraScrollableControl2.Controls.Add(this.OptionCheckOne);
+            this.xtraScrollableControl2.Controls.Add(this.labelControl7);
+            this.xtraScrollableControl2.Controls.Add(this.textEdit31);
+            this.xtraScrollableControl2.Controls.Add(this.OptionCheckTwo);
+            this.xtraScrollableControl2.Controls.Add(this.labelControl8);
+            this.xtraScrollableControl2.Controls.Add(this.textEdit32);
+            this.xtraScrollableControl2.Controls.Add(this.OptionCheckThree);
+            this.xtraScrollableControl2.Controls.Add(this.labelControl9);
+            this.xtraScrollableControl2.Controls.Add(this.textEdit33);
+            this.xtraScrollableControl2.Controls.Add(this.OptionCheckFour);
+            this.xtraScrollableControl2.Controls.Add(this.labelControl10);
+            this.xtraScrollableControl2.Controls.Add(this.textEdit34);
+            this.xtraScrollableControl2.Controls.Add(this.OptionCheckFive);
+            this.xtraScrollableControl2.Controls.Add(this.labelControl11);
+            this.xtraScrollableControl2.Controls.Add(this.textEdit35);
+            this.xtraScrollableControl2.Controls.Add(this.OptionCheckSix);
+            this.xtraScrollableControl2.Controls.Add(this.labelControl12);
+            this.xtraScrollableControl2.Controls.Add(this.textEdit36);
+            this.xtraScrollableControl2.Controls.Add(this.OptionCheckSeven);
+            this.xtraScrollableControl2.Controls.Add(this.labelControl13);
+            this.xtraScrollableControl2.Controls.Add(this.textEdit37);
+            this.xtraScrollableControl2.Controls.Add(this.OptionCheckEight);
+            this.xtraScrollableControl2.Controls.Add(this.labelControl14);
+            this.xtraScrollableControl2.Controls.Add(this.textEdit38);
+            this.xtraScrollableControl2.Controls.Add(this.OptionCheckNine);
+            this.xtraScrollableControl2.Controls.Add(this.labelControl15);
+            this.xtraScrollableControl2.Controls.Add(this.textEdit39);
+            this.xtraScrollableControl2.Controls.Add(this.OptionCheckTen);
+            this.xtraScrollableControl2.Controls.Add(this.labelControl16);
+            this.xtraScrollableControl2.Controls.Add(this.textEdit40);
+            this.xtraScrollableControl2.Controls.Add(this.OptionCheckEleven);
+            this.xtraScrollableControl2.Controls.Add(this.labelControl17);
+            this.xtraScrollableControl2.Controls.Add(this.textEdit41);
+            this.xtraScrollableControl2.Controls.Add(this.OptionCheckTwelve);
+            this.xtraScrollableControl2.Controls.Add(this.labelControl18);
+            this.xtraScrollableControl2.Controls.Add(this.textEdit42);
+            this.xtraScrollableControl2.Controls.Add(this.OptionCheckThirteen);
+            this.xtraScrollableControl2.Controls.Add(this.labelControl19);
+            this.xtraScrollableControl2.Controls.Add(this.textEdit43);
+            this.xtraScrollableControl2.Controls.Add(this.OptionCheckFourteen);
+            this.xtraScrollableControl2.Controls.Add(this.labelControl20);
+            this.xtraScrollableControl2.Controls.Add(this.textEdit44);
+            this.xtraScrollableControl2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.xtraScrollableControl2.Name = "xtraScrollableControl2";
+            // 
+            // InfoScroll
+            // 
+            this.InfoScroll.Controls.Add(this.labelControl21);
+            this.InfoScroll.Controls.Add(this.SearchEdit);
+            this.InfoScroll.Controls.Add(this.simpleButton1);
+            this.InfoScroll.Controls.Add(this.labelControl22);
+            this.InfoScroll.Controls.Add(this.FilterEdit);
+            this.InfoScroll.Controls.Add(this.ExportButton);
+            this.InfoScroll.Controls.Add(this.labelControl23);
+            this.InfoScroll.Controls.Add(this.TaxEdit);
+            this.InfoScroll.Controls.Add(this.labelControl24);
+            this.InfoScroll.Controls.Add(this.GrandTotalEdit);
+            this.InfoScroll.Controls.Add(this.labelControl25);
+            this.InfoScroll.Controls.Add(this.QuantityEdit);
+            this.InfoScroll.Controls.Add(this.labelControl26);
+            this.InfoScroll.Controls.Add(this.TotalEdit);
+            this.InfoScroll.Controls.Add(this.LoadProgress);
+            this.InfoScroll.Controls.Add(this.QuantityLabel);
+            this.InfoScroll.Controls.Add(this.InfoScrollBar);
+            this.InfoScroll.Controls.Add(this.labelControl27);
+            this.InfoScroll.Controls.Add(this.InfoLinkEdit);
+            this.InfoScroll.Controls.Add(this.labelControl28);
+            this.InfoScroll.Controls.Add(this.InfoNoteEdit);
+            this.InfoScroll.Controls.Add(this.labelControl29);
+            this.InfoScroll.Controls.Add(this.InfoRegionCombo);
+            this.InfoScroll.Controls.Add(this.labelControl30);
+            this.InfoScroll.Controls.Add(this.InfoTypeCombo);
+            this.InfoScroll.Controls.Add(this.labelControl31);
+            this.InfoScroll.Controls.Add(this.InfoTotalEdit);
+            this.InfoScroll.Controls.Add(this.labelControl32);
+            this.InfoScroll.Controls.Add(this.InfoFieldOneEdit);
+            this.InfoScroll.Controls.Add(this.labelControl33);
+            this.InfoScroll.Controls.Add(this.InfoFieldTwoEdit);
+            this.InfoScroll.Dock = System.Windows.Forms.DockStyle.Top;
+            this.InfoScroll.Name = "InfoScroll";
+            this.InfoScroll.Size = new System.Drawing.Size(300, 410);
+            // 
+            // labelControl21
+            // 
+            this.labelControl21.Location = new System.Drawing.Point(8, 11);
+            this.labelControl21.Name = "labelControl21";
+            this.labelControl21.Size = new System.Drawing.Size(88, 16);
+            this.labelControl21.Text = "Folder";
+            // 
+            // SearchEdit
+            // 
+            this.SearchEdit.Location = new System.Drawing.Point(100, 8);
+            this.SearchEdit.Name = "SearchEdit";
+            this.SearchEdit.Size = new System.Drawing.Size(150, 20);
+            this.SearchEdit.Click += new System.EventHandler(this.OnPlaceholderClick);
+            // 
+            // simpleButton1
+            // 
+            this.simpleButton1.Location = new System.Drawing.Point(254, 7);
+            this.simpleButton1.Name = "simpleButton1";
+            this.simpleButton1.Size = new System.Drawing.Size(30, 22);
+            this.simpleButton1.Text = "...";
+            this.simpleButton1.Click += new System.EventHandler(this.BrowseFolderClick);
+            // 
+            // labelControl22
+            // 
+            this.labelControl22.Location = new System.Drawing.Point(8, 37);
+            this.labelControl22.Name = "labelControl22";
+            this.labelControl22.Size = new System.Drawing.Size(88, 16);
+            this.labelControl22.Text = "File";
+            // 
+            // FilterEdit
+            // 
+            this.FilterEdit.Location = new System.Drawing.Point(100, 34);
+            this.FilterEdit.Name = "FilterEdit";
+            this.FilterEdit.Size = new System.Drawing.Size(150, 20);
+            // 
+            // ExportButton
+            // 
+            this.ExportButton.Location = new System.Drawing.Point(254, 33);
+            this.ExportButton.Name = "ExportButton";
+            this.ExportButton.Size = new System.Drawing.Size(40, 22);
+            this.ExportButton.Text = "Open";
+            this.ExportButton.Click += new System.EventHandler(this.OpenDocumentClick);
+            // 
+            // labelControl23
+            // 
+            this.labelControl23.Location = new System.Drawing.Point(8, 63);
+            this.labelControl23.Name = "labelControl23";
+            this.labelControl23.Size = new System.Drawing.Size(88, 16);
+            this.labelControl23.Text = "Time";
+            // 
+            // TaxEdit
+            // 
+            this.TaxEdit.Location = new System.Drawing.Point(100, 60);
+            this.TaxEdit.Name = "TaxEdit";
+            this.TaxEdit.Size = new System.Drawing.Size(150, 20);
+            // 
+            // labelControl24
+            // 
+            this.labelControl24.Location = new System.Drawing.Point(8, 89);
+            this.labelControl24.Name = "labelControl24";
+            this.labelControl24.Size = new System.Drawing.Size(88, 16);
+            this.labelControl24.Text = "Stations";
+            // 
+            // GrandTotalEdit
+            // 
+            this.GrandTotalEdit.Location = new System.Drawing.Point(100, 86);
+            this.GrandTotalEdit.Name = "GrandTotalEdit";
+            this.GrandTotalEdit.Size = new System.Drawing.Size(150, 20);
+            // 
+            // labelControl25
+            // 
+            this.labelControl25.Location = new System.Drawing.Point(8, 115);
+            this.labelControl25.Name = "labelControl25";
+            this.labelControl25.Size = new System.Drawing.Size(88, 16);
+            this.labelControl25.Text = "Drops";
+            // 
+            // QuantityEdit
+            // 
+            this.QuantityEdit.Location = new System.Drawing.Point(100, 112);
+            this.QuantityEdit.Name = "QuantityEdit";
+            this.QuantityEdit.Size = new System.Drawing.Size(150, 20);
+            // 
+            // labelControl26
+            // 
+            this.labelControl26.Location = new System.Drawing.Point(8, 141);
+            this.labelControl26.Name = "labelControl26";
+            this.labelControl26.Size = new System.Drawing.Size(88, 16);
+            this.labelControl26.Text = "Sensors";
+            // 
+            // TotalEdit
+            // 
+            this.TotalEdit.Location = new System.Drawing.Point(100, 138);
+            this.TotalEdit.Name = "TotalEdit";
+            this.TotalEdit.Size = new System.Drawing.Size(150, 20);
+            // 
+            // LoadProgress
+            // 
+            this.LoadProgress.Location = new System.Drawing.Point(8, 166);
+            this.LoadProgress.Name = "LoadProgress";
+            this.LoadProgress.Size = new System.Drawing.Size(276, 16);
+            // 
+            // QuantityLabel
+            // 
+            this.QuantityLabel.Location = new System.Drawing.Point(8, 188);
+            this.QuantityLabel.Name = "QuantityLabel";
+            this.QuantityLabel.Size = new System.Drawing.Size(276, 16);
+            this.QuantityLabel.Text = "";
+            this.QuantityLabel.Visible = false;
+            // 
+            // InfoScrollBar
+            // 
+            this.InfoScrollBar.Location = new System.Drawing.Point(8, 210);
+            this.InfoScrollBar.Name = "InfoScrollBar";
+            this.InfoScrollBar.Size = new System.Drawing.Size(276, 18);
+            this.InfoScrollBar.ValueChanged += new System.EventHandler(this.HandleSelectionChanged);
+            this.InfoScrollBar.Scroll += new System.Windows.Forms.ScrollEventHandler(this.HandleScrollValueChanged);
+            // 
+            // labelControl27
+            // 
+            this.labelControl27.Location = new System.Drawing.Point(8, 239);
+            this.labelControl27.Name = "labelControl27";
+            this.labelControl27.Size = new System.Drawing.Size(88, 16);
+            this.labelControl27.Text = "Record";
+            // 
+            // InfoLinkEdit
+            // 
+            this.InfoLinkEdit.Location = new System.Drawing.Point(100, 236);
+            this.InfoLinkEdit.Name = "InfoLinkEdit";
+            this.InfoLinkEdit.Size = new System.Drawing.Size(60, 20);
+            // 
+            // labelControl28
+            // 
+            this.labelControl28.Location = new System.Drawing.Point(166, 239);
+            this.labelControl28.Name = "labelControl28";
+            this.labelControl28.Size = new System.Drawing.Size(20, 16);
+            this.labelControl28.Text = "of";
+            // 
+            // InfoNoteEdit
+            // 
+            this.InfoNoteEdit.Location = new System.Drawing.Point(190, 236);
+            this.InfoNoteEdit.Name = "InfoNoteEdit";
+            this.InfoNoteEdit.Size = new System.Drawing.Size(60, 20);
+            // 
+            // labelControl29
+            // 
+            this.labelControl29.Location = new System.Drawing.Point(8, 265);
+            this.labelControl29.Name = "labelControl29";
+            this.labelControl29.Size = new System.Drawing.Size(88, 16);
+            this.labelControl29.Text = "Station";
+            // 
+            // InfoRegionCombo
+            // 
+            this.InfoRegionCombo.Location = new System.Drawing.Point(100, 262);
+            this.InfoRegionCombo.Name = "InfoRegionCombo";
+            this.InfoRegionCombo.Size = new System.Drawing.Size(150, 20);
+            this.InfoRegionCombo.SelectedIndexChanged += new System.EventHandler(this.HandleSelectionChanged);
+            // 
+            // labelControl30
+            // 
+            this.labelControl30.Location = new System.Drawing.Point(8, 291);
+            this.labelControl30.Name = "labelControl30";
+            this.labelControl30.Size = new System.Drawing.Size(88, 16);
+            this.labelControl30.Text = "Drop";
+            // 
+            // InfoTypeCombo
+            // 
+            this.InfoTypeCombo.Location = new System.Drawing.Point(100, 288);
+            this.InfoTypeCombo.Name = "InfoTypeCombo";
+            this.InfoTypeCombo.Size = new System.Drawing.Size(150, 20);
+            this.InfoTypeCombo.SelectedIndexChanged += new System.EventHandler(this.HandleSelectionChanged);
+            // 
+            // labelControl31
+            // 
+            this.labelControl31.Location = new System.Drawing.Point(8, 317);
+            this.labelControl31.Name = "labelControl31";
+            this.labelControl31.Size = new System.Drawing.Size(88, 16);
+            this.labelControl31.Text = "Position";
+            // 
+            // InfoTotalEdit
+            // 
+            this.InfoTotalEdit.Location = new System.Drawing.Point(100, 314);
+            this.InfoTotalEdit.Name = "InfoTotalEdit";
+            this.InfoTotalEdit.Size = new System.Drawing.Size(150, 20);
+            // 
+            // labelControl32
+            // 
+            this.labelControl32.Location = new System.Drawing.Point(8, 343);
+            this.labelControl32.Name = "labelControl32";
+            this.labelControl32.Size = new System.Drawing.Size(88, 16);
+            this.labelControl32.Text = "Point";
+            // 
+            // InfoFieldOneEdit
+            // 
+            this.InfoFieldOneEdit.Location = new System.Drawing.Point(100, 340);
+            this.InfoFieldOneEdit.Name = "InfoFieldOneEdit";
+            this.InfoFieldOneEdit.Size = new System.Drawing.Size(150, 20);
+            // 
+            // labelControl33
+            // 
+            this.labelControl33.Location = new System.Drawing.Point(8, 369);
+            this.labelControl33.Name = "labelControl33";
+            this.labelControl33.Size = new System.Drawing.Size(88, 16);
+            this.labelControl33.Text = "Value";
+            // 
+            // InfoFieldTwoEdit
+            // 
+            this.InfoFieldTwoEdit.Location = new System.Drawing.Point(100, 366);
+            this.InfoFieldTwoEdit.Name = "InfoFieldTwoEdit";
+            this.InfoFieldTwoEdit.Size = new System.Drawing.Size(150, 20);
+            // 
+            // OptionCheckOne
+            // 
+            this.OptionCheckOne.Location = new System.Drawing.Point(8, 8);
+            this.OptionCheckOne.Name = "checkEdit1";
+            this.OptionCheckOne.Properties.Caption = "";
+            this.OptionCheckOne.Size = new System.Drawing.Size(20, 19);
+            this.OptionCheckOne.Checked = true;
+            this.OptionCheckOne.Enabled = false;
+            // 
+            // labelControl7
+            // 
+            this.labelControl7.Location = new System.Drawing.Point(32, 11);
+            this.labelControl7.Name = "lblKPA1";
+            this.labelControl7.Size = new System.Drawing.Size(60, 16);
+            this.labelControl7.Text = "Sensor 1";
+            // 
+            // textEdit31
+            // 
+            this.textEdit31.Location = new System.Drawing.Point(100, 8);
+            this.textEdit31.Name = "1.9kpa";
+            this.textEdit31.Size = new System.Drawing.Size(80, 20);
+            // 
+            // OptionCheckTwo
+            // 
+            this.OptionCheckTwo.Location = new System.Drawing.Point(8, 34);
+            this.OptionCheckTwo.Name = "checkEdit2";
+            this.OptionCheckTwo.Properties.Caption = "";
+            this.OptionCheckTwo.Size = new System.Drawing.Size(20, 19);
+            this.OptionCheckTwo.Checked = true;
+            this.OptionCheckTwo.Enabled = false;
+            // 
+            // labelControl8
+            // 
+            this.labelControl8.Location = new System.Drawing.Point(32, 37);
+            this.labelControl8.Name = "lblKPA2";
+            this.labelControl8.Size = new System.Drawing.Size(60, 16);
+            this.labelControl8.Text = "Sensor 2";
+            // 
+            // textEdit32
+            // 
+            this.textEdit32.Location = new System.Drawing.Point(100, 34);
+            this.textEdit32.Name = "2.2kpa";
+            this.textEdit32.Size = new System.Drawing.Size(80, 20);
+            // 
+            // OptionCheckThree
+            // 
+            this.OptionCheckThree.Location = new System.Drawing.Point(8, 60);
+            this.OptionCheckThree.Name = "checkEdit3";
+            this.OptionCheckThree.Properties.Caption = "";
+            this.OptionCheckThree.Size = new System.Drawing.Size(20, 19);
+            this.OptionCheckThree.Checked = true;
+            this.OptionCheckThree.Enabled = false;
+            // 
+            // labelControl9
+            // 
+            this.labelControl9.Location = new System.Drawing.Point(32, 63);
+            this.labelControl9.Name = "lblKPA3";
+            this.labelControl9.Size = new System.Drawing.Size(60, 16);
+            this.labelControl9.Text = "Sensor 3";
+            // 
+            // textEdit33
+            // 
+            this.textEdit33.Location = new System.Drawing.Point(100, 60);
+            this.textEdit33.Name = "2.5kpa";
+            this.textEdit33.Size = new System.Drawing.Size(80, 20);
+            // 
+            // OptionCheckFour
+            // 
+            this.OptionCheckFour.Location = new System.Drawing.Point(8, 86);
+            this.OptionCheckFour.Name = "checkEdit4";
+            this.OptionCheckFour.Properties.Caption = "";
+            this.OptionCheckFour.Size = new System.Drawing.Size(20, 19);
+            this.OptionCheckFour.Checked = true;
+            this.OptionCheckFour.Enabled = false;
+            // 
+            // labelControl10
+            // 
+            this.labelControl10.Location = new System.Drawing.Point(32, 89);
+            this.labelControl10.Name = "lblKPA4";
+            this.labelControl10.Size = new System.Drawing.Size(60, 16);
+            this.labelControl10.Text = "Sensor 4";
+            // 
+            // textEdit34
+            // 
+            this.textEdit34.Location = new System.Drawing.Point(100, 86);
+            this.textEdit34.Name = "2.8kpa";
+            this.textEdit34.Size = new System.Drawing.Size(80, 20);
+            // 
+            // OptionCheckFive
+            // 
+            this.OptionCheckFive.Location = new System.Drawing.Point(8, 112);
+            this.OptionCheckFive.Name = "checkEdit5";
+            this.OptionCheckFive.Properties.Caption = "";
+            this.OptionCheckFive.Size = new System.Drawing.Size(20, 19);
+            this.OptionCheckFive.Checked = true;
+            this.OptionCheckFive.Enabled = false;
+            // 
+            // labelControl11
+            // 
+            this.labelControl11.Location = new System.Drawing.Point(32, 115);
+            this.labelControl11.Name = "lblKPA5";
+            this.labelControl11.Size = new System.Drawing.Size(60, 16);
+            this.labelControl11.Text = "Sensor 5";
+            // 
+            // textEdit35
+            // 
+            this.textEdit35.Location = new System.Drawing.Point(100, 112);
+            this.textEdit35.Name = "3.1kpa";
+            this.textEdit35.Size = new System.Drawing.Size(80, 20);
+            // 
+            // OptionCheckSix
+            // 
+            this.OptionCheckSix.Location = new System.Drawing.Point(8, 138);
+            this.OptionCheckSix.Name = "checkEdit6";
+            this.OptionCheckSix.Properties.Caption = "";
+            this.OptionCheckSix.Size = new System.Drawing.Size(20, 19);
+            this.OptionCheckSix.Checked = true;
+            this.OptionCheckSix.Enabled = false;
+            // 
+            // labelControl12
+            // 
+            this.labelControl12.Location = new System.Drawing.Point(32, 141);
+            this.labelControl12.Name = "lblKPA6";
+            this.labelControl12.Size = new System.Drawing.Size(60, 16);
+            this.labelControl12.Text = "Sensor 6";
+            // 
+            // textEdit36
+            // 
+            this.textEdit36.Location = new System.Drawing.Point(100, 138);
+            this.textEdit36.Name = "3.4kpa";
+            this.textEdit36.Size = new System.Drawing.Size(80, 20);
+            // 
+            // OptionCheckSeven
+            // 
+            this.OptionCheckSeven.Location = new System.Drawing.Point(8, 164);
+            this.OptionCheckSeven.Name = "checkEdit7";
+            this.OptionCheckSeven.Properties.Caption = "";
+            this.OptionCheckSeven.Size = new System.Drawing.Size(20, 19);
+            this.OptionCheckSeven.Checked = true;
+            this.OptionCheckSeven.Enabled = false;
+            // 
+            // labelControl13
+            // 
+            this.labelControl13.Location = new System.Drawing.Point(32, 167);
+            this.labelControl13.Name = "lblKPA7";
+            this.labelControl13.Size = new System.Drawing.Size(60, 16);
+            this.labelControl13.Text = "Sensor 7";
+            // 
+            // textEdit37
+            // 
+            this.textEdit37.Location = new System.Drawing.Point(100, 164);
+            this.textEdit37.Name = "3.7kpa";
+            this.textEdit37.Size = new System.Drawing.Size(80, 20);
+            // 
+            // OptionCheckEight
+            // 
+            this.OptionCheckEight.Location = new System.Drawing.Point(8, 190);
+            this.OptionCheckEight.Name = "checkEdit8";
+            this.OptionCheckEight.Properties.Caption = "";
+            this.OptionCheckEight.Size = new System.Drawing.Size(20, 19);
+            this.OptionCheckEight.Checked = true;
+            this.OptionCheckEight.Enabled = false;
+            // 
+            // labelControl14
+            // 
+            this.labelControl14.Location = new System.Drawing.Point(32, 193);
+            this.labelControl14.Name = "lblKPA8";
+            this.labelControl14.Size = new System.Drawing.Size(60, 16);
+            this.labelControl14.Text = "Sensor 8";
+            // 
+            // textEdit38
+            // 
+            this.textEdit38.Location = new System.Drawing.Point(100, 190);
+            this.textEdit38.Name = "4.0kpa";
+            this.textEdit38.Size = new System.Drawing.Size(80, 20);
+            // 
+            // OptionCheckNine
+            // 
+            this.OptionCheckNine.Location = new System.Drawing.Point(8, 216);
+            this.OptionCheckNine.Name = "checkEdit9";
+            this.OptionCheckNine.Properties.Caption = "";
+            this.OptionCheckNine.Size = new System.Drawing.Size(20, 19);
+            this.OptionCheckNine.Checked = true;
+            this.OptionCheckNine.Enabled = false;
+            // 
+            // labelControl15
+            // 
+            this.labelControl15.Location = new System.Drawing.Point(32, 219);
+            this.labelControl15.Name = "lblKPA9";
+            this.labelControl15.Size = new System.Drawing.Size(60, 16);
+            this.labelControl15.Text = "Sensor 9";
+            // 
+            // textEdit39
+            // 
+            this.textEdit39.Location = new System.Drawing.Point(100, 216);
+            this.textEdit39.Name = "4.3kPa";
+            this.textEdit39.Size = new System.Drawing.Size(80, 20);
+            // 
+            // OptionCheckTen
+            // 
+            this.OptionCheckTen.Location = new System.Drawing.Point(8, 242);
+            this.OptionCheckTen.Name = "checkEdit10";
+            this.OptionCheckTen.Properties.Caption = "";
+            this.OptionCheckTen.Size = new System.Drawing.Size(20, 19);
+            this.OptionCheckTen.Checked = true;
+            this.OptionCheckTen.Enabled = false;
+            // 
+            // labelControl16
+            // 
+            this.labelControl16.Location = new System.Drawing.Point(32, 245);
+            this.labelControl16.Name = "lblKPA10";
+            this.labelControl16.Size = new System.Drawing.Size(60, 16);
+            this.labelControl16.Text = "Sensor 10";
+            // 
+            // textEdit40
+            // 
+            this.textEdit40.Location = new System.Drawing.Point(100, 242);
+            this.textEdit40.Name = "4.6kpa";
+            this.textEdit40.Size = new System.Drawing.Size(80, 20);
+            // 
+            // OptionCheckEleven
+            // 
+            this.OptionCheckEleven.Location = new System.Drawing.Point(8, 268);
+            this.OptionCheckEleven.Name = "checkEdit11";
+            this.OptionCheckEleven.Properties.Caption = "";
+            this.OptionCheckEleven.Size = new System.Drawing.Size(20, 19);
+            this.OptionCheckEleven.Checked = true;
+            this.OptionCheckEleven.Enabled = false;
+            // 
+            // labelControl17
+            // 
+            this.labelControl17.Location = new System.Drawing.Point(32, 271);
+            this.labelControl17.Name = "lblKPA11";
+            this.labelControl17.Size = new System.Drawing.Size(60, 16);
+            this.labelControl17.Text = "Sensor 11";
+            // 
+            // textEdit41
+            // 
+            this.textEdit41.Location = new System.Drawing.Point(100, 268);
+            this.textEdit41.Name = "4.9kPa";
+            this.textEdit41.Size = new System.Drawing.Size(80, 20);
+            // 
+            // OptionCheckTwelve
+            // 
+            this.OptionCheckTwelve.Location = new System.Drawing.Point(8, 294);
+            this.OptionCheckTwelve.Name = "checkEdit12";
+            this.OptionCheckTwelve.Properties.Caption = "";
+            this.OptionCheckTwelve.Size = new System.Drawing.Size(20, 19);
+            this.OptionCheckTwelve.Checked = true;
+            this.OptionCheckTwelve.Enabled = false;
+            // 
+            // labelControl18
+            // 
+            this.labelControl18.Location = new System.Drawing.Point(32, 297);
+            this.labelControl18.Name = "lblKPA12";
+            this.labelControl18.Size = new System.Drawing.Size(60, 16);
+            this.labelControl18.Text = "Sensor 12";
+            // 
+            // textEdit42
+            // 
+            this.textEdit42.Location = new System.Drawing.Point(100, 294);
+            this.textEdit42.Name = "5.2kPa";
+            this.textEdit42.Size = new System.Drawing.Size(80, 20);
+            // 
+            // OptionCheckThirteen
+            // 
+            this.OptionCheckThirteen.Location = new System.Drawing.Point(8, 320);
+            this.OptionCheckThirteen.Name = "checkEdit13";
+            this.OptionCheckThirteen.Properties.Caption = "";
+            this.OptionCheckThirteen.Size = new System.Drawing.Size(20, 19);
+            this.OptionCheckThirteen.Checked = true;
+            this.OptionCheckThirteen.Enabled = false;
+            // 
+            // labelControl19
+            // 
+            this.labelControl19.Location = new System.Drawing.Point(32, 323);
+            this.labelControl19.Name = "lblKPA13";
+            this.labelControl19.Size = new System.Drawing.Size(60, 16);
+            this.labelControl19.Text = "Sensor 13";
+            // 
+            // textEdit43
+            // 
+            this.textEdit43.Location = new System.Drawing.Point(100, 320);
+            this.textEdit43.Name = "5.5kPa";
+            this.textEdit43.Size = new System.Drawing.Size(80, 20);
+            // 
+            // OptionCheckFourteen
+            // 
+            this.OptionCheckFourteen.Location = new System.Drawing.Point(8, 346);
+            this.OptionCheckFourteen.Name = "checkEdit14";
+            this.OptionCheckFourteen.Properties.Caption = "";
+            this.OptionCheckFourteen.Size = new System.Drawing.Size(20, 19);
+            this.OptionCheckFourteen.Checked = true;
+            this.OptionCheckFourteen.Enabled = false;
+            // 
+            // labelControl20
+            // 
+            this.labelControl20.Location = new System.Drawing.Point(32, 349);
+            this.labelControl20.Name = "lblKPA14";
+            this.labelControl20.Size = new System.Drawing.Size(60, 16);
+            this.labelControl20.Text = "Sensor 14";
+            // 
+            // textEdit44
+            // 
+            this.textEdit44.Location = new System.Drawing.Point(100, 346);
+            this.textEdit44.Name = "5.8kPa";
+            this.textEdit44.Size = new System.Drawing.Size(80, 20);
+            // 
+            // dockPanel7
+            // 
+            this.dockPanel7.Controls.Add(this.dockPanel8);
+            this.dockPanel7.Dock = System.Windows.Forms.DockStyle.Right;
+            this.dockPanel7.Name = "dockPanel7";
+            this.dockPanel7.Size = new System.Drawing.Size(260, 800);
+            this.dockPanel7.Text = "File";
+            // 
+            // dockPanel8
+            // 
+            this.dockPanel8.Controls.Add(this.dockPanel8_Container);
+            this.dockPanel8.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dockPanel8.Name = "dockPanel8";
+            this.dockPanel8.Text = "Header";
+            // 
+            // dockPanel8_Container
+            // 
+            this.dockPanel8_Container.Controls.Add(this.xtraScrollableControl3);
+            this.dockPanel8_Container.Name = "dockPanel8_Container";
+            // 
+            // xtraScrollableControl3
+            // 
+            this.xtraScrollableControl3.Controls.Add(this.labelControl34);
+            this.xtraScrollableControl3.Controls.Add(this.UnitPriceEdit);
+            this.xtraScrollableControl3.Controls.Add(this.labelControl35);
+            this.xtraScrollableControl3.Controls.Add(this.ShippingEdit);
+            this.xtraScrollableControl3.Controls.Add(this.labelControl36);
+            this.xtraScrollableControl3.Controls.Add(this.InfoFieldSevenEdit);
+            this.xtraScrollableControl3.Controls.Add(this.labelControl37);
+            this.xtraScrollableControl3.Controls.Add(this.OptionsCountEdit);
+            this.xtraScrollableControl3.Controls.Add(this.labelControl38);
+            this.xtraScrollableControl3.Controls.Add(this.OptionsSuffixEdit);
+            this.xtraScrollableControl3.Controls.Add(this.labelControl39);
+            this.xtraScrollableControl3.Controls.Add(this.OptionsLimitEdit);
+            this.xtraScrollableControl3.Controls.Add(this.labelControl40);
+            this.xtraScrollableControl3.Controls.Add(this.OptionsExtraEdit);
+            this.xtraScrollableControl3.Controls.Add(this.labelControl41);
+            this.xtraScrollableControl3.Controls.Add(this.OptionsNoteEdit);
+            this.xtraScrollableControl3.Controls.Add(this.labelControl42);
+            this.xtraScrollableControl3.Controls.Add(this.MapCoordinateEdit);
+            this.xtraScrollableControl3.Controls.Add(this.labelControl43);
+            this.xtraScrollableControl3.Controls.Add(this.MapSearchEdit);
+            this.xtraScrollableControl3.Controls.Add(this.labelControl44);
+            this.xtraScrollableControl3.Controls.Add(this.FolderEdit);
+            this.xtraScrollableControl3.Controls.Add(this.labelControl45);
+            this.xtraScrollableControl3.Controls.Add(this.ThemeCombo);
+            this.xtraScrollableControl3.Controls.Add(this.labelControl46);
+            this.xtraScrollableControl3.Controls.Add(this.LayerCombo);
+            this.xtraScrollableControl3.Controls.Add(this.labelControl47);
+            this.xtraScrollableControl3.Controls.Add(this.ZoomCombo);
+            this.xtraScrollableControl3.Controls.Add(this.labelControl48);
+            this.xtraScrollableControl3.Controls.Add(this.InfoFieldThreeCombo);
+            this.xtraScrollableControl3.Controls.Add(this.labelControl49);
+            this.xtraScrollableControl3.Controls.Add(this.InfoFieldTwoCombo);
+            this.xtraScrollableControl3.Controls.Add(this.labelControl50);
+            this.xtraScrollableControl3.Controls.Add(this.InfoFieldOneCombo);
+            this.xtraScrollableControl3.Controls.Add(this.labelControl51);
+            this.xtraScrollableControl3.Controls.Add(this.OptionsThemeCombo);
+            this.xtraScrollableControl3.Controls.Add(this.labelControl52);
+            this.xtraScrollableControl3.Controls.Add(this.OptionsLanguageCombo);
+            this.xtraScrollableControl3.Controls.Add(this.labelControl53);
+            this.xtraScrollableControl3.Controls.Add(this.MapUnitCombo);
+            this.xtraScrollableControl3.Controls.Add(this.labelControl54);
+            this.xtraScrollableControl3.Controls.Add(this.MapStyleCombo);
+            this.xtraScrollableControl3.Controls.Add(this.labelControl55);
+            this.xtraScrollableControl3.Controls.Add(this.MapLegendCombo);
+            this.xtraScrollableControl3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.xtraScrollableControl3.Name = "xtraScrollableControl3";
+            // 
+            // labelControl34
+            // 
+            this.labelControl34.Location = new System.Drawing.Point(8, 11);
+            this.labelControl34.Name = "labelControl34";
+            this.labelControl34.Size = new System.Drawing.Size(78, 16);
+            this.labelControl34.Text = "OS 4";
+            // 
+            // UnitPriceEdit
+            // 
+            this.UnitPriceEdit.Location = new System.Drawing.Point(90, 8);
+            this.UnitPriceEdit.Name = "UnitPriceEdit";
+            this.UnitPriceEdit.Size = new System.Drawing.Size(130, 20);
+            // 
+            // labelControl35
+            // 
+            this.labelControl35.Location = new System.Drawing.Point(8, 37);
+            this.labelControl35.Name = "labelControl35";
+            this.labelControl35.Size = new System.Drawing.Size(78, 16);
+            this.labelControl35.Text = "OS 5";
+            // 
+            // ShippingEdit
+            // 
+            this.ShippingEdit.Location = new System.Drawing.Point(90, 34);
+            this.ShippingEdit.Name = "ShippingEdit";
+            this.ShippingEdit.Size = new System.Drawing.Size(130, 20);
+            // 
+            // labelControl36
+            // 
+            this.labelControl36.Location = new System.Drawing.Point(8, 63);
+            this.labelControl36.Name = "labelControl36";
+            this.labelControl36.Size = new System.Drawing.Size(78, 16);
+            this.labelControl36.Text = "OS 7";
+            // 
+            // InfoFieldSevenEdit
+            // 
+            this.InfoFieldSevenEdit.Location = new System.Drawing.Point(90, 60);
+            this.InfoFieldSevenEdit.Name = "InfoFieldSevenEdit";
+            this.InfoFieldSevenEdit.Size = new System.Drawing.Size(130, 20);
+            // 
+            // labelControl37
+            // 
+            this.labelControl37.Location = new System.Drawing.Point(8, 89);
+            this.labelControl37.Name = "labelControl37";
+            this.labelControl37.Size = new System.Drawing.Size(78, 16);
+            this.labelControl37.Text = "ID 1";
+            // 
+            // OptionsCountEdit
+            // 
+            this.OptionsCountEdit.Location = new System.Drawing.Point(90, 86);
+            this.OptionsCountEdit.Name = "OptionsCountEdit";
+            this.OptionsCountEdit.Size = new System.Drawing.Size(130, 20);
+            // 
+            // labelControl38
+            // 
+            this.labelControl38.Location = new System.Drawing.Point(8, 115);
+            this.labelControl38.Name = "labelControl38";
+            this.labelControl38.Size = new System.Drawing.Size(78, 16);
+            this.labelControl38.Text = "ID 2";
+            // 
+            // OptionsSuffixEdit
+            // 
+            this.OptionsSuffixEdit.Location = new System.Drawing.Point(90, 112);
+            this.OptionsSuffixEdit.Name = "OptionsSuffixEdit";
+            this.OptionsSuffixEdit.Size = new System.Drawing.Size(130, 20);
+            // 
+            // labelControl39
+            // 
+            this.labelControl39.Location = new System.Drawing.Point(8, 141);
+            this.labelControl39.Name = "labelControl39";
+            this.labelControl39.Size = new System.Drawing.Size(78, 16);
+            this.labelControl39.Text = "ID 3";
+            // 
+            // OptionsLimitEdit
+            // 
+            this.OptionsLimitEdit.Location = new System.Drawing.Point(90, 138);
+            this.OptionsLimitEdit.Name = "OptionsLimitEdit";
+            this.OptionsLimitEdit.Size = new System.Drawing.Size(130, 20);
+            // 
+            // labelControl40
+            // 
+            this.labelControl40.Location = new System.Drawing.Point(8, 167);
+            this.labelControl40.Name = "labelControl40";
+            this.labelControl40.Size = new System.Drawing.Size(78, 16);
+            this.labelControl40.Text = "ID 4";
+            // 
+            // OptionsExtraEdit
+            // 
+            this.OptionsExtraEdit.Location = new System.Drawing.Point(90, 164);
+            this.OptionsExtraEdit.Name = "OptionsExtraEdit";
+            this.OptionsExtraEdit.Size = new System.Drawing.Size(130, 20);
+            // 
+            // labelControl41
+            // 
+            this.labelControl41.Location = new System.Drawing.Point(8, 193);
+            this.labelControl41.Name = "labelControl41";
+            this.labelControl41.Size = new System.Drawing.Size(78, 16);
+            this.labelControl41.Text = "ID 5";
+            // 
+            // OptionsNoteEdit
+            // 
+            this.OptionsNoteEdit.Location = new System.Drawing.Point(90, 190);
+            this.OptionsNoteEdit.Name = "OptionsNoteEdit";
+            this.OptionsNoteEdit.Size = new System.Drawing.Size(130, 20);
+            // 
+            // labelControl42
+            // 
+            this.labelControl42.Location = new System.Drawing.Point(8, 219);
+            this.labelControl42.Name = "labelControl42";
+            this.labelControl42.Size = new System.Drawing.Size(78, 16);
+            this.labelControl42.Text = "PN";
+            // 
+            // MapCoordinateEdit
+            // 
+            this.MapCoordinateEdit.Location = new System.Drawing.Point(90, 216);
+            this.MapCoordinateEdit.Name = "MapCoordinateEdit";
+            this.MapCoordinateEdit.Size = new System.Drawing.Size(130, 20);
+            // 
+            // labelControl43
+            // 
+            this.labelControl43.Location = new System.Drawing.Point(8, 245);
+            this.labelControl43.Name = "labelControl43";
+            this.labelControl43.Size = new System.Drawing.Size(78, 16);
+            this.labelControl43.Text = "OSV5";
+            // 
+            // MapSearchEdit
+            // 
+            this.MapSearchEdit.Location = new System.Drawing.Point(90, 242);
+            this.MapSearchEdit.Name = "MapSearchEdit";
+            this.MapSearchEdit.Size = new System.Drawing.Size(130, 20);
+            // 
+            // labelControl44
+            // 
+            this.labelControl44.Location = new System.Drawing.Point(8, 271);
+            this.labelControl44.Name = "labelControl44";
+            this.labelControl44.Size = new System.Drawing.Size(78, 16);
+            this.labelControl44.Text = "Log folder";
+            // 
+            // FolderEdit
+            // 
+            this.FolderEdit.Location = new System.Drawing.Point(90, 268);
+            this.FolderEdit.Name = "FolderEdit";
+            this.FolderEdit.Size = new System.Drawing.Size(130, 20);
+            // 
+            // labelControl45
+            // 
+            this.labelControl45.Location = new System.Drawing.Point(8, 297);
+            this.labelControl45.Name = "labelControl45";
+            this.labelControl45.Size = new System.Drawing.Size(78, 16);
+            this.labelControl45.Text = "Flag 1";
+            // 
+            // ThemeCombo
+            // 
+            this.ThemeCombo.Location = new System.Drawing.Point(90, 294);
+            this.ThemeCombo.Name = "ThemeCombo";
+            this.ThemeCombo.Size = new System.Drawing.Size(130, 20);
+            this.ThemeCombo.Properties.Items.AddRange(new object[] {
+                        "Off",
+                        "On"});
+            // 
+            // labelControl46
+            // 
+            this.labelControl46.Location = new System.Drawing.Point(8, 323);
+            this.labelControl46.Name = "labelControl46";
+            this.labelControl46.Size = new System.Drawing.Size(78, 16);
+            this.labelControl46.Text = "Flag 2";
+            // 
+            // LayerCombo
+            // 
+            this.LayerCombo.Location = new System.Drawing.Point(90, 320);
+            this.LayerCombo.Name = "LayerCombo";
+            this.LayerCombo.Size = new System.Drawing.Size(130, 20);
+            this.LayerCombo.Properties.Items.AddRange(new object[] {
+                        "Off",
+                        "On"});
+            // 
+            // labelControl47
+            // 
+            this.labelControl47.Location = new System.Drawing.Point(8, 349);
+            this.labelControl47.Name = "labelControl47";
+            this.labelControl47.Size = new System.Drawing.Size(78, 16);
+            this.labelControl47.Text = "Flag 6";
+            // 
+            // ZoomCombo
+            // 
+            this.ZoomCombo.Location = new System.Drawing.Point(90, 346);
+            this.ZoomCombo.Name = "ZoomCombo";
+            this.ZoomCombo.Size = new System.Drawing.Size(130, 20);
+            this.ZoomCombo.Properties.Items.AddRange(new object[] {
+                        "2",
+                        "Other"});
+            // 
+            // labelControl48
+            // 
+            this.labelControl48.Location = new System.Drawing.Point(8, 375);
+            this.labelControl48.Name = "labelControl48";
+            this.labelControl48.Size = new System.Drawing.Size(78, 16);
+            this.labelControl48.Text = "Flag 10";
+            // 
+            // InfoFieldThreeCombo
+            // 
+            this.InfoFieldThreeCombo.Location = new System.Drawing.Point(90, 372);
+            this.InfoFieldThreeCombo.Name = "InfoFieldThreeCombo";
+            this.InfoFieldThreeCombo.Size = new System.Drawing.Size(130, 20);
+            this.InfoFieldThreeCombo.Properties.Items.AddRange(new object[] {
+                        "Off",
+                        "On"});
+            // 
+            // labelControl49
+            // 
+            this.labelControl49.Location = new System.Drawing.Point(8, 401);
+            this.labelControl49.Name = "labelControl49";
+            this.labelControl49.Size = new System.Drawing.Size(78, 16);
+            this.labelControl49.Text = "Flag 11";
+            // 
+            // InfoFieldTwoCombo
+            // 
+            this.InfoFieldTwoCombo.Location = new System.Drawing.Point(90, 398);
+            this.InfoFieldTwoCombo.Name = "InfoFieldTwoCombo";
+            this.InfoFieldTwoCombo.Size = new System.Drawing.Size(130, 20);
+            this.InfoFieldTwoCombo.Properties.Items.AddRange(new object[] {
+                        "Off",
+                        "On"});
+            // 
+            // labelControl50
+            // 
+            this.labelControl50.Location = new System.Drawing.Point(8, 427);
+            this.labelControl50.Name = "labelControl50";
+            this.labelControl50.Size = new System.Drawing.Size(78, 16);
+            this.labelControl50.Text = "Flag 12";
+            // 
+            // InfoFieldOneCombo
+            // 
+            this.InfoFieldOneCombo.Location = new System.Drawing.Point(90, 424);
+            this.InfoFieldOneCombo.Name = "InfoFieldOneCombo";
+            this.InfoFieldOneCombo.Size = new System.Drawing.Size(130, 20);
+            this.InfoFieldOneCombo.Properties.Items.AddRange(new object[] {
+                        "Off",
+                        "On"});
+            // 
+            // labelControl51
+            // 
+            this.labelControl51.Location = new System.Drawing.Point(8, 453);
+            this.labelControl51.Name = "labelControl51";
+            this.labelControl51.Size = new System.Drawing.Size(78, 16);
+            this.labelControl51.Text = "GP";
+            // 
+            // OptionsThemeCombo
+            // 
+            this.OptionsThemeCombo.Location = new System.Drawing.Point(90, 450);
+            this.OptionsThemeCombo.Name = "OptionsThemeCombo";
+            this.OptionsThemeCombo.Size = new System.Drawing.Size(130, 20);
+            this.OptionsThemeCombo.Properties.Items.AddRange(new object[] {
+                        "LN",
+                        "Other"});
+            // 
+            // labelControl52
+            // 
+            this.labelControl52.Location = new System.Drawing.Point(8, 479);
+            this.labelControl52.Name = "labelControl52";
+            this.labelControl52.Size = new System.Drawing.Size(78, 16);
+            this.labelControl52.Text = "ID type";
+            // 
+            // OptionsLanguageCombo
+            // 
+            this.OptionsLanguageCombo.Location = new System.Drawing.Point(90, 476);
+            this.OptionsLanguageCombo.Name = "OptionsLanguageCombo";
+            this.OptionsLanguageCombo.Size = new System.Drawing.Size(130, 20);
+            this.OptionsLanguageCombo.Properties.Items.AddRange(new object[] {
+                        "2",
+                        "3"});
+            // 
+            // labelControl53
+            // 
+            this.labelControl53.Location = new System.Drawing.Point(8, 505);
+            this.labelControl53.Name = "labelControl53";
+            this.labelControl53.Size = new System.Drawing.Size(78, 16);
+            this.labelControl53.Text = "XL";
+            // 
+            // MapUnitCombo
+            // 
+            this.MapUnitCombo.Location = new System.Drawing.Point(90, 502);
+            this.MapUnitCombo.Name = "MapUnitCombo";
+            this.MapUnitCombo.Size = new System.Drawing.Size(130, 20);
+            this.MapUnitCombo.Properties.Items.AddRange(new object[] {
+                        "0",
+                        "Other"});
+            // 
+            // labelControl54
+            // 
+            this.labelControl54.Location = new System.Drawing.Point(8, 531);
+            this.labelControl54.Name = "labelControl54";
+            this.labelControl54.Size = new System.Drawing.Size(78, 16);
+            this.labelControl54.Text = "PN zero";
+            // 
+            // MapStyleCombo
+            // 
+            this.MapStyleCombo.Location = new System.Drawing.Point(90, 528);
+            this.MapStyleCombo.Name = "MapStyleCombo";
+            this.MapStyleCombo.Size = new System.Drawing.Size(130, 20);
+            // 
+            // labelControl55
+            // 
+            this.labelControl55.Location = new System.Drawing.Point(8, 557);
+            this.labelControl55.Name = "labelControl55";
+            this.labelControl55.Size = new System.Drawing.Size(78, 16);
+            this.labelControl55.Text = "XL list";
+            // 
+            // MapLegendCombo
+            // 
+            this.MapLegendCombo.Location = new System.Drawing.Point(90, 554);
+            this.MapLegendCombo.Name = "MapLegendCombo";
+            this.MapLegendCombo.Size = new System.Drawing.Size(130, 20);
+            // 
+            // BottomDockPanel
+            // 
+            this.BottomDockPanel.Controls.Add(this.dockPanel4_Container);
+            this.BottomDockPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.BottomDockPanel.Name = "BottomDockPanel";
+            this.BottomDockPanel.Size = new System.Drawing.Size(1280, 140);
+            this.BottomDockPanel.Text = "Tools";
+            // 
+            // dockPanel4_Container
+            // 
+            this.dockPanel4_Container.Controls.Add(this.groupControl3);
+            this.dockPanel4_Container.Controls.Add(this.SettingsGroup);
+            this.dockPanel4_Container.Controls.Add(this.groupControl2);
+            this.dockPanel4_Container.Name = "dockPanel4_Container";
+            // 
+            // groupControl3
+            // 
+            this.groupControl3.Controls.Add(this.TableTotalsCheck);
+            this.groupControl3.Controls.Add(this.TableFilterEdit);
+            this.groupControl3.Controls.Add(this.labelControl59);
+            this.groupControl3.Controls.Add(this.TableGroupCombo);
+            this.groupControl3.Controls.Add(this.labelControl60);
+            this.groupControl3.Controls.Add(this.TableSortCombo);
+            this.groupControl3.Controls.Add(this.OptionsHelpLink);
+            this.groupControl3.Controls.Add(this.OptionsSiteLink);
+            this.groupControl3.Controls.Add(this.hyperlinkLabelControl1);
+            this.groupControl3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupControl3.Name = "groupControl3";
+            this.groupControl3.Text = "Axis";
+            // 
+            // SettingsGroup
+            // 
+            this.SettingsGroup.Controls.Add(this.OptionsToggle);
+            this.SettingsGroup.Controls.Add(this.OptionsWidthLabel);
+            this.SettingsGroup.Controls.Add(this.OptionsWidthEdit);
+            this.SettingsGroup.Controls.Add(this.OptionsHeightLabel);
+            this.SettingsGroup.Controls.Add(this.OptionsHeightEdit);
+            this.SettingsGroup.Controls.Add(this.OptionsPathLabel);
+            this.SettingsGroup.Controls.Add(this.OptionsPathEdit);
+            this.SettingsGroup.Controls.Add(this.OptionsToggleLabel);
+            this.SettingsGroup.Controls.Add(this.OptionsPrefixEdit);
+            this.SettingsGroup.Controls.Add(this.OptionsBrowseButton);
+            this.SettingsGroup.Dock = System.Windows.Forms.DockStyle.Left;
+            this.SettingsGroup.Name = "SettingsGroup";
+            this.SettingsGroup.Size = new System.Drawing.Size(400, 120);
+            this.SettingsGroup.Text = "Chart ranges";
+            // 
+            // groupControl2
+            // 
+            this.groupControl2.Controls.Add(this.labelControl56);
+            this.groupControl2.Controls.Add(this.DiscountEdit);
+            this.groupControl2.Controls.Add(this.labelControl57);
+            this.groupControl2.Controls.Add(this.ChartSeriesEdit);
+            this.groupControl2.Controls.Add(this.labelControl58);
+            this.groupControl2.Controls.Add(this.TrendEdit);
+            this.groupControl2.Controls.Add(this.TrendLabel);
+            this.groupControl2.Controls.Add(this.TableToggle);
+            this.groupControl2.Controls.Add(this.TrendCheck);
+            this.groupControl2.Dock = System.Windows.Forms.DockStyle.Left;
+            this.groupControl2.Name = "groupControl2";
+            this.groupControl2.Size = new System.Drawing.Size(330, 120);
+            this.groupControl2.Text = "Conversion";
+            // 
+            // labelControl56
+            // 
+            this.labelControl56.Location = new System.Drawing.Point(8, 25);
+            this.labelControl56.Name = "labelControl56";
+            this.labelControl56.Size = new System.Drawing.Size(78, 16);
+            this.labelControl56.Text = "Radius (mm)";
+            // 
+            // DiscountEdit
+            // 
+            this.DiscountEdit.Location = new System.Drawing.Point(90, 22);
+            this.DiscountEdit.Name = "DiscountEdit";
+            this.DiscountEdit.Size = new System.Drawing.Size(60, 20);
+            this.DiscountEdit.BackColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.DiscountEdit.ForeColor = System.Drawing.Color.FromArgb(235, 235, 235);
+            this.DiscountEdit.TextChanged += new System.EventHandler(this.ResetTextColor);
+            // 
+            // labelControl57
+            // 
+            this.labelControl57.Location = new System.Drawing.Point(8, 51);
+            this.labelControl57.Name = "labelControl57";
+            this.labelControl57.Size = new System.Drawing.Size(78, 16);
+            this.labelControl57.Text = "Poisson";
+            // 
+            // ChartSeriesEdit
+            // 
+            this.ChartSeriesEdit.Location = new System.Drawing.Point(90, 48);
+            this.ChartSeriesEdit.Name = "ChartSeriesEdit";
+            this.ChartSeriesEdit.Size = new System.Drawing.Size(60, 20);
+            this.ChartSeriesEdit.Text = "0.35";
+            // 
+            // labelControl58
+            // 
+            this.labelControl58.Location = new System.Drawing.Point(8, 77);
+            this.labelControl58.Name = "labelControl58";
+            this.labelControl58.Size = new System.Drawing.Size(78, 16);
+            this.labelControl58.Text = "Value";
+            // 
+            // TrendEdit
+            // 
+            this.TrendEdit.Location = new System.Drawing.Point(90, 74);
+            this.TrendEdit.Name = "TrendEdit";
+            this.TrendEdit.Size = new System.Drawing.Size(60, 20);
+            // 
+            // TrendLabel
+            // 
+            this.TrendLabel.Location = new System.Drawing.Point(156, 77);
+            this.TrendLabel.Name = "TrendLabel";
+            this.TrendLabel.Size = new System.Drawing.Size(60, 16);
+            this.TrendLabel.Text = "";
+            // 
+            // TableToggle
+            // 
+            this.TableToggle.Location = new System.Drawing.Point(220, 20);
+            this.TableToggle.Name = "TableToggle";
+            this.TableToggle.Size = new System.Drawing.Size(90, 24);
+            this.TableToggle.Toggled += new System.EventHandler(this.CalculateConversion);
+            // 
+            // TrendCheck
+            // 
+            this.TrendCheck.Location = new System.Drawing.Point(220, 74);
+            this.TrendCheck.Name = "TrendCheck";
+            this.TrendCheck.Properties.Caption = "Normalise";
+            this.TrendCheck.Size = new System.Drawing.Size(100, 19);
+            this.TrendCheck.CheckedChanged += new System.EventHandler(this.EnableApplyOnSwitch);
+            // 
+            // OptionsToggle
+            // 
+            this.OptionsToggle.Location = new System.Drawing.Point(8, 20);
+            this.OptionsToggle.Name = "OptionsToggle";
+            this.OptionsToggle.Size = new System.Drawing.Size(90, 24);
+            this.OptionsToggle.Toggled += new System.EventHandler(this.ToggleRangeInputs);
+            // 
+            // OptionsWidthLabel
+            // 
+            this.OptionsWidthLabel.Location = new System.Drawing.Point(110, 25);
+            this.OptionsWidthLabel.Name = "OptionsWidthLabel";
+            this.OptionsWidthLabel.Size = new System.Drawing.Size(40, 16);
+            this.OptionsWidthLabel.Text = "X min";
+            this.OptionsWidthLabel.Enabled = false;
+            // 
+            // OptionsWidthEdit
+            // 
+            this.OptionsWidthEdit.Location = new System.Drawing.Point(154, 22);
+            this.OptionsWidthEdit.Name = "OptionsWidthEdit";
+            this.OptionsWidthEdit.Size = new System.Drawing.Size(80, 20);
+            this.OptionsWidthEdit.Enabled = false;
+            this.OptionsWidthEdit.TextChanged += new System.EventHandler(this.EnableApplyOnEditChanged);
+            // 
+            // OptionsHeightLabel
+            // 
+            this.OptionsHeightLabel.Location = new System.Drawing.Point(250, 25);
+            this.OptionsHeightLabel.Name = "OptionsHeightLabel";
+            this.OptionsHeightLabel.Size = new System.Drawing.Size(40, 16);
+            this.OptionsHeightLabel.Text = "X max";
+            this.OptionsHeightLabel.Enabled = false;
+            // 
+            // OptionsHeightEdit
+            // 
+            this.OptionsHeightEdit.Location = new System.Drawing.Point(294, 22);
+            this.OptionsHeightEdit.Name = "OptionsHeightEdit";
+            this.OptionsHeightEdit.Size = new System.Drawing.Size(80, 20);
+            this.OptionsHeightEdit.Enabled = false;
+            this.OptionsHeightEdit.TextChanged += new System.EventHandler(this.EnableApplyOnEditChanged);
+            // 
+            // OptionsPathLabel
+            // 
+            this.OptionsPathLabel.Location = new System.Drawing.Point(110, 53);
+            this.OptionsPathLabel.Name = "OptionsPathLabel";
+            this.OptionsPathLabel.Size = new System.Drawing.Size(40, 16);
+            this.OptionsPathLabel.Text = "Y min";
+            this.OptionsPathLabel.Enabled = false;
+            // 
+            // OptionsPathEdit
+            // 
+            this.OptionsPathEdit.Location = new System.Drawing.Point(154, 50);
+            this.OptionsPathEdit.Name = "OptionsPathEdit";
+            this.OptionsPathEdit.Size = new System.Drawing.Size(80, 20);
+            this.OptionsPathEdit.Enabled = false;
+            this.OptionsPathEdit.TextChanged += new System.EventHandler(this.EnableApplyOnEditChanged);
+            // 
+            // OptionsToggleLabel
+            // 
+            this.OptionsToggleLabel.Location = new System.Drawing.Point(250, 53);
+            this.OptionsToggleLabel.Name = "OptionsToggleLabel";
+            this.OptionsToggleLabel.Size = new System.Drawing.Size(40, 16);
+            this.OptionsToggleLabel.Text = "Y max";
+            this.OptionsToggleLabel.Enabled = false;
+            // 
+            // OptionsPrefixEdit
+            // 
+            this.OptionsPrefixEdit.Location = new System.Drawing.Point(294, 50);
+            this.OptionsPrefixEdit.Name = "OptionsPrefixEdit";
+            this.OptionsPrefixEdit.Size = new System.Drawing.Size(80, 20);
+            this.OptionsPrefixEdit.Enabled = false;
+            this.OptionsPrefixEdit.TextChanged += new System.EventHandler(this.EnableApplyOnEditChanged);
+            // 
+            // OptionsBrowseButton
+            // 
+            this.OptionsBrowseButton.Location = new System.Drawing.Point(154, 80);
+            this.OptionsBrowseButton.Name = "OptionsBrowseButton";
+            this.OptionsBrowseButton.Size = new System.Drawing.Size(80, 24);
+            this.OptionsBrowseButton.Text = "Apply";
+            this.OptionsBrowseButton.Enabled = false;
+            this.OptionsBrowseButton.Click += new System.EventHandler(this.ApplyRanges);
+            // 
+            // TableTotalsCheck
+            // 
+            this.TableTotalsCheck.Location = new System.Drawing.Point(8, 22);
+            this.TableTotalsCheck.Name = "TableTotalsCheck";
+            this.TableTotalsCheck.Properties.Caption = "Y limit";
+            this.TableTotalsCheck.Size = new System.Drawing.Size(80, 19);
+            this.TableTotalsCheck.CheckedChanged += new System.EventHandler(this.OnCheckedChanged);
+            // 
+            // TableFilterEdit
+            // 
+            this.TableFilterEdit.Location = new System.Drawing.Point(90, 21);
+            this.TableFilterEdit.Name = "TableFilterEdit";
+            this.TableFilterEdit.Size = new System.Drawing.Size(60, 20);
+            this.TableFilterEdit.Text = "1000";
+            this.TableFilterEdit.TextChanged += new System.EventHandler(this.OnMaxValueChanged);
+            // 
+            // labelControl59
+            // 
+            this.labelControl59.Location = new System.Drawing.Point(8, 51);
+            this.labelControl59.Name = "labelControl59";
+            this.labelControl59.Size = new System.Drawing.Size(78, 16);
+            this.labelControl59.Text = "Sensor";
+            // 
+            // TableGroupCombo
+            // 
+            this.TableGroupCombo.Location = new System.Drawing.Point(90, 48);
+            this.TableGroupCombo.Name = "TableGroupCombo";
+            this.TableGroupCombo.Size = new System.Drawing.Size(100, 20);
+            this.TableGroupCombo.Properties.Items.AddRange(new object[] {
+                        "Sensor 1",
+                        "Sensor F"});
+            this.TableGroupCombo.SelectedIndexChanged += new System.EventHandler(this.OnSeriesComboChanged);
+            // 
+            // labelControl60
+            // 
+            this.labelControl60.Location = new System.Drawing.Point(8, 77);
+            this.labelControl60.Name = "labelControl60";
+            this.labelControl60.Size = new System.Drawing.Size(78, 16);
+            this.labelControl60.Text = "Drop";
+            // 
+            // TableSortCombo
+            // 
+            this.TableSortCombo.Location = new System.Drawing.Point(90, 74);
+            this.TableSortCombo.Name = "TableSortCombo";
+            this.TableSortCombo.Size = new System.Drawing.Size(100, 20);
+            this.TableSortCombo.SelectedIndexChanged += new System.EventHandler(this.OnSourceComboChanged);
+            // 
+            // OptionsHelpLink
+            // 
+            this.OptionsHelpLink.Location = new System.Drawing.Point(210, 22);
+            this.OptionsHelpLink.Name = "OptionsHelpLink";
+            this.OptionsHelpLink.Size = new System.Drawing.Size(80, 16);
+            this.OptionsHelpLink.Text = "Help";
+            this.OptionsHelpLink.Click += new System.EventHandler(this.OpenFirstLink);
+            // 
+            // OptionsSiteLink
+            // 
+            this.OptionsSiteLink.Location = new System.Drawing.Point(210, 48);
+            this.OptionsSiteLink.Name = "OptionsSiteLink";
+            this.OptionsSiteLink.Size = new System.Drawing.Size(80, 16);
+            this.OptionsSiteLink.Text = "Web site";
+            this.OptionsSiteLink.Click += new System.EventHandler(this.OpenSecondLink);
+            // 
+            // hyperlinkLabelControl1
+            // 
+            this.hyperlinkLabelControl1.Location = new System.Drawing.Point(210, 74);
+            this.hyperlinkLabelControl1.Name = "hyperlinkLabelControl1";
+            this.hyperlinkLabelControl1.Size = new System.Drawing.Size(80, 16);
+            this.hyperlinkLabelControl1.Text = "Updates";
+            this.hyperlinkLabelControl1.Click += new System.EventHandler(this.OnRefreshClick);
+            // 
+            // dockPanel9
+            // 
+            this.dockPanel9.Controls.Add(this.dockPanel10);
+            this.dockPanel9.Controls.Add(this.dockPanel1);
+            this.dockPanel9.Controls.Add(this.TableDock);
+            this.dockPanel9.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.dockPanel9.Name = "dockPanel9";
+            this.dockPanel9.Size = new System.Drawing.Size(1280, 200);
+            this.dockPanel9.Text = "Tables";
+            // 
+            // dockPanel10
+            // 
+            this.dockPanel10.Controls.Add(this.dockPanel10_Container);
+            this.dockPanel10.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dockPanel10.Name = "dockPanel10";
+            this.dockPanel10.Text = "Readings";
+            // 
+            // dockPanel10_Container
+            // 
+            this.dockPanel10_Container.Controls.Add(this.SummaryGrid);
+            this.dockPanel10_Container.Name = "dockPanel10_Container";
+            // 
+            // SummaryGrid
+            // 
+            this.SummaryGrid.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SummaryGrid.Name = "SummaryGrid";
+            this.SummaryGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            // 
+            // dockPanel1
+            // 
+            this.dockPanel1.Controls.Add(this.dockPanel1_Container);
+            this.dockPanel1.Dock = System.Windows.Forms.DockStyle.Left;
+            this.dockPanel1.Name = "dockPanel1";
+            this.dockPanel1.Size = new System.Drawing.Size(420, 180);
+            this.dockPanel1.Text = "Stations";
+            // 
+            // dockPanel1_Container
+            // 
+            this.dockPanel1_Container.Controls.Add(this.PagesGrid);
+            this.dockPanel1_Container.Name = "dockPanel1_Container";
+            // 
+            // PagesGrid
+            // 
+            this.PagesGrid.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.PagesGrid.Name = "PagesGrid";
+            this.PagesGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            // 
+            // TableDock
+            // 
+            this.TableDock.Dock = System.Windows.Forms.DockStyle.Right;
+            this.TableDock.Name = "TableDock";
+            this.TableDock.Size = new System.Drawing.Size(200, 180);
+            this.TableDock.Text = "Table";
+            // 
+            // dockPanel5
+            // 
+            this.dockPanel5.Controls.Add(this.TrendDock);
+            this.dockPanel5.Controls.Add(this.dockPanel2);
+            this.dockPanel5.Controls.Add(this.dockPanel15);
+            this.dockPanel5.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dockPanel5.Name = "dockPanel5";
+            this.dockPanel5.Text = "Charts";
+            // 
+            // TrendDock
+            // 
+            this.TrendDock.Controls.Add(this.dockPanel12_Container);
+            this.TrendDock.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.TrendDock.Name = "TrendDock";
+            this.TrendDock.Text = "Stations";
+            // 
+            // dockPanel12_Container
+            // 
+            this.dockPanel12_Container.Controls.Add(this.TrendChartPanel);
+            this.dockPanel12_Container.Name = "dockPanel12_Container";
+            // 
+            // dockPanel2
+            // 
+            this.dockPanel2.Controls.Add(this.dockPanel2_Container);
+            this.dockPanel2.Dock = System.Windows.Forms.DockStyle.Left;
+            this.dockPanel2.Name = "dockPanel2";
+            this.dockPanel2.Size = new System.Drawing.Size(320, 300);
+            this.dockPanel2.Text = "Deflection bowl";
+            // 
+            // dockPanel2_Container
+            // 
+            this.dockPanel2_Container.Controls.Add(this.primaryChart);
+            this.dockPanel2_Container.Controls.Add(this.ChartGroupChart);
+            this.dockPanel2_Container.Name = "dockPanel2_Container";
+            // 
+            // dockPanel15
+            // 
+            this.dockPanel15.Controls.Add(this.dockPanel15_Container);
+            this.dockPanel15.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.dockPanel15.Name = "dockPanel15";
+            this.dockPanel15.Size = new System.Drawing.Size(720, 260);
+            this.dockPanel15.Text = "By station";
+            // 
+            // dockPanel15_Container
+            // 
+            this.dockPanel15_Container.Controls.Add(this.dockPanel6);
+            this.dockPanel15_Container.Controls.Add(this.MapSummaryChart);
+            this.dockPanel15_Container.Controls.Add(this.OptionsChart);
+            this.dockPanel15_Container.Name = "dockPanel15_Container";
+            // 
+            // dockPanel6
+            // 
+            this.dockPanel6.Controls.Add(this.dockPanel6_Container);
+            this.dockPanel6.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dockPanel6.Name = "dockPanel6";
+            this.dockPanel6.Text = "Map";
+            // 
+            // dockPanel6_Container
+            // 
+            this.dockPanel6_Container.Controls.Add(this.MapControl);
+            this.dockPanel6_Container.Name = "dockPanel6_Container";
+            // 
+            // MapControl
+            // 
+            this.MapControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.MapControl.Name = "MapControl";
+            this.MapControl.Layers.Add(this.imageLayer1);
+            this.MapControl.Layers.Add(this.VectorLayer);
+            // 
+            // imageLayer1
+            // 
+            this.imageLayer1.DataProvider = this.openStreetMapDataProvider1;
+            // 
+            // openStreetMapDataProvider1
+            // 
+            this.openStreetMapDataProvider1.WebRequest += new DevExpress.XtraMap.MapWebRequestEventHandler(this.ConfigureMapRequest);
+            // 
+            // VectorLayer
+            // 
+            // 
+            // primaryChart
+            // 
+            this.primaryChart.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.primaryChart.Name = "primaryChart";
+            this.primaryChart.Diagram = xyDiagram1;
+            series1.Name = "SelectedMonthMeasurements";
+            this.primaryChart.Series.AddRange(new DevExpress.XtraCharts.Series[] {
+                        series1});
+            // 
+            // ChartGroupChart
+            // 
+            this.ChartGroupChart.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.ChartGroupChart.Size = new System.Drawing.Size(320, 120);
+            this.ChartGroupChart.Name = "ChartGroupChart";
+            this.ChartGroupChart.Diagram = xyDiagram2;
+            series2.Name = "AllMeasuredDays";
+            this.ChartGroupChart.Series.AddRange(new DevExpress.XtraCharts.Series[] {
+                        series2});
+            // 
+            // TrendChartPanel
+            // 
+            this.TrendChartPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.TrendChartPanel.Name = "TrendChartPanel";
+            constantLine1.Name = "VerticalLine";
+            xyDiagram3.AxisX.ConstantLines.Add(constantLine1);
+            this.TrendChartPanel.Diagram = xyDiagram3;
+            series3.Name = "First";
+            series4.Name = "First - second";
+            series5.Name = "Third";
+            this.TrendChartPanel.Series.AddRange(new DevExpress.XtraCharts.Series[] {
+                        series3,
+                        series4,
+                        series5});
+            this.TrendChartPanel.ObjectHotTracked += new DevExpress.XtraCharts.HotTrackEventHandler(this.ShowChartHint);
+            this.TrendChartPanel.Paint += new System.Windows.Forms.PaintEventHandler(this.OnChartPaint);
+            this.TrendChartPanel.HandleCreated += new System.EventHandler(this.HandleChartLoad);
+            // 
+            // MapSummaryChart
+            // 
+            this.MapSummaryChart.Dock = System.Windows.Forms.DockStyle.Left;
+            this.MapSummaryChart.Size = new System.Drawing.Size(300, 240);
+            this.MapSummaryChart.Name = "MapSummaryChart";
+            constantLine2.Name = "VerticalLine";
+            xyDiagram4.AxisX.ConstantLines.Add(constantLine2);
+            this.MapSummaryChart.Diagram = xyDiagram4;
+            series6.Name = "AverageC1";
+            series7.Name = "AverageC2";
+            series8.Name = "AverageC3";
+            series9.Name = "AverageC4";
+            series10.Name = "AverageC5";
+            series11.Name = "AverageC6";
+            series12.Name = "AverageC7";
+            series13.Name = "AverageC8";
+            series14.Name = "AverageC9";
+            series15.Name = "AverageC10";
+            series16.Name = "AverageHoldNo";
+            series17.Name = "AveragePoint11";
+            series18.Name = "AveragePoint12";
+            series19.Name = "AverageCalibration";
+            this.MapSummaryChart.Series.AddRange(new DevExpress.XtraCharts.Series[] {
+                        series6,
+                        series7,
+                        series8,
+                        series9,
+                        series10,
+                        series11,
+                        series12,
+                        series13,
+                        series14,
+                        series15,
+                        series16,
+                        series17,
+                        series18,
+                        series19});
+            this.MapSummaryChart.ObjectHotTracked += new DevExpress.XtraCharts.HotTrackEventHandler(this.ShowChartHint);
+            // 
+            // OptionsChart
+            // 
+            this.OptionsChart.Dock = System.Windows.Forms.DockStyle.Left;
+            this.OptionsChart.Size = new System.Drawing.Size(300, 240);
+            this.OptionsChart.Name = "OptionsChart";
+            constantLine3.Name = "VerticalLine";
+            xyDiagram5.AxisX.ConstantLines.Add(constantLine3);
+            this.OptionsChart.Diagram = xyDiagram5;
+            series20.Name = "AverageC1";
+            series21.Name = "AverageC2";
+            series22.Name = "AverageC3";
+            series23.Name = "AverageC4";
+            series24.Name = "AverageC5";
+            series25.Name = "AverageC6";
+            series26.Name = "AverageC7";
+            series27.Name = "AverageC8";
+            series28.Name = "AverageC9";
+            series29.Name = "AverageC10";
+            series30.Name = "AverageHoldNo";
+            series31.Name = "AveragePoint11";
+            series32.Name = "AveragePoint12";
+            series33.Name = "AverageCalibration";
+            this.OptionsChart.Series.AddRange(new DevExpress.XtraCharts.Series[] {
+                        series20,
+                        series21,
+                        series22,
+                        series23,
+                        series24,
+                        series25,
+                        series26,
+                        series27,
+                        series28,
+                        series29,
+                        series30,
+                        series31,
+                        series32,
+                        series33});
+            this.OptionsChart.ObjectHotTracked += new DevExpress.XtraCharts.HotTrackEventHandler(this.ShowChartHint);
+            this.OptionsChart.Click += new System.EventHandler(this.OnSecondPlaceholder);
+            // 
+            // MainForm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1280, 900);
+            this.Controls.Add(this.dockPanel5);
+            this.Controls.Add(this.dockPanel9);
+            this.Controls.Add(this.BottomDockPanel);
+            this.Controls.Add(this.dockPanel7);
+            this.Controls.Add(this.dockPanel3);
+            this.Controls.Add(this.ribbonControl1);
+            this.Name = "MainForm";
+            this.Text = "FWD data";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ConfirmClosing);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.ExitApplication);
+            this.Load += new System.EventHandler(this.HandleFormLoad2);
+            this.Shown += new System.EventHandler(this.HandleFormShown);
+            this.dockPanel3.ResumeLayout(false);
+            this.dockPanel3_Container.ResumeLayout(false);
+            this.xtraScrollableControl2.ResumeLayout(false);
+            this.InfoScroll.ResumeLayout(false);
+            this.dockPanel7.ResumeLayout(false);
+            this.dockPanel8.ResumeLayout(false);
+            this.dockPanel8_Container.ResumeLayout(false);
+            this.xtraScrollableControl3.ResumeLayout(false);
+            this.BottomDockPanel.ResumeLayout(false);
+            this.dockPanel4_Container.ResumeLayout(false);
+            this.groupControl3.ResumeLayout(false);
+            this.SettingsGroup.ResumeLayout(false);
+            this.groupControl2.ResumeLayout(false);
+            this.dockPanel9.ResumeLayout(false);
+            this.dockPanel10.ResumeLayout(false);
+            this.dockPanel10_Container.ResumeLayout(false);
+            this.dockPanel1.ResumeLayout(false);
+            this.dockPanel1_Container.ResumeLayout(false);
+            this.TableDock.ResumeLayout(false);
+            this.dockPanel5.ResumeLayout(false);
+            this.TrendDock.ResumeLayout(false);
+            this.dockPanel12_Container.ResumeLayout(false);
+            this.dockPanel2.ResumeLayout(false);
+            this.dockPanel2_Container.ResumeLayout(false);
+            this.dockPanel15.ResumeLayout(false);
+            this.dockPanel15_Container.ResumeLayout(false);
+            this.dockPanel6.ResumeLayout(false);
+            this.dockPanel6_Container.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.primaryChart)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ChartGroupChart)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TrendChartPanel)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.MapSummaryChart)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.OptionsChart)).EndInit();
+            this.ResumeLayout(false);
+        }
     }
 }

@@ -23,18 +23,18 @@ namespace Reports
         /// These calibration values are kept as doubles, while the two counts below are ints.
         /// Mixing them in arithmetic promotes the result to double.
         /// </summary>
-        double Cal_Temp;
-        double Cal_Load;
-        double Cal_Geophone0;
-        double Cal_Geophone1;
-        double Cal_Geophone2;
-        double Cal_Geophone3;
-        double Cal_Geophone4;
+        double ZoomFactor;
+        double MinLongitude;
+        double MinLatitude;
+        double MaxLatitude;
+        double CenterLatitude;
+        double CenterLongitude;
+        double MaxLongitude;
         /// <summary>
-        /// This count is held separately from LoadNbre, so changing one does not update the other.
+        /// This count is held separately from RowIndex, so changing one does not update the other.
         /// </summary>
-        int Cal_LoadNbre;
-        int Cal_Geophone;
+        int PageCount;
+        int ItemsPerPage;
         /// <summary>
         /// new DateTime() equals DateTime.MinValue, not the current time. Treat that value as
         /// meaning no update has been recorded yet, not as a real timestamp.
@@ -51,40 +51,40 @@ namespace Reports
         /// An XmlTextReader opened over a file keeps the file open until it is closed. Close it
         /// before the same file is reopened or written.
         /// </summary>
-        private XmlTextReader xmlreader;
-        private DataSet ds;
+        private XmlTextReader ConfigReader;
+        private DataSet dataSet;
      
-        private DataTable tbPROJECTINFO;
+        private DataTable ReportTable;
         private DataTable tbFILEDATA;
-        private DataTable tbCHAINDATA;
-        private DataTable tbDROPDATA;
-        private TableDataSet tableDataSet;
+        private DataTable PageTable;
+        private DataTable detailTable;
+        private TableDataSet Repository;
         /// <summary>
         /// If these columns become a table's PrimaryKey, their order is the order of the values
         /// that Rows.Find expects.
         /// </summary>
-        private DataColumn[] keyColumns;
-        private DataTableCollection tables;
+        private DataColumn[] KeyColumns;
+        private DataTableCollection Tables;
         /// <summary>
         /// A DataRelation needs its parent and child columns to have the same data type. While its
         /// constraints are enabled, parent values must be unique, and adding a child row with no
         /// matching parent throws.
         /// </summary>
-        private DataColumn parentColumn;
-        private DataColumn childColumn;
-        private DataRelation relation;
-        private DataRow dr;
+        private DataColumn IdColumn;
+        private DataColumn NameColumn;
+        private DataRelation PageRelation;
+        private DataRow CurrentRow;
 
         /// <summary>
         /// DataTable.Select returns an empty array, not null, when no row matches. Check Length
         /// before reading element zero.
         /// </summary>
-        private DataRow[] foundRow;
+        private DataRow[] SelectedRows;
         /// <summary>
         /// This relation is held apart from the relation above, so removing one from the DataSet
         /// does not affect the other.
         /// </summary>
-        private DataRelation masterDetailRelation;
+        private DataRelation LocationRelation;
 
         /// <summary>
         /// A fixed culture, when passed to parsing or formatting, reads and writes numbers with a
@@ -92,23 +92,23 @@ namespace Reports
         /// machine, "12.5" read with the current culture would give a wrong number or throw, but
         /// read with this culture it gives 12.5.
         /// </summary>
-        CultureInfo cul = new CultureInfo("en-US");
+        CultureInfo Culture = new CultureInfo("en-US");
         /// <summary>
         /// This is a shared scratch value. Anything stored here is overwritten by the next
         /// computation that uses it.
         /// </summary>
         double t;
-        FileInfo cfile;
+        FileInfo ExportFile;
         string FSTitre="FWDSTAT Base Auscultations";
-        DirectoryInfo d;
-        private string Dir;
+        DirectoryInfo ExportFolder;
+        private string ExportFileName;
 
-        private int LoadNbre;
-        private int Tes_event;
-        private int TestNo;
-        private int Temp;
-        private int Geophone;
-        private int pivotBuilt;
+        private int RowIndex;
+        private int ActiveTab;
+        private int PageNumber;
+        private int TotalRows;
+        private int ActivePageIndex;
+        private int ProgressValue;
 
         private DataTable dt;
 
@@ -116,13 +116,13 @@ namespace Reports
         /// These series are kept as fields so points can be added to the same series again, instead
         /// of creating a new series each time.
         /// </summary>
-        Series seriesLoad;
-        Series seriesDeflection;
+        Series SalesSeries;
+        Series TrendSeries;
         /// <summary>
         /// Used as an index into chart points, so it must stay between zero and the point count
         /// minus one.
         /// </summary>
-        private int pointIndex;
+        private int ColumnIndex;
 
         /// <summary>
         /// This is a public const, so the compiler copies the string into every assembly that
@@ -130,123 +130,123 @@ namespace Reports
         /// </summary>
         public const string LicenseKey = "YOUR_CRYPTOLICENSING_VALIDATION_KEY";
         private CryptoLicense license;
-        private string licenseText;
-        private string licenseInfo;
-        private string licenseStatus;
-        private int licenseDays;
-        private int licenseCount;
-        private bool isLicensed;
-        private bool isEvaluation;
-        private ProfitChartReport profitChartReport;
-        private PerformanceChartReport performanceChartReport;
-        private SummaryReport summaryReport;
-        private ComparisonReport comparisonReport;
-        private int reportIndex;
-        private string reportTitle;
-        private int reportCount;
+        private string UserName;
+        private new string CompanyName;
+        private new string ProductName;
+        private int LastPageIndex;
+        private int MinWidth;
+        private bool IsLoaded;
+        private bool IsInitialized;
+        private ProfitChartReport CurrentView;
+        private PerformanceChartReport GridSettings;
+        private SummaryReport ChartSettings;
+        private ComparisonReport MapSettings;
+        private int SelectedIndex;
+        private string SelectedItem;
+        private int MinHeight;
         /// <summary>
         /// There are two splash-screen managers. Each one shows and closes its own splash form, so
         /// a form shown by one must be closed through that same manager.
         /// </summary>
-        private DevExpress.XtraSplashScreen.SplashScreenManager splashScreenManager1;
-        private DevExpress.XtraSplashScreen.SplashScreenManager splashScreenManager2;
+        private DevExpress.XtraSplashScreen.SplashScreenManager SplashManager;
+        private DevExpress.XtraSplashScreen.SplashScreenManager LoadingSplash;
         /// <summary>
         /// A flag set while data is loading lets handlers skip work that loading would otherwise
         /// trigger.
         /// </summary>
-        private bool isLoading;
+        private bool IsBusy;
         /// <summary>
         /// When startIndex and endIndex bound a range, startIndex must not exceed endIndex, or the
         /// range is empty.
         /// </summary>
-        private int startIndex;
-        private int endIndex;
+        private int StartRow;
+        private int EndRow;
 
         /// <summary>
         /// The designer registers components here. Disposing this container disposes them when the
         /// form is disposed.
         /// </summary>
-        private IContainer components;
+        private IContainer Components;
         private RibbonControl ribbonControl1;
         private RibbonPage ribbonPage1;
         private RibbonPageGroup ribbonPageGroup1;
         private BarButtonItem barButtonItem1;
         private BarButtonItem barButtonItem2;
         private DevExpress.LookAndFeel.DefaultLookAndFeel defaultLookAndFeel1;
-        private DockManager dockManager1;
+        private DockManager DockingManager;
         private DockPanel dockPanel1;
         private ControlContainer dockPanel1_Container;
-        private DataGridView dataGridView1;
+        private DataGridView PagesGrid;
         private DockPanel dockPanel2;
         private ControlContainer dockPanel2_Container;
-        private ChartControl chartControl1;
+        private ChartControl primaryChart;
         private DockPanel dockPanel3;
         private ControlContainer dockPanel3_Container;
-        private XtraScrollableControl xtraScrollableControl1;
+        private XtraScrollableControl InfoScroll;
         private XtraScrollableControl xtraScrollableControl2;
-        private TextEdit textEdit1;
-        private LabelControl labelControl1;
-        private TextEdit textEdit2;
-        private LabelControl labelControl2;
-        private TextEdit textEdit3;
-        private LabelControl labelControl3;
-        private TextEdit textEdit4;
-        private LabelControl labelControl4;
-        private TextEdit textEdit5;
-        private LabelControl labelControl5;
-        private TextEdit textEdit6;
-        private LabelControl labelControl6;
-        private TextEdit textEdit7;
+        private TextEdit SearchEdit;
+        private LabelControl QuantityLabel;
+        private TextEdit FilterEdit;
+        private LabelControl TrendLabel;
+        private TextEdit TaxEdit;
+        private LabelControl OptionsWidthLabel;
+        private TextEdit GrandTotalEdit;
+        private LabelControl OptionsHeightLabel;
+        private TextEdit QuantityEdit;
+        private LabelControl OptionsPathLabel;
+        private TextEdit TotalEdit;
+        private LabelControl OptionsToggleLabel;
+        private TextEdit InfoLinkEdit;
         private LabelControl labelControl7;
-        private TextEdit textEdit8;
+        private TextEdit InfoNoteEdit;
         private LabelControl labelControl8;
-        private TextEdit textEdit9;
+        private TextEdit InfoTotalEdit;
         private LabelControl labelControl9;
-        private TextEdit textEdit10;
+        private TextEdit InfoFieldOneEdit;
         private LabelControl labelControl10;
-        private TextEdit textEdit11;
+        private TextEdit InfoFieldTwoEdit;
         private LabelControl labelControl11;
         private LabelControl labelControl12;
-        private TextEdit textEdit12;
-        private TextEdit textEdit13;
+        private TextEdit UnitPriceEdit;
+        private TextEdit ShippingEdit;
         private LabelControl labelControl13;
         private LabelControl labelControl14;
         private LabelControl labelControl15;
-        private TextEdit textEdit14;
-        private TextEdit textEdit15;
-        private TextEdit textEdit16;
+        private TextEdit InfoFieldSevenEdit;
+        private TextEdit OptionsCountEdit;
+        private TextEdit OptionsSuffixEdit;
         private LabelControl labelControl16;
         private SimpleButton simpleButton1;
         private LabelControl labelControl17;
-        private SimpleButton simpleButton2;
+        private SimpleButton ExportButton;
         private LabelControl labelControl18;
         private LabelControl labelControl19;
-        private TextEdit textEdit17;
+        private TextEdit OptionsLimitEdit;
         private LabelControl labelControl20;
-        private TextEdit textEdit18;
-        private TextEdit textEdit19;
-        private ProgressBarControl progressBarControl1;
-        private TextEdit textEdit20;
+        private TextEdit OptionsExtraEdit;
+        private TextEdit OptionsNoteEdit;
+        private ProgressBarControl LoadProgress;
+        private TextEdit MapCoordinateEdit;
         private LabelControl labelControl21;
         private LabelControl labelControl22;
         private XtraFolderBrowserDialog xtraFolderBrowserDialog1;
-        private TextEdit textEdit21;
+        private TextEdit MapSearchEdit;
         private LabelControl labelControl23;
-        private DockPanel dockPanel4;
+        private DockPanel BottomDockPanel;
         private ControlContainer dockPanel4_Container;
         private BehaviorManager behaviorManager1;
-        private TextEdit textEdit22;
+        private TextEdit FolderEdit;
         private LabelControl labelControl24;
-        private TextEdit textEdit23;
+        private TextEdit DiscountEdit;
         private LabelControl labelControl25;
-        private TextEdit textEdit24;
+        private TextEdit ChartSeriesEdit;
         private LabelControl labelControl26;
-        private BarButtonItem barButtonItem3;
+        private BarButtonItem ApplyButton;
         private BarButtonItem barButtonItem4;
         private RibbonPage ribbonPage2;
         private RibbonPageGroup ribbonPageGroup2;
-        private BarButtonItem barButtonItem5;
-        private BarButtonItem barButtonItem6;
+        private BarButtonItem TableExportButton;
+        private BarButtonItem ChartExportButton;
         private RibbonPage ribbonPage3;
         private RibbonPageGroup ribbonPageGroup3;
         private DockPanel dockPanel5;
@@ -258,50 +258,50 @@ namespace Reports
         /// without a connection.
         /// </summary>
         private DevExpress.XtraMap.OpenStreetMapDataProvider openStreetMapDataProvider1;
-        private ToolTipController toolTipController1;
+        private ToolTipController ToolTips;
         private LabelControl labelControl27;
         private LabelControl labelControl28;
         private LabelControl labelControl29;
-        private ComboBoxEdit comboBoxEdit1;
-        private ComboBoxEdit comboBoxEdit2;
-        private ComboBoxEdit comboBoxEdit3;
+        private ComboBoxEdit InfoRegionCombo;
+        private ComboBoxEdit InfoTypeCombo;
+        private ComboBoxEdit TableSortCombo;
         private DockPanel dockPanel7;
         private DockPanel dockPanel8;
         private ControlContainer dockPanel8_Container;
         private XtraScrollableControl xtraScrollableControl3;
-        private TextEdit textEdit25;
-        private TextEdit textEdit26;
+        private TextEdit TrendEdit;
+        private TextEdit TableFilterEdit;
         private LabelControl labelControl30;
-        private TextEdit textEdit27;
-        private TextEdit textEdit28;
-        private TextEdit textEdit29;
+        private TextEdit OptionsWidthEdit;
+        private TextEdit OptionsHeightEdit;
+        private TextEdit OptionsPathEdit;
         private LabelControl labelControl31;
-        private TextEdit textEdit30;
+        private TextEdit OptionsPrefixEdit;
         private LabelControl labelControl32;
         private LabelControl labelControl33;
         private LabelControl labelControl34;
-        private ComboBoxEdit comboBoxEdit4;
+        private ComboBoxEdit TableGroupCombo;
         private LabelControl labelControl35;
-        private ComboBoxEdit comboBoxEdit5;
+        private ComboBoxEdit ThemeCombo;
         private LabelControl labelControl36;
         private LabelControl labelControl37;
         private TextEdit textEdit31;
         private TextEdit textEdit32;
-        private DevExpress.XtraEditors.HScrollBar hScrollBar1;
+        private DevExpress.XtraEditors.HScrollBar InfoScrollBar;
         private LabelControl labelControl38;
         private TextEdit textEdit33;
-        private GroupControl groupControl1;
+        private GroupControl SettingsGroup;
         private TextEdit textEdit34;
         private TextEdit textEdit35;
         private LabelControl labelControl39;
         private LabelControl labelControl40;
         private TextEdit textEdit36;
         private LabelControl labelControl41;
-        private ComboBoxEdit comboBoxEdit6;
+        private ComboBoxEdit LayerCombo;
         private LabelControl labelControl42;
-        private ComboBoxEdit comboBoxEdit7;
+        private ComboBoxEdit ZoomCombo;
         private LabelControl labelControl43;
-        private ComboBoxEdit comboBoxEdit8;
+        private ComboBoxEdit InfoFieldThreeCombo;
         private LabelControl labelControl44;
         private LabelControl labelControl45;
         private LabelControl labelControl46;
@@ -314,15 +314,15 @@ namespace Reports
         private DockPanel dockPanel9;
         private DockPanel dockPanel10;
         private ControlContainer dockPanel10_Container;
-        private DataGridView dataGridView2;
-        private BarButtonItem barButtonItem7;
+        private DataGridView SummaryGrid;
+        private BarButtonItem OptionsSaveButton;
         private TextEdit textEdit41;
         private LabelControl labelControl49;
-        private DevExpress.XtraMap.VectorItemsLayer vectorItemsLayer1;
+        private DevExpress.XtraMap.VectorItemsLayer VectorLayer;
         private HyperlinkLabelControl hyperlinkLabelControl1;
         private DockPanel dockPanel11;
         private ControlContainer dockPanel11_Container;
-        private ChartControl chartControl2;
+        private ChartControl ChartGroupChart;
         private BarButtonItem barButtonItem8;
         private TextEdit textEdit42;
         private LabelControl labelControl50;
@@ -332,53 +332,53 @@ namespace Reports
         private LabelControl labelControl53;
         private TextEdit textEdit44;
         private LabelControl labelControl54;
-        private DockPanel dockPanel12;
+        private DockPanel TrendDock;
         private ControlContainer dockPanel12_Container;
-        private ChartControl chartControl3;
-        private CheckEdit checkEdit1;
+        private ChartControl TrendChartPanel;
+        private CheckEdit OptionCheckOne;
         private LabelControl labelControl55;
         private TextEdit textEdit45;
-        private DockPanel dockPanel13;
+        private DockPanel TableDock;
         private ControlContainer dockPanel13_Container;
         private DataGridView dataGridView3;
-        private ComboBoxEdit comboBoxEdit9;
+        private ComboBoxEdit InfoFieldTwoCombo;
         private LabelControl labelControl56;
-        private CheckEdit checkEdit2;
+        private CheckEdit OptionCheckTwo;
         private TextEdit textEdit46;
         private LabelControl labelControl57;
-        private ComboBoxEdit comboBoxEdit10;
-        private BarButtonItem barButtonItem9;
-        private ToggleSwitch toggleSwitch1;
-        private CheckEdit checkEdit3;
-        private CheckEdit checkEdit4;
-        private CheckEdit checkEdit5;
-        private CheckEdit checkEdit6;
-        private CheckEdit checkEdit7;
-        private CheckEdit checkEdit8;
-        private CheckEdit checkEdit9;
-        private CheckEdit checkEdit10;
-        private CheckEdit checkEdit11;
-        private CheckEdit checkEdit12;
-        private CheckEdit checkEdit13;
-        private CheckEdit checkEdit14;
-        private CheckEdit checkEdit15;
-        private CheckEdit checkEdit16;
+        private ComboBoxEdit InfoFieldOneCombo;
+        private BarButtonItem RefreshButton;
+        private ToggleSwitch OptionsToggle;
+        private CheckEdit OptionCheckThree;
+        private CheckEdit OptionCheckFour;
+        private CheckEdit OptionCheckFive;
+        private CheckEdit OptionCheckSix;
+        private CheckEdit OptionCheckSeven;
+        private CheckEdit OptionCheckEight;
+        private CheckEdit OptionCheckNine;
+        private CheckEdit OptionCheckTen;
+        private CheckEdit OptionCheckEleven;
+        private CheckEdit OptionCheckTwelve;
+        private CheckEdit OptionCheckThirteen;
+        private CheckEdit OptionCheckFourteen;
+        private CheckEdit TrendCheck;
+        private CheckEdit TableTotalsCheck;
         private DockPanel dockPanel14;
         private ControlContainer dockPanel14_Container;
-        private ChartControl chartControl4;
+        private ChartControl OptionsChart;
         private GroupControl groupControl2;
         private BarButtonItem barButtonItem10;
-        private BarButtonItem barButtonItem11;
-        private BarButtonItem barButtonItem12;
-        private ComboBoxEdit comboBoxEdit11;
+        private new BarButtonItem CancelButton;
+        private BarButtonItem OptionsApplyButton;
+        private ComboBoxEdit OptionsThemeCombo;
         private LabelControl labelControl58;
         private GroupControl groupControl3;
-        private ToggleSwitch toggleSwitch2;
+        private ToggleSwitch TableToggle;
         private LabelControl labelControl59;
         private LabelControl labelControl60;
         private TextEdit textEdit47;
         private TextEdit textEdit48;
-        private SimpleButton simpleButton3;
+        private SimpleButton OptionsBrowseButton;
         private LabelControl labelControl61;
         private LabelControl labelControl62;
         private TextEdit textEdit49;
@@ -389,14 +389,14 @@ namespace Reports
         private LabelControl labelControl64;
         private TextEdit textEdit53;
         private LabelControl labelControl65;
-        private ComboBoxEdit comboBoxEdit12;
+        private ComboBoxEdit OptionsLanguageCombo;
         private LabelControl labelControl66;
         private TextEdit textEdit54;
         private LabelControl labelControl67;
         private TextEdit textEdit55;
         private LabelControl labelControl68;
-        private HyperlinkLabelControl hyperlinkLabelControl2;
-        private HyperlinkLabelControl hyperlinkLabelControl3;
+        private HyperlinkLabelControl OptionsHelpLink;
+        private HyperlinkLabelControl OptionsSiteLink;
         /// <summary>
         /// This is the only public control here, so any code holding a reference to the form can
         /// reach the map and change it.
@@ -404,17 +404,17 @@ namespace Reports
         public DevExpress.XtraMap.MapControl MapControl;
         private TextEdit textEdit56;
         private LabelControl labelControl69;
-        private ComboBoxEdit comboBoxEdit13;
+        private ComboBoxEdit MapUnitCombo;
         private LabelControl labelControl70;
-        private ComboBoxEdit comboBoxEdit14;
+        private ComboBoxEdit MapStyleCombo;
         private LabelControl labelControl71;
-        private ComboBoxEdit comboBoxEdit15;
+        private ComboBoxEdit MapLegendCombo;
         private LabelControl labelControl72;
         private TextEdit textEdit57;
         private LabelControl labelControl73;
         private DockPanel dockPanel15;
         private ControlContainer dockPanel15_Container;
-        private ChartControl chartControl5;
+        private ChartControl MapSummaryChart;
         private ChartControl chartControl6;
         private BarButtonItem barButtonItem13;
     }

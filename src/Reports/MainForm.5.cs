@@ -75,7 +75,7 @@ namespace Reports
                         int firstItem = Convert.ToInt16(childRow["ItemsInOrder"]);
                         InfoScrollBar.ValueChanged -= new
                         System.EventHandler(HandleSelectionChanged);
-                        InfoScrollBar.Value = Convert.ToInt16(childRow["ItemsInOrder"]) + 1;
+                        InfoScrollBar.Value = Convert.ToInt16(childRow["ItemsInOrder"]);
                         InfoLinkEdit.Text = (Convert.ToInt16(childRow["ItemsInOrder"]) + 1).ToString();
                         ShowRecordDetails(monthIndex, firstItem);
                     }

@@ -226,7 +226,7 @@ namespace Reports
 
 
                             ItemsPerPage = Array.IndexOf(firstNames, "7.00");
-                            if (PageCount == -1)
+                            if (ItemsPerPage == -1)
                             {
                                 DialogResult result1 = System.Windows.Forms.MessageBox.Show("Warning - No 7 kPA Deflection point - 7 kPa", "Warning ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 

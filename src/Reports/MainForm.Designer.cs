@@ -459,7 +459,7 @@ namespace Reports
             this.dockPanel3.Controls.Add(this.dockPanel3_Container);
             this.dockPanel3.Dock = System.Windows.Forms.DockStyle.Left;
             this.dockPanel3.Name = "dockPanel3";
-            this.dockPanel3.Size = new System.Drawing.Size(300, 800);
+            this.dockPanel3.Size = new System.Drawing.Size(260, 800);
             this.dockPanel3.Text = "Record";
             // 
             // dockPanel3_Container
@@ -550,25 +550,25 @@ namespace Reports
             this.InfoScroll.Controls.Add(this.InfoFieldTwoEdit);
             this.InfoScroll.Dock = System.Windows.Forms.DockStyle.Top;
             this.InfoScroll.Name = "InfoScroll";
-            this.InfoScroll.Size = new System.Drawing.Size(300, 410);
+            this.InfoScroll.Size = new System.Drawing.Size(260, 400);
             // 
             // labelControl21
             // 
             this.labelControl21.Location = new System.Drawing.Point(8, 11);
             this.labelControl21.Name = "labelControl21";
-            this.labelControl21.Size = new System.Drawing.Size(88, 16);
+            this.labelControl21.Size = new System.Drawing.Size(58, 16);
             this.labelControl21.Text = "Folder";
             // 
             // SearchEdit
             // 
-            this.SearchEdit.Location = new System.Drawing.Point(100, 8);
+            this.SearchEdit.Location = new System.Drawing.Point(70, 8);
             this.SearchEdit.Name = "SearchEdit";
-            this.SearchEdit.Size = new System.Drawing.Size(150, 20);
+            this.SearchEdit.Size = new System.Drawing.Size(120, 20);
             this.SearchEdit.Click += new System.EventHandler(this.OnPlaceholderClick);
             // 
             // simpleButton1
             // 
-            this.simpleButton1.Location = new System.Drawing.Point(254, 7);
+            this.simpleButton1.Location = new System.Drawing.Point(194, 7);
             this.simpleButton1.Name = "simpleButton1";
             this.simpleButton1.Size = new System.Drawing.Size(30, 22);
             this.simpleButton1.Text = "...";
@@ -578,20 +578,20 @@ namespace Reports
             // 
             this.labelControl22.Location = new System.Drawing.Point(8, 37);
             this.labelControl22.Name = "labelControl22";
-            this.labelControl22.Size = new System.Drawing.Size(88, 16);
+            this.labelControl22.Size = new System.Drawing.Size(58, 16);
             this.labelControl22.Text = "File";
             // 
             // FilterEdit
             // 
-            this.FilterEdit.Location = new System.Drawing.Point(100, 34);
+            this.FilterEdit.Location = new System.Drawing.Point(70, 34);
             this.FilterEdit.Name = "FilterEdit";
-            this.FilterEdit.Size = new System.Drawing.Size(150, 20);
+            this.FilterEdit.Size = new System.Drawing.Size(120, 20);
             // 
             // ExportButton
             // 
-            this.ExportButton.Location = new System.Drawing.Point(254, 33);
+            this.ExportButton.Location = new System.Drawing.Point(194, 33);
             this.ExportButton.Name = "ExportButton";
-            this.ExportButton.Size = new System.Drawing.Size(40, 22);
+            this.ExportButton.Size = new System.Drawing.Size(44, 22);
             this.ExportButton.Text = "Open";
             this.ExportButton.Click += new System.EventHandler(this.OpenDocumentClick);
             // 
@@ -599,65 +599,65 @@ namespace Reports
             // 
             this.labelControl23.Location = new System.Drawing.Point(8, 63);
             this.labelControl23.Name = "labelControl23";
-            this.labelControl23.Size = new System.Drawing.Size(88, 16);
+            this.labelControl23.Size = new System.Drawing.Size(58, 16);
             this.labelControl23.Text = "Time";
             // 
             // TaxEdit
             // 
-            this.TaxEdit.Location = new System.Drawing.Point(100, 60);
+            this.TaxEdit.Location = new System.Drawing.Point(70, 60);
             this.TaxEdit.Name = "TaxEdit";
-            this.TaxEdit.Size = new System.Drawing.Size(150, 20);
+            this.TaxEdit.Size = new System.Drawing.Size(120, 20);
             // 
             // labelControl24
             // 
             this.labelControl24.Location = new System.Drawing.Point(8, 89);
             this.labelControl24.Name = "labelControl24";
-            this.labelControl24.Size = new System.Drawing.Size(88, 16);
+            this.labelControl24.Size = new System.Drawing.Size(58, 16);
             this.labelControl24.Text = "Stations";
             // 
             // GrandTotalEdit
             // 
-            this.GrandTotalEdit.Location = new System.Drawing.Point(100, 86);
+            this.GrandTotalEdit.Location = new System.Drawing.Point(70, 86);
             this.GrandTotalEdit.Name = "GrandTotalEdit";
-            this.GrandTotalEdit.Size = new System.Drawing.Size(150, 20);
+            this.GrandTotalEdit.Size = new System.Drawing.Size(120, 20);
             // 
             // labelControl25
             // 
             this.labelControl25.Location = new System.Drawing.Point(8, 115);
             this.labelControl25.Name = "labelControl25";
-            this.labelControl25.Size = new System.Drawing.Size(88, 16);
+            this.labelControl25.Size = new System.Drawing.Size(58, 16);
             this.labelControl25.Text = "Drops";
             // 
             // QuantityEdit
             // 
-            this.QuantityEdit.Location = new System.Drawing.Point(100, 112);
+            this.QuantityEdit.Location = new System.Drawing.Point(70, 112);
             this.QuantityEdit.Name = "QuantityEdit";
-            this.QuantityEdit.Size = new System.Drawing.Size(150, 20);
+            this.QuantityEdit.Size = new System.Drawing.Size(120, 20);
             // 
             // labelControl26
             // 
             this.labelControl26.Location = new System.Drawing.Point(8, 141);
             this.labelControl26.Name = "labelControl26";
-            this.labelControl26.Size = new System.Drawing.Size(88, 16);
+            this.labelControl26.Size = new System.Drawing.Size(58, 16);
             this.labelControl26.Text = "Sensors";
             // 
             // TotalEdit
             // 
-            this.TotalEdit.Location = new System.Drawing.Point(100, 138);
+            this.TotalEdit.Location = new System.Drawing.Point(70, 138);
             this.TotalEdit.Name = "TotalEdit";
-            this.TotalEdit.Size = new System.Drawing.Size(150, 20);
+            this.TotalEdit.Size = new System.Drawing.Size(120, 20);
             // 
             // LoadProgress
             // 
             this.LoadProgress.Location = new System.Drawing.Point(8, 166);
             this.LoadProgress.Name = "LoadProgress";
-            this.LoadProgress.Size = new System.Drawing.Size(276, 16);
+            this.LoadProgress.Size = new System.Drawing.Size(230, 16);
             // 
             // QuantityLabel
             // 
             this.QuantityLabel.Location = new System.Drawing.Point(8, 188);
             this.QuantityLabel.Name = "QuantityLabel";
-            this.QuantityLabel.Size = new System.Drawing.Size(276, 16);
+            this.QuantityLabel.Size = new System.Drawing.Size(230, 16);
             this.QuantityLabel.Text = "";
             this.QuantityLabel.Visible = false;
             // 
@@ -665,7 +665,7 @@ namespace Reports
             // 
             this.InfoScrollBar.Location = new System.Drawing.Point(8, 210);
             this.InfoScrollBar.Name = "InfoScrollBar";
-            this.InfoScrollBar.Size = new System.Drawing.Size(276, 18);
+            this.InfoScrollBar.Size = new System.Drawing.Size(230, 18);
             this.InfoScrollBar.ValueChanged += new System.EventHandler(this.HandleSelectionChanged);
             this.InfoScrollBar.Scroll += new System.Windows.Forms.ScrollEventHandler(this.HandleScrollValueChanged);
             // 
@@ -673,25 +673,25 @@ namespace Reports
             // 
             this.labelControl27.Location = new System.Drawing.Point(8, 239);
             this.labelControl27.Name = "labelControl27";
-            this.labelControl27.Size = new System.Drawing.Size(88, 16);
+            this.labelControl27.Size = new System.Drawing.Size(58, 16);
             this.labelControl27.Text = "Record";
             // 
             // InfoLinkEdit
             // 
-            this.InfoLinkEdit.Location = new System.Drawing.Point(100, 236);
+            this.InfoLinkEdit.Location = new System.Drawing.Point(70, 236);
             this.InfoLinkEdit.Name = "InfoLinkEdit";
             this.InfoLinkEdit.Size = new System.Drawing.Size(60, 20);
             // 
             // labelControl28
             // 
-            this.labelControl28.Location = new System.Drawing.Point(166, 239);
+            this.labelControl28.Location = new System.Drawing.Point(136, 239);
             this.labelControl28.Name = "labelControl28";
             this.labelControl28.Size = new System.Drawing.Size(20, 16);
             this.labelControl28.Text = "of";
             // 
             // InfoNoteEdit
             // 
-            this.InfoNoteEdit.Location = new System.Drawing.Point(190, 236);
+            this.InfoNoteEdit.Location = new System.Drawing.Point(160, 236);
             this.InfoNoteEdit.Name = "InfoNoteEdit";
             this.InfoNoteEdit.Size = new System.Drawing.Size(60, 20);
             // 
@@ -699,68 +699,68 @@ namespace Reports
             // 
             this.labelControl29.Location = new System.Drawing.Point(8, 265);
             this.labelControl29.Name = "labelControl29";
-            this.labelControl29.Size = new System.Drawing.Size(88, 16);
+            this.labelControl29.Size = new System.Drawing.Size(58, 16);
             this.labelControl29.Text = "Station";
             // 
             // InfoRegionCombo
             // 
-            this.InfoRegionCombo.Location = new System.Drawing.Point(100, 262);
+            this.InfoRegionCombo.Location = new System.Drawing.Point(70, 262);
             this.InfoRegionCombo.Name = "InfoRegionCombo";
-            this.InfoRegionCombo.Size = new System.Drawing.Size(150, 20);
+            this.InfoRegionCombo.Size = new System.Drawing.Size(120, 20);
             this.InfoRegionCombo.SelectedIndexChanged += new System.EventHandler(this.HandleSelectionChanged);
             // 
             // labelControl30
             // 
             this.labelControl30.Location = new System.Drawing.Point(8, 291);
             this.labelControl30.Name = "labelControl30";
-            this.labelControl30.Size = new System.Drawing.Size(88, 16);
+            this.labelControl30.Size = new System.Drawing.Size(58, 16);
             this.labelControl30.Text = "Drop";
             // 
             // InfoTypeCombo
             // 
-            this.InfoTypeCombo.Location = new System.Drawing.Point(100, 288);
+            this.InfoTypeCombo.Location = new System.Drawing.Point(70, 288);
             this.InfoTypeCombo.Name = "InfoTypeCombo";
-            this.InfoTypeCombo.Size = new System.Drawing.Size(150, 20);
+            this.InfoTypeCombo.Size = new System.Drawing.Size(120, 20);
             this.InfoTypeCombo.SelectedIndexChanged += new System.EventHandler(this.HandleSelectionChanged);
             // 
             // labelControl31
             // 
             this.labelControl31.Location = new System.Drawing.Point(8, 317);
             this.labelControl31.Name = "labelControl31";
-            this.labelControl31.Size = new System.Drawing.Size(88, 16);
+            this.labelControl31.Size = new System.Drawing.Size(58, 16);
             this.labelControl31.Text = "Position";
             // 
             // InfoTotalEdit
             // 
-            this.InfoTotalEdit.Location = new System.Drawing.Point(100, 314);
+            this.InfoTotalEdit.Location = new System.Drawing.Point(70, 314);
             this.InfoTotalEdit.Name = "InfoTotalEdit";
-            this.InfoTotalEdit.Size = new System.Drawing.Size(150, 20);
+            this.InfoTotalEdit.Size = new System.Drawing.Size(120, 20);
             // 
             // labelControl32
             // 
             this.labelControl32.Location = new System.Drawing.Point(8, 343);
             this.labelControl32.Name = "labelControl32";
-            this.labelControl32.Size = new System.Drawing.Size(88, 16);
+            this.labelControl32.Size = new System.Drawing.Size(58, 16);
             this.labelControl32.Text = "Point";
             // 
             // InfoFieldOneEdit
             // 
-            this.InfoFieldOneEdit.Location = new System.Drawing.Point(100, 340);
+            this.InfoFieldOneEdit.Location = new System.Drawing.Point(70, 340);
             this.InfoFieldOneEdit.Name = "InfoFieldOneEdit";
-            this.InfoFieldOneEdit.Size = new System.Drawing.Size(150, 20);
+            this.InfoFieldOneEdit.Size = new System.Drawing.Size(120, 20);
             // 
             // labelControl33
             // 
             this.labelControl33.Location = new System.Drawing.Point(8, 369);
             this.labelControl33.Name = "labelControl33";
-            this.labelControl33.Size = new System.Drawing.Size(88, 16);
+            this.labelControl33.Size = new System.Drawing.Size(58, 16);
             this.labelControl33.Text = "Value";
             // 
             // InfoFieldTwoEdit
             // 
-            this.InfoFieldTwoEdit.Location = new System.Drawing.Point(100, 366);
+            this.InfoFieldTwoEdit.Location = new System.Drawing.Point(70, 366);
             this.InfoFieldTwoEdit.Name = "InfoFieldTwoEdit";
-            this.InfoFieldTwoEdit.Size = new System.Drawing.Size(150, 20);
+            this.InfoFieldTwoEdit.Size = new System.Drawing.Size(120, 20);
             // 
             // OptionCheckOne
             // 
@@ -780,7 +780,7 @@ namespace Reports
             // 
             // textEdit31
             // 
-            this.textEdit31.Location = new System.Drawing.Point(100, 8);
+            this.textEdit31.Location = new System.Drawing.Point(96, 8);
             this.textEdit31.Name = "1.9kpa";
             this.textEdit31.Size = new System.Drawing.Size(80, 20);
             // 
@@ -802,7 +802,7 @@ namespace Reports
             // 
             // textEdit32
             // 
-            this.textEdit32.Location = new System.Drawing.Point(100, 34);
+            this.textEdit32.Location = new System.Drawing.Point(96, 34);
             this.textEdit32.Name = "2.2kpa";
             this.textEdit32.Size = new System.Drawing.Size(80, 20);
             // 
@@ -824,7 +824,7 @@ namespace Reports
             // 
             // textEdit33
             // 
-            this.textEdit33.Location = new System.Drawing.Point(100, 60);
+            this.textEdit33.Location = new System.Drawing.Point(96, 60);
             this.textEdit33.Name = "2.5kpa";
             this.textEdit33.Size = new System.Drawing.Size(80, 20);
             // 
@@ -846,7 +846,7 @@ namespace Reports
             // 
             // textEdit34
             // 
-            this.textEdit34.Location = new System.Drawing.Point(100, 86);
+            this.textEdit34.Location = new System.Drawing.Point(96, 86);
             this.textEdit34.Name = "2.8kpa";
             this.textEdit34.Size = new System.Drawing.Size(80, 20);
             // 
@@ -868,7 +868,7 @@ namespace Reports
             // 
             // textEdit35
             // 
-            this.textEdit35.Location = new System.Drawing.Point(100, 112);
+            this.textEdit35.Location = new System.Drawing.Point(96, 112);
             this.textEdit35.Name = "3.1kpa";
             this.textEdit35.Size = new System.Drawing.Size(80, 20);
             // 
@@ -890,7 +890,7 @@ namespace Reports
             // 
             // textEdit36
             // 
-            this.textEdit36.Location = new System.Drawing.Point(100, 138);
+            this.textEdit36.Location = new System.Drawing.Point(96, 138);
             this.textEdit36.Name = "3.4kpa";
             this.textEdit36.Size = new System.Drawing.Size(80, 20);
             // 
@@ -912,7 +912,7 @@ namespace Reports
             // 
             // textEdit37
             // 
-            this.textEdit37.Location = new System.Drawing.Point(100, 164);
+            this.textEdit37.Location = new System.Drawing.Point(96, 164);
             this.textEdit37.Name = "3.7kpa";
             this.textEdit37.Size = new System.Drawing.Size(80, 20);
             // 
@@ -934,7 +934,7 @@ namespace Reports
             // 
             // textEdit38
             // 
-            this.textEdit38.Location = new System.Drawing.Point(100, 190);
+            this.textEdit38.Location = new System.Drawing.Point(96, 190);
             this.textEdit38.Name = "4.0kpa";
             this.textEdit38.Size = new System.Drawing.Size(80, 20);
             // 
@@ -956,7 +956,7 @@ namespace Reports
             // 
             // textEdit39
             // 
-            this.textEdit39.Location = new System.Drawing.Point(100, 216);
+            this.textEdit39.Location = new System.Drawing.Point(96, 216);
             this.textEdit39.Name = "4.3kPa";
             this.textEdit39.Size = new System.Drawing.Size(80, 20);
             // 
@@ -978,7 +978,7 @@ namespace Reports
             // 
             // textEdit40
             // 
-            this.textEdit40.Location = new System.Drawing.Point(100, 242);
+            this.textEdit40.Location = new System.Drawing.Point(96, 242);
             this.textEdit40.Name = "4.6kpa";
             this.textEdit40.Size = new System.Drawing.Size(80, 20);
             // 
@@ -1000,7 +1000,7 @@ namespace Reports
             // 
             // textEdit41
             // 
-            this.textEdit41.Location = new System.Drawing.Point(100, 268);
+            this.textEdit41.Location = new System.Drawing.Point(96, 268);
             this.textEdit41.Name = "4.9kPa";
             this.textEdit41.Size = new System.Drawing.Size(80, 20);
             // 
@@ -1022,7 +1022,7 @@ namespace Reports
             // 
             // textEdit42
             // 
-            this.textEdit42.Location = new System.Drawing.Point(100, 294);
+            this.textEdit42.Location = new System.Drawing.Point(96, 294);
             this.textEdit42.Name = "5.2kPa";
             this.textEdit42.Size = new System.Drawing.Size(80, 20);
             // 
@@ -1044,7 +1044,7 @@ namespace Reports
             // 
             // textEdit43
             // 
-            this.textEdit43.Location = new System.Drawing.Point(100, 320);
+            this.textEdit43.Location = new System.Drawing.Point(96, 320);
             this.textEdit43.Name = "5.5kPa";
             this.textEdit43.Size = new System.Drawing.Size(80, 20);
             // 
@@ -1066,7 +1066,7 @@ namespace Reports
             // 
             // textEdit44
             // 
-            this.textEdit44.Location = new System.Drawing.Point(100, 346);
+            this.textEdit44.Location = new System.Drawing.Point(96, 346);
             this.textEdit44.Name = "5.8kPa";
             this.textEdit44.Size = new System.Drawing.Size(80, 20);
             // 
@@ -1075,7 +1075,7 @@ namespace Reports
             this.dockPanel7.Controls.Add(this.dockPanel8);
             this.dockPanel7.Dock = System.Windows.Forms.DockStyle.Right;
             this.dockPanel7.Name = "dockPanel7";
-            this.dockPanel7.Size = new System.Drawing.Size(260, 800);
+            this.dockPanel7.Size = new System.Drawing.Size(200, 800);
             this.dockPanel7.Text = "File";
             // 
             // dockPanel8
@@ -1136,6 +1136,9 @@ namespace Reports
             this.xtraScrollableControl3.Controls.Add(this.MapStyleCombo);
             this.xtraScrollableControl3.Controls.Add(this.labelControl55);
             this.xtraScrollableControl3.Controls.Add(this.MapLegendCombo);
+            this.xtraScrollableControl3.Controls.Add(this.OptionsHelpLink);
+            this.xtraScrollableControl3.Controls.Add(this.OptionsSiteLink);
+            this.xtraScrollableControl3.Controls.Add(this.hyperlinkLabelControl1);
             this.xtraScrollableControl3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.xtraScrollableControl3.Name = "xtraScrollableControl3";
             // 
@@ -1143,157 +1146,157 @@ namespace Reports
             // 
             this.labelControl34.Location = new System.Drawing.Point(8, 11);
             this.labelControl34.Name = "labelControl34";
-            this.labelControl34.Size = new System.Drawing.Size(78, 16);
+            this.labelControl34.Size = new System.Drawing.Size(58, 16);
             this.labelControl34.Text = "OS 4";
             // 
             // UnitPriceEdit
             // 
-            this.UnitPriceEdit.Location = new System.Drawing.Point(90, 8);
+            this.UnitPriceEdit.Location = new System.Drawing.Point(70, 8);
             this.UnitPriceEdit.Name = "UnitPriceEdit";
-            this.UnitPriceEdit.Size = new System.Drawing.Size(130, 20);
+            this.UnitPriceEdit.Size = new System.Drawing.Size(100, 20);
             // 
             // labelControl35
             // 
             this.labelControl35.Location = new System.Drawing.Point(8, 37);
             this.labelControl35.Name = "labelControl35";
-            this.labelControl35.Size = new System.Drawing.Size(78, 16);
+            this.labelControl35.Size = new System.Drawing.Size(58, 16);
             this.labelControl35.Text = "OS 5";
             // 
             // ShippingEdit
             // 
-            this.ShippingEdit.Location = new System.Drawing.Point(90, 34);
+            this.ShippingEdit.Location = new System.Drawing.Point(70, 34);
             this.ShippingEdit.Name = "ShippingEdit";
-            this.ShippingEdit.Size = new System.Drawing.Size(130, 20);
+            this.ShippingEdit.Size = new System.Drawing.Size(100, 20);
             // 
             // labelControl36
             // 
             this.labelControl36.Location = new System.Drawing.Point(8, 63);
             this.labelControl36.Name = "labelControl36";
-            this.labelControl36.Size = new System.Drawing.Size(78, 16);
+            this.labelControl36.Size = new System.Drawing.Size(58, 16);
             this.labelControl36.Text = "OS 7";
             // 
             // InfoFieldSevenEdit
             // 
-            this.InfoFieldSevenEdit.Location = new System.Drawing.Point(90, 60);
+            this.InfoFieldSevenEdit.Location = new System.Drawing.Point(70, 60);
             this.InfoFieldSevenEdit.Name = "InfoFieldSevenEdit";
-            this.InfoFieldSevenEdit.Size = new System.Drawing.Size(130, 20);
+            this.InfoFieldSevenEdit.Size = new System.Drawing.Size(100, 20);
             // 
             // labelControl37
             // 
             this.labelControl37.Location = new System.Drawing.Point(8, 89);
             this.labelControl37.Name = "labelControl37";
-            this.labelControl37.Size = new System.Drawing.Size(78, 16);
+            this.labelControl37.Size = new System.Drawing.Size(58, 16);
             this.labelControl37.Text = "ID 1";
             // 
             // OptionsCountEdit
             // 
-            this.OptionsCountEdit.Location = new System.Drawing.Point(90, 86);
+            this.OptionsCountEdit.Location = new System.Drawing.Point(70, 86);
             this.OptionsCountEdit.Name = "OptionsCountEdit";
-            this.OptionsCountEdit.Size = new System.Drawing.Size(130, 20);
+            this.OptionsCountEdit.Size = new System.Drawing.Size(100, 20);
             // 
             // labelControl38
             // 
             this.labelControl38.Location = new System.Drawing.Point(8, 115);
             this.labelControl38.Name = "labelControl38";
-            this.labelControl38.Size = new System.Drawing.Size(78, 16);
+            this.labelControl38.Size = new System.Drawing.Size(58, 16);
             this.labelControl38.Text = "ID 2";
             // 
             // OptionsSuffixEdit
             // 
-            this.OptionsSuffixEdit.Location = new System.Drawing.Point(90, 112);
+            this.OptionsSuffixEdit.Location = new System.Drawing.Point(70, 112);
             this.OptionsSuffixEdit.Name = "OptionsSuffixEdit";
-            this.OptionsSuffixEdit.Size = new System.Drawing.Size(130, 20);
+            this.OptionsSuffixEdit.Size = new System.Drawing.Size(100, 20);
             // 
             // labelControl39
             // 
             this.labelControl39.Location = new System.Drawing.Point(8, 141);
             this.labelControl39.Name = "labelControl39";
-            this.labelControl39.Size = new System.Drawing.Size(78, 16);
+            this.labelControl39.Size = new System.Drawing.Size(58, 16);
             this.labelControl39.Text = "ID 3";
             // 
             // OptionsLimitEdit
             // 
-            this.OptionsLimitEdit.Location = new System.Drawing.Point(90, 138);
+            this.OptionsLimitEdit.Location = new System.Drawing.Point(70, 138);
             this.OptionsLimitEdit.Name = "OptionsLimitEdit";
-            this.OptionsLimitEdit.Size = new System.Drawing.Size(130, 20);
+            this.OptionsLimitEdit.Size = new System.Drawing.Size(100, 20);
             // 
             // labelControl40
             // 
             this.labelControl40.Location = new System.Drawing.Point(8, 167);
             this.labelControl40.Name = "labelControl40";
-            this.labelControl40.Size = new System.Drawing.Size(78, 16);
+            this.labelControl40.Size = new System.Drawing.Size(58, 16);
             this.labelControl40.Text = "ID 4";
             // 
             // OptionsExtraEdit
             // 
-            this.OptionsExtraEdit.Location = new System.Drawing.Point(90, 164);
+            this.OptionsExtraEdit.Location = new System.Drawing.Point(70, 164);
             this.OptionsExtraEdit.Name = "OptionsExtraEdit";
-            this.OptionsExtraEdit.Size = new System.Drawing.Size(130, 20);
+            this.OptionsExtraEdit.Size = new System.Drawing.Size(100, 20);
             // 
             // labelControl41
             // 
             this.labelControl41.Location = new System.Drawing.Point(8, 193);
             this.labelControl41.Name = "labelControl41";
-            this.labelControl41.Size = new System.Drawing.Size(78, 16);
+            this.labelControl41.Size = new System.Drawing.Size(58, 16);
             this.labelControl41.Text = "ID 5";
             // 
             // OptionsNoteEdit
             // 
-            this.OptionsNoteEdit.Location = new System.Drawing.Point(90, 190);
+            this.OptionsNoteEdit.Location = new System.Drawing.Point(70, 190);
             this.OptionsNoteEdit.Name = "OptionsNoteEdit";
-            this.OptionsNoteEdit.Size = new System.Drawing.Size(130, 20);
+            this.OptionsNoteEdit.Size = new System.Drawing.Size(100, 20);
             // 
             // labelControl42
             // 
             this.labelControl42.Location = new System.Drawing.Point(8, 219);
             this.labelControl42.Name = "labelControl42";
-            this.labelControl42.Size = new System.Drawing.Size(78, 16);
+            this.labelControl42.Size = new System.Drawing.Size(58, 16);
             this.labelControl42.Text = "PN";
             // 
             // MapCoordinateEdit
             // 
-            this.MapCoordinateEdit.Location = new System.Drawing.Point(90, 216);
+            this.MapCoordinateEdit.Location = new System.Drawing.Point(70, 216);
             this.MapCoordinateEdit.Name = "MapCoordinateEdit";
-            this.MapCoordinateEdit.Size = new System.Drawing.Size(130, 20);
+            this.MapCoordinateEdit.Size = new System.Drawing.Size(100, 20);
             // 
             // labelControl43
             // 
             this.labelControl43.Location = new System.Drawing.Point(8, 245);
             this.labelControl43.Name = "labelControl43";
-            this.labelControl43.Size = new System.Drawing.Size(78, 16);
+            this.labelControl43.Size = new System.Drawing.Size(58, 16);
             this.labelControl43.Text = "OSV5";
             // 
             // MapSearchEdit
             // 
-            this.MapSearchEdit.Location = new System.Drawing.Point(90, 242);
+            this.MapSearchEdit.Location = new System.Drawing.Point(70, 242);
             this.MapSearchEdit.Name = "MapSearchEdit";
-            this.MapSearchEdit.Size = new System.Drawing.Size(130, 20);
+            this.MapSearchEdit.Size = new System.Drawing.Size(100, 20);
             // 
             // labelControl44
             // 
             this.labelControl44.Location = new System.Drawing.Point(8, 271);
             this.labelControl44.Name = "labelControl44";
-            this.labelControl44.Size = new System.Drawing.Size(78, 16);
+            this.labelControl44.Size = new System.Drawing.Size(58, 16);
             this.labelControl44.Text = "Log folder";
             // 
             // FolderEdit
             // 
-            this.FolderEdit.Location = new System.Drawing.Point(90, 268);
+            this.FolderEdit.Location = new System.Drawing.Point(70, 268);
             this.FolderEdit.Name = "FolderEdit";
-            this.FolderEdit.Size = new System.Drawing.Size(130, 20);
+            this.FolderEdit.Size = new System.Drawing.Size(100, 20);
             // 
             // labelControl45
             // 
             this.labelControl45.Location = new System.Drawing.Point(8, 297);
             this.labelControl45.Name = "labelControl45";
-            this.labelControl45.Size = new System.Drawing.Size(78, 16);
+            this.labelControl45.Size = new System.Drawing.Size(58, 16);
             this.labelControl45.Text = "Flag 1";
             // 
             // ThemeCombo
             // 
-            this.ThemeCombo.Location = new System.Drawing.Point(90, 294);
+            this.ThemeCombo.Location = new System.Drawing.Point(70, 294);
             this.ThemeCombo.Name = "ThemeCombo";
-            this.ThemeCombo.Size = new System.Drawing.Size(130, 20);
+            this.ThemeCombo.Size = new System.Drawing.Size(100, 20);
             this.ThemeCombo.Properties.Items.AddRange(new object[] {
                         "Off",
                         "On"});
@@ -1302,14 +1305,14 @@ namespace Reports
             // 
             this.labelControl46.Location = new System.Drawing.Point(8, 323);
             this.labelControl46.Name = "labelControl46";
-            this.labelControl46.Size = new System.Drawing.Size(78, 16);
+            this.labelControl46.Size = new System.Drawing.Size(58, 16);
             this.labelControl46.Text = "Flag 2";
             // 
             // LayerCombo
             // 
-            this.LayerCombo.Location = new System.Drawing.Point(90, 320);
+            this.LayerCombo.Location = new System.Drawing.Point(70, 320);
             this.LayerCombo.Name = "LayerCombo";
-            this.LayerCombo.Size = new System.Drawing.Size(130, 20);
+            this.LayerCombo.Size = new System.Drawing.Size(100, 20);
             this.LayerCombo.Properties.Items.AddRange(new object[] {
                         "Off",
                         "On"});
@@ -1318,14 +1321,14 @@ namespace Reports
             // 
             this.labelControl47.Location = new System.Drawing.Point(8, 349);
             this.labelControl47.Name = "labelControl47";
-            this.labelControl47.Size = new System.Drawing.Size(78, 16);
+            this.labelControl47.Size = new System.Drawing.Size(58, 16);
             this.labelControl47.Text = "Flag 6";
             // 
             // ZoomCombo
             // 
-            this.ZoomCombo.Location = new System.Drawing.Point(90, 346);
+            this.ZoomCombo.Location = new System.Drawing.Point(70, 346);
             this.ZoomCombo.Name = "ZoomCombo";
-            this.ZoomCombo.Size = new System.Drawing.Size(130, 20);
+            this.ZoomCombo.Size = new System.Drawing.Size(100, 20);
             this.ZoomCombo.Properties.Items.AddRange(new object[] {
                         "2",
                         "Other"});
@@ -1334,14 +1337,14 @@ namespace Reports
             // 
             this.labelControl48.Location = new System.Drawing.Point(8, 375);
             this.labelControl48.Name = "labelControl48";
-            this.labelControl48.Size = new System.Drawing.Size(78, 16);
+            this.labelControl48.Size = new System.Drawing.Size(58, 16);
             this.labelControl48.Text = "Flag 10";
             // 
             // InfoFieldThreeCombo
             // 
-            this.InfoFieldThreeCombo.Location = new System.Drawing.Point(90, 372);
+            this.InfoFieldThreeCombo.Location = new System.Drawing.Point(70, 372);
             this.InfoFieldThreeCombo.Name = "InfoFieldThreeCombo";
-            this.InfoFieldThreeCombo.Size = new System.Drawing.Size(130, 20);
+            this.InfoFieldThreeCombo.Size = new System.Drawing.Size(100, 20);
             this.InfoFieldThreeCombo.Properties.Items.AddRange(new object[] {
                         "Off",
                         "On"});
@@ -1350,14 +1353,14 @@ namespace Reports
             // 
             this.labelControl49.Location = new System.Drawing.Point(8, 401);
             this.labelControl49.Name = "labelControl49";
-            this.labelControl49.Size = new System.Drawing.Size(78, 16);
+            this.labelControl49.Size = new System.Drawing.Size(58, 16);
             this.labelControl49.Text = "Flag 11";
             // 
             // InfoFieldTwoCombo
             // 
-            this.InfoFieldTwoCombo.Location = new System.Drawing.Point(90, 398);
+            this.InfoFieldTwoCombo.Location = new System.Drawing.Point(70, 398);
             this.InfoFieldTwoCombo.Name = "InfoFieldTwoCombo";
-            this.InfoFieldTwoCombo.Size = new System.Drawing.Size(130, 20);
+            this.InfoFieldTwoCombo.Size = new System.Drawing.Size(100, 20);
             this.InfoFieldTwoCombo.Properties.Items.AddRange(new object[] {
                         "Off",
                         "On"});
@@ -1366,14 +1369,14 @@ namespace Reports
             // 
             this.labelControl50.Location = new System.Drawing.Point(8, 427);
             this.labelControl50.Name = "labelControl50";
-            this.labelControl50.Size = new System.Drawing.Size(78, 16);
+            this.labelControl50.Size = new System.Drawing.Size(58, 16);
             this.labelControl50.Text = "Flag 12";
             // 
             // InfoFieldOneCombo
             // 
-            this.InfoFieldOneCombo.Location = new System.Drawing.Point(90, 424);
+            this.InfoFieldOneCombo.Location = new System.Drawing.Point(70, 424);
             this.InfoFieldOneCombo.Name = "InfoFieldOneCombo";
-            this.InfoFieldOneCombo.Size = new System.Drawing.Size(130, 20);
+            this.InfoFieldOneCombo.Size = new System.Drawing.Size(100, 20);
             this.InfoFieldOneCombo.Properties.Items.AddRange(new object[] {
                         "Off",
                         "On"});
@@ -1382,14 +1385,14 @@ namespace Reports
             // 
             this.labelControl51.Location = new System.Drawing.Point(8, 453);
             this.labelControl51.Name = "labelControl51";
-            this.labelControl51.Size = new System.Drawing.Size(78, 16);
+            this.labelControl51.Size = new System.Drawing.Size(58, 16);
             this.labelControl51.Text = "GP";
             // 
             // OptionsThemeCombo
             // 
-            this.OptionsThemeCombo.Location = new System.Drawing.Point(90, 450);
+            this.OptionsThemeCombo.Location = new System.Drawing.Point(70, 450);
             this.OptionsThemeCombo.Name = "OptionsThemeCombo";
-            this.OptionsThemeCombo.Size = new System.Drawing.Size(130, 20);
+            this.OptionsThemeCombo.Size = new System.Drawing.Size(100, 20);
             this.OptionsThemeCombo.Properties.Items.AddRange(new object[] {
                         "LN",
                         "Other"});
@@ -1398,14 +1401,14 @@ namespace Reports
             // 
             this.labelControl52.Location = new System.Drawing.Point(8, 479);
             this.labelControl52.Name = "labelControl52";
-            this.labelControl52.Size = new System.Drawing.Size(78, 16);
+            this.labelControl52.Size = new System.Drawing.Size(58, 16);
             this.labelControl52.Text = "ID type";
             // 
             // OptionsLanguageCombo
             // 
-            this.OptionsLanguageCombo.Location = new System.Drawing.Point(90, 476);
+            this.OptionsLanguageCombo.Location = new System.Drawing.Point(70, 476);
             this.OptionsLanguageCombo.Name = "OptionsLanguageCombo";
-            this.OptionsLanguageCombo.Size = new System.Drawing.Size(130, 20);
+            this.OptionsLanguageCombo.Size = new System.Drawing.Size(100, 20);
             this.OptionsLanguageCombo.Properties.Items.AddRange(new object[] {
                         "2",
                         "3"});
@@ -1414,14 +1417,14 @@ namespace Reports
             // 
             this.labelControl53.Location = new System.Drawing.Point(8, 505);
             this.labelControl53.Name = "labelControl53";
-            this.labelControl53.Size = new System.Drawing.Size(78, 16);
+            this.labelControl53.Size = new System.Drawing.Size(58, 16);
             this.labelControl53.Text = "XL";
             // 
             // MapUnitCombo
             // 
-            this.MapUnitCombo.Location = new System.Drawing.Point(90, 502);
+            this.MapUnitCombo.Location = new System.Drawing.Point(70, 502);
             this.MapUnitCombo.Name = "MapUnitCombo";
-            this.MapUnitCombo.Size = new System.Drawing.Size(130, 20);
+            this.MapUnitCombo.Size = new System.Drawing.Size(100, 20);
             this.MapUnitCombo.Properties.Items.AddRange(new object[] {
                         "0",
                         "Other"});
@@ -1430,27 +1433,27 @@ namespace Reports
             // 
             this.labelControl54.Location = new System.Drawing.Point(8, 531);
             this.labelControl54.Name = "labelControl54";
-            this.labelControl54.Size = new System.Drawing.Size(78, 16);
+            this.labelControl54.Size = new System.Drawing.Size(58, 16);
             this.labelControl54.Text = "PN zero";
             // 
             // MapStyleCombo
             // 
-            this.MapStyleCombo.Location = new System.Drawing.Point(90, 528);
+            this.MapStyleCombo.Location = new System.Drawing.Point(70, 528);
             this.MapStyleCombo.Name = "MapStyleCombo";
-            this.MapStyleCombo.Size = new System.Drawing.Size(130, 20);
+            this.MapStyleCombo.Size = new System.Drawing.Size(100, 20);
             // 
             // labelControl55
             // 
             this.labelControl55.Location = new System.Drawing.Point(8, 557);
             this.labelControl55.Name = "labelControl55";
-            this.labelControl55.Size = new System.Drawing.Size(78, 16);
+            this.labelControl55.Size = new System.Drawing.Size(58, 16);
             this.labelControl55.Text = "XL list";
             // 
             // MapLegendCombo
             // 
-            this.MapLegendCombo.Location = new System.Drawing.Point(90, 554);
+            this.MapLegendCombo.Location = new System.Drawing.Point(70, 554);
             this.MapLegendCombo.Name = "MapLegendCombo";
-            this.MapLegendCombo.Size = new System.Drawing.Size(130, 20);
+            this.MapLegendCombo.Size = new System.Drawing.Size(100, 20);
             // 
             // BottomDockPanel
             // 
@@ -1475,9 +1478,6 @@ namespace Reports
             this.groupControl3.Controls.Add(this.TableGroupCombo);
             this.groupControl3.Controls.Add(this.labelControl60);
             this.groupControl3.Controls.Add(this.TableSortCombo);
-            this.groupControl3.Controls.Add(this.OptionsHelpLink);
-            this.groupControl3.Controls.Add(this.OptionsSiteLink);
-            this.groupControl3.Controls.Add(this.hyperlinkLabelControl1);
             this.groupControl3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.groupControl3.Name = "groupControl3";
             this.groupControl3.Text = "Axis";
@@ -1496,7 +1496,7 @@ namespace Reports
             this.SettingsGroup.Controls.Add(this.OptionsBrowseButton);
             this.SettingsGroup.Dock = System.Windows.Forms.DockStyle.Left;
             this.SettingsGroup.Name = "SettingsGroup";
-            this.SettingsGroup.Size = new System.Drawing.Size(400, 120);
+            this.SettingsGroup.Size = new System.Drawing.Size(270, 120);
             this.SettingsGroup.Text = "Chart ranges";
             // 
             // groupControl2
@@ -1512,19 +1512,19 @@ namespace Reports
             this.groupControl2.Controls.Add(this.TrendCheck);
             this.groupControl2.Dock = System.Windows.Forms.DockStyle.Left;
             this.groupControl2.Name = "groupControl2";
-            this.groupControl2.Size = new System.Drawing.Size(330, 120);
+            this.groupControl2.Size = new System.Drawing.Size(230, 120);
             this.groupControl2.Text = "Conversion";
             // 
             // labelControl56
             // 
             this.labelControl56.Location = new System.Drawing.Point(8, 25);
             this.labelControl56.Name = "labelControl56";
-            this.labelControl56.Size = new System.Drawing.Size(78, 16);
-            this.labelControl56.Text = "Radius (mm)";
+            this.labelControl56.Size = new System.Drawing.Size(58, 16);
+            this.labelControl56.Text = "Radius";
             // 
             // DiscountEdit
             // 
-            this.DiscountEdit.Location = new System.Drawing.Point(90, 22);
+            this.DiscountEdit.Location = new System.Drawing.Point(70, 22);
             this.DiscountEdit.Name = "DiscountEdit";
             this.DiscountEdit.Size = new System.Drawing.Size(60, 20);
             this.DiscountEdit.BackColor = System.Drawing.Color.FromArgb(64, 64, 64);
@@ -1535,12 +1535,12 @@ namespace Reports
             // 
             this.labelControl57.Location = new System.Drawing.Point(8, 51);
             this.labelControl57.Name = "labelControl57";
-            this.labelControl57.Size = new System.Drawing.Size(78, 16);
+            this.labelControl57.Size = new System.Drawing.Size(58, 16);
             this.labelControl57.Text = "Poisson";
             // 
             // ChartSeriesEdit
             // 
-            this.ChartSeriesEdit.Location = new System.Drawing.Point(90, 48);
+            this.ChartSeriesEdit.Location = new System.Drawing.Point(70, 48);
             this.ChartSeriesEdit.Name = "ChartSeriesEdit";
             this.ChartSeriesEdit.Size = new System.Drawing.Size(60, 20);
             this.ChartSeriesEdit.Text = "0.35";
@@ -1549,47 +1549,47 @@ namespace Reports
             // 
             this.labelControl58.Location = new System.Drawing.Point(8, 77);
             this.labelControl58.Name = "labelControl58";
-            this.labelControl58.Size = new System.Drawing.Size(78, 16);
+            this.labelControl58.Size = new System.Drawing.Size(58, 16);
             this.labelControl58.Text = "Value";
             // 
             // TrendEdit
             // 
-            this.TrendEdit.Location = new System.Drawing.Point(90, 74);
+            this.TrendEdit.Location = new System.Drawing.Point(70, 74);
             this.TrendEdit.Name = "TrendEdit";
             this.TrendEdit.Size = new System.Drawing.Size(60, 20);
             // 
             // TrendLabel
             // 
-            this.TrendLabel.Location = new System.Drawing.Point(156, 77);
+            this.TrendLabel.Location = new System.Drawing.Point(134, 77);
             this.TrendLabel.Name = "TrendLabel";
-            this.TrendLabel.Size = new System.Drawing.Size(60, 16);
+            this.TrendLabel.Size = new System.Drawing.Size(30, 16);
             this.TrendLabel.Text = "";
             // 
             // TableToggle
             // 
-            this.TableToggle.Location = new System.Drawing.Point(220, 20);
+            this.TableToggle.Location = new System.Drawing.Point(150, 20);
             this.TableToggle.Name = "TableToggle";
-            this.TableToggle.Size = new System.Drawing.Size(90, 24);
+            this.TableToggle.Size = new System.Drawing.Size(70, 24);
             this.TableToggle.Toggled += new System.EventHandler(this.CalculateConversion);
             // 
             // TrendCheck
             // 
-            this.TrendCheck.Location = new System.Drawing.Point(220, 74);
+            this.TrendCheck.Location = new System.Drawing.Point(150, 50);
             this.TrendCheck.Name = "TrendCheck";
             this.TrendCheck.Properties.Caption = "Normalise";
-            this.TrendCheck.Size = new System.Drawing.Size(100, 19);
+            this.TrendCheck.Size = new System.Drawing.Size(76, 19);
             this.TrendCheck.CheckedChanged += new System.EventHandler(this.EnableApplyOnSwitch);
             // 
             // OptionsToggle
             // 
             this.OptionsToggle.Location = new System.Drawing.Point(8, 20);
             this.OptionsToggle.Name = "OptionsToggle";
-            this.OptionsToggle.Size = new System.Drawing.Size(90, 24);
+            this.OptionsToggle.Size = new System.Drawing.Size(60, 24);
             this.OptionsToggle.Toggled += new System.EventHandler(this.ToggleRangeInputs);
             // 
             // OptionsWidthLabel
             // 
-            this.OptionsWidthLabel.Location = new System.Drawing.Point(110, 25);
+            this.OptionsWidthLabel.Location = new System.Drawing.Point(70, 25);
             this.OptionsWidthLabel.Name = "OptionsWidthLabel";
             this.OptionsWidthLabel.Size = new System.Drawing.Size(40, 16);
             this.OptionsWidthLabel.Text = "X min";
@@ -1597,15 +1597,15 @@ namespace Reports
             // 
             // OptionsWidthEdit
             // 
-            this.OptionsWidthEdit.Location = new System.Drawing.Point(154, 22);
+            this.OptionsWidthEdit.Location = new System.Drawing.Point(110, 22);
             this.OptionsWidthEdit.Name = "OptionsWidthEdit";
-            this.OptionsWidthEdit.Size = new System.Drawing.Size(80, 20);
+            this.OptionsWidthEdit.Size = new System.Drawing.Size(54, 20);
             this.OptionsWidthEdit.Enabled = false;
             this.OptionsWidthEdit.TextChanged += new System.EventHandler(this.EnableApplyOnEditChanged);
             // 
             // OptionsHeightLabel
             // 
-            this.OptionsHeightLabel.Location = new System.Drawing.Point(250, 25);
+            this.OptionsHeightLabel.Location = new System.Drawing.Point(170, 25);
             this.OptionsHeightLabel.Name = "OptionsHeightLabel";
             this.OptionsHeightLabel.Size = new System.Drawing.Size(40, 16);
             this.OptionsHeightLabel.Text = "X max";
@@ -1613,15 +1613,15 @@ namespace Reports
             // 
             // OptionsHeightEdit
             // 
-            this.OptionsHeightEdit.Location = new System.Drawing.Point(294, 22);
+            this.OptionsHeightEdit.Location = new System.Drawing.Point(210, 22);
             this.OptionsHeightEdit.Name = "OptionsHeightEdit";
-            this.OptionsHeightEdit.Size = new System.Drawing.Size(80, 20);
+            this.OptionsHeightEdit.Size = new System.Drawing.Size(54, 20);
             this.OptionsHeightEdit.Enabled = false;
             this.OptionsHeightEdit.TextChanged += new System.EventHandler(this.EnableApplyOnEditChanged);
             // 
             // OptionsPathLabel
             // 
-            this.OptionsPathLabel.Location = new System.Drawing.Point(110, 53);
+            this.OptionsPathLabel.Location = new System.Drawing.Point(70, 53);
             this.OptionsPathLabel.Name = "OptionsPathLabel";
             this.OptionsPathLabel.Size = new System.Drawing.Size(40, 16);
             this.OptionsPathLabel.Text = "Y min";
@@ -1629,15 +1629,15 @@ namespace Reports
             // 
             // OptionsPathEdit
             // 
-            this.OptionsPathEdit.Location = new System.Drawing.Point(154, 50);
+            this.OptionsPathEdit.Location = new System.Drawing.Point(110, 50);
             this.OptionsPathEdit.Name = "OptionsPathEdit";
-            this.OptionsPathEdit.Size = new System.Drawing.Size(80, 20);
+            this.OptionsPathEdit.Size = new System.Drawing.Size(54, 20);
             this.OptionsPathEdit.Enabled = false;
             this.OptionsPathEdit.TextChanged += new System.EventHandler(this.EnableApplyOnEditChanged);
             // 
             // OptionsToggleLabel
             // 
-            this.OptionsToggleLabel.Location = new System.Drawing.Point(250, 53);
+            this.OptionsToggleLabel.Location = new System.Drawing.Point(170, 53);
             this.OptionsToggleLabel.Name = "OptionsToggleLabel";
             this.OptionsToggleLabel.Size = new System.Drawing.Size(40, 16);
             this.OptionsToggleLabel.Text = "Y max";
@@ -1645,15 +1645,15 @@ namespace Reports
             // 
             // OptionsPrefixEdit
             // 
-            this.OptionsPrefixEdit.Location = new System.Drawing.Point(294, 50);
+            this.OptionsPrefixEdit.Location = new System.Drawing.Point(210, 50);
             this.OptionsPrefixEdit.Name = "OptionsPrefixEdit";
-            this.OptionsPrefixEdit.Size = new System.Drawing.Size(80, 20);
+            this.OptionsPrefixEdit.Size = new System.Drawing.Size(54, 20);
             this.OptionsPrefixEdit.Enabled = false;
             this.OptionsPrefixEdit.TextChanged += new System.EventHandler(this.EnableApplyOnEditChanged);
             // 
             // OptionsBrowseButton
             // 
-            this.OptionsBrowseButton.Location = new System.Drawing.Point(154, 80);
+            this.OptionsBrowseButton.Location = new System.Drawing.Point(116, 80);
             this.OptionsBrowseButton.Name = "OptionsBrowseButton";
             this.OptionsBrowseButton.Size = new System.Drawing.Size(80, 24);
             this.OptionsBrowseButton.Text = "Apply";
@@ -1665,12 +1665,12 @@ namespace Reports
             this.TableTotalsCheck.Location = new System.Drawing.Point(8, 22);
             this.TableTotalsCheck.Name = "TableTotalsCheck";
             this.TableTotalsCheck.Properties.Caption = "Y limit";
-            this.TableTotalsCheck.Size = new System.Drawing.Size(80, 19);
+            this.TableTotalsCheck.Size = new System.Drawing.Size(66, 19);
             this.TableTotalsCheck.CheckedChanged += new System.EventHandler(this.OnCheckedChanged);
             // 
             // TableFilterEdit
             // 
-            this.TableFilterEdit.Location = new System.Drawing.Point(90, 21);
+            this.TableFilterEdit.Location = new System.Drawing.Point(76, 21);
             this.TableFilterEdit.Name = "TableFilterEdit";
             this.TableFilterEdit.Size = new System.Drawing.Size(60, 20);
             this.TableFilterEdit.Text = "1000";
@@ -1680,14 +1680,14 @@ namespace Reports
             // 
             this.labelControl59.Location = new System.Drawing.Point(8, 51);
             this.labelControl59.Name = "labelControl59";
-            this.labelControl59.Size = new System.Drawing.Size(78, 16);
+            this.labelControl59.Size = new System.Drawing.Size(48, 16);
             this.labelControl59.Text = "Sensor";
             // 
             // TableGroupCombo
             // 
-            this.TableGroupCombo.Location = new System.Drawing.Point(90, 48);
+            this.TableGroupCombo.Location = new System.Drawing.Point(60, 48);
             this.TableGroupCombo.Name = "TableGroupCombo";
-            this.TableGroupCombo.Size = new System.Drawing.Size(100, 20);
+            this.TableGroupCombo.Size = new System.Drawing.Size(76, 20);
             this.TableGroupCombo.Properties.Items.AddRange(new object[] {
                         "Sensor 1",
                         "Sensor F"});
@@ -1697,37 +1697,37 @@ namespace Reports
             // 
             this.labelControl60.Location = new System.Drawing.Point(8, 77);
             this.labelControl60.Name = "labelControl60";
-            this.labelControl60.Size = new System.Drawing.Size(78, 16);
+            this.labelControl60.Size = new System.Drawing.Size(48, 16);
             this.labelControl60.Text = "Drop";
             // 
             // TableSortCombo
             // 
-            this.TableSortCombo.Location = new System.Drawing.Point(90, 74);
+            this.TableSortCombo.Location = new System.Drawing.Point(60, 74);
             this.TableSortCombo.Name = "TableSortCombo";
-            this.TableSortCombo.Size = new System.Drawing.Size(100, 20);
+            this.TableSortCombo.Size = new System.Drawing.Size(76, 20);
             this.TableSortCombo.SelectedIndexChanged += new System.EventHandler(this.OnSourceComboChanged);
             // 
             // OptionsHelpLink
             // 
-            this.OptionsHelpLink.Location = new System.Drawing.Point(210, 22);
+            this.OptionsHelpLink.Location = new System.Drawing.Point(8, 588);
             this.OptionsHelpLink.Name = "OptionsHelpLink";
-            this.OptionsHelpLink.Size = new System.Drawing.Size(80, 16);
+            this.OptionsHelpLink.Size = new System.Drawing.Size(100, 16);
             this.OptionsHelpLink.Text = "Help";
             this.OptionsHelpLink.Click += new System.EventHandler(this.OpenFirstLink);
             // 
             // OptionsSiteLink
             // 
-            this.OptionsSiteLink.Location = new System.Drawing.Point(210, 48);
+            this.OptionsSiteLink.Location = new System.Drawing.Point(8, 610);
             this.OptionsSiteLink.Name = "OptionsSiteLink";
-            this.OptionsSiteLink.Size = new System.Drawing.Size(80, 16);
+            this.OptionsSiteLink.Size = new System.Drawing.Size(100, 16);
             this.OptionsSiteLink.Text = "Web site";
             this.OptionsSiteLink.Click += new System.EventHandler(this.OpenSecondLink);
             // 
             // hyperlinkLabelControl1
             // 
-            this.hyperlinkLabelControl1.Location = new System.Drawing.Point(210, 74);
+            this.hyperlinkLabelControl1.Location = new System.Drawing.Point(8, 632);
             this.hyperlinkLabelControl1.Name = "hyperlinkLabelControl1";
-            this.hyperlinkLabelControl1.Size = new System.Drawing.Size(80, 16);
+            this.hyperlinkLabelControl1.Size = new System.Drawing.Size(100, 16);
             this.hyperlinkLabelControl1.Text = "Updates";
             this.hyperlinkLabelControl1.Click += new System.EventHandler(this.OnRefreshClick);
             // 
@@ -1764,7 +1764,7 @@ namespace Reports
             this.dockPanel1.Controls.Add(this.dockPanel1_Container);
             this.dockPanel1.Dock = System.Windows.Forms.DockStyle.Left;
             this.dockPanel1.Name = "dockPanel1";
-            this.dockPanel1.Size = new System.Drawing.Size(420, 180);
+            this.dockPanel1.Size = new System.Drawing.Size(340, 180);
             this.dockPanel1.Text = "Stations";
             // 
             // dockPanel1_Container
@@ -1825,7 +1825,7 @@ namespace Reports
             this.dockPanel15.Controls.Add(this.dockPanel15_Container);
             this.dockPanel15.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.dockPanel15.Name = "dockPanel15";
-            this.dockPanel15.Size = new System.Drawing.Size(720, 260);
+            this.dockPanel15.Size = new System.Drawing.Size(780, 230);
             this.dockPanel15.Text = "By station";
             // 
             // dockPanel15_Container
@@ -1877,7 +1877,7 @@ namespace Reports
             // ChartGroupChart
             // 
             this.ChartGroupChart.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.ChartGroupChart.Size = new System.Drawing.Size(320, 120);
+            this.ChartGroupChart.Size = new System.Drawing.Size(320, 100);
             this.ChartGroupChart.Name = "ChartGroupChart";
             this.ChartGroupChart.Diagram = xyDiagram2;
             series2.Name = "AllMeasuredDays";
@@ -1905,7 +1905,7 @@ namespace Reports
             // MapSummaryChart
             // 
             this.MapSummaryChart.Dock = System.Windows.Forms.DockStyle.Left;
-            this.MapSummaryChart.Size = new System.Drawing.Size(300, 240);
+            this.MapSummaryChart.Size = new System.Drawing.Size(220, 210);
             this.MapSummaryChart.Name = "MapSummaryChart";
             constantLine2.Name = "VerticalLine";
             xyDiagram4.AxisX.ConstantLines.Add(constantLine2);
@@ -1944,7 +1944,7 @@ namespace Reports
             // OptionsChart
             // 
             this.OptionsChart.Dock = System.Windows.Forms.DockStyle.Left;
-            this.OptionsChart.Size = new System.Drawing.Size(300, 240);
+            this.OptionsChart.Size = new System.Drawing.Size(220, 210);
             this.OptionsChart.Name = "OptionsChart";
             constantLine3.Name = "VerticalLine";
             xyDiagram5.AxisX.ConstantLines.Add(constantLine3);

@@ -55,7 +55,7 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonControl()
         {
             Dock = DockStyle.Top;
-            Height = 96;
+            Height = 100;
         }
 
         public TabPageCollection Pages => TabPages;
@@ -72,12 +72,18 @@ namespace DevExpress.XtraBars.Ribbon
 
     public class RibbonPageGroup : GroupBox
     {
-        readonly FlowLayoutPanel links = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false };
+        readonly FlowLayoutPanel links = new FlowLayoutPanel
+        {
+            Location = new Point(4, 16),
+            AutoSize = true,
+            AutoSizeMode = AutoSizeMode.GrowAndShrink,
+            WrapContents = false,
+        };
 
         public RibbonPageGroup()
         {
             AutoSize = true;
-            Height = 64;
+            AutoSizeMode = AutoSizeMode.GrowAndShrink;
             Controls.Add(links);
             ItemLinks = new BarItemLinkCollection(links);
         }
@@ -91,13 +97,7 @@ namespace DevExpress.XtraBars.Ribbon
 
         public BarItemLinkCollection(FlowLayoutPanel panel) { this.panel = panel; }
 
-        public void Add(BarButtonItem item)
-        {
-            panel.Controls.Add(item.CreateLink());
-            panel.Width = 0;
-            foreach (Control link in panel.Controls) panel.Width += link.Width + link.Margin.Horizontal;
-            panel.Parent.Width = panel.Width + 8;
-        }
+        public void Add(BarButtonItem item) => panel.Controls.Add(item.CreateLink());
     }
 }
 

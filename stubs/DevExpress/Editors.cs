@@ -131,6 +131,7 @@ namespace DevExpress.XtraEditors
         public ToggleSwitch()
         {
             Appearance = System.Windows.Forms.Appearance.Button;
+            Text = "Off";
             Properties = new RepositoryItemToggleSwitch();
         }
 

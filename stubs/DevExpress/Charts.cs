@@ -15,13 +15,13 @@ namespace DevExpress.XtraCharts
 {
     public enum ScaleType { Qualitative, Numerical }
 
-    public enum MarkerKind { Circle, Square, Triangle }
+    public enum MarkerKind { Square, Triangle }
 
-    public enum LegendAlignmentHorizontal { Left, Center, Right }
+    public enum LegendAlignmentHorizontal { Center }
 
-    public enum LegendAlignmentVertical { Top, Bottom, BottomOutside }
+    public enum LegendAlignmentVertical { BottomOutside }
 
-    public enum LegendDirection { TopToBottom, LeftToRight }
+    public enum LegendDirection { LeftToRight }
 
     public class SeriesPoint
     {

@@ -7,9 +7,9 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {
-    public enum DefaultBoolean { True, False, Default }
+    public enum DefaultBoolean { True, False }
 
-    public enum HorzAlignment { Default, Near, Center, Far }
+    public enum HorzAlignment { Default, Center }
 
     public struct PointFloat
     {
@@ -24,7 +24,6 @@ namespace DevExpress.Utils
         readonly ToolTip toolTip = new ToolTip();
         Form shownOn;
 
-        public ToolTipController() { }
         public ToolTipController(IContainer container) { container.Add(this); }
 
         public void ShowHint(string text)
@@ -83,8 +82,7 @@ namespace DevExpress.Utils
             {
                 alignment = value;
                 if (owner is TextBox box)
-                    box.TextAlign = value == HorzAlignment.Center ? HorizontalAlignment.Center
-                        : value == HorzAlignment.Far ? HorizontalAlignment.Right : HorizontalAlignment.Left;
+                    box.TextAlign = value == HorzAlignment.Center ? HorizontalAlignment.Center : HorizontalAlignment.Left;
             }
         }
     }
@@ -92,23 +90,17 @@ namespace DevExpress.Utils
 
 namespace DevExpress.Utils.Behaviors
 {
-    public class BehaviorManager : Component
-    {
-        public BehaviorManager(IContainer container) { container.Add(this); }
-    }
+    public class BehaviorManager : Component { }
 }
 
 namespace DevExpress.Utils.CommonDialogs
 {
-    public enum FolderBrowserDialogStyle { Default, Compact, Wide }
+    public enum FolderBrowserDialogStyle { Wide }
 }
 
 namespace DevExpress.LookAndFeel
 {
-    public class DefaultLookAndFeel : Component
-    {
-        public DefaultLookAndFeel(IContainer container) { container.Add(this); }
-    }
+    public class DefaultLookAndFeel : Component { }
 }
 
 namespace DevExpress.Data.Mask
@@ -122,9 +114,9 @@ namespace DevExpress.Data.Mask
 namespace DevExpress.Drawing
 {
     [Flags]
-    public enum DXFontStyle { Regular = 0, Bold = 1, Italic = 2, Underline = 4, Strikeout = 8 }
+    public enum DXFontStyle { Regular = 0, Bold = 1, Italic = 2, Underline = 4 }
 
-    public enum DXGraphicsUnit { World, Display, Pixel, Point, Inch, Document, Millimeter }
+    public enum DXGraphicsUnit { Point }
 
     public class DXFontAdditionalProperty
     {

@@ -137,7 +137,7 @@ namespace DevExpress.XtraEditors
 
         public RepositoryItemToggleSwitch Properties { get; }
 
-        public bool IsOn { get => Checked; set => Checked = value; }
+        public bool IsOn => Checked;
 
         public event EventHandler Toggled;
 
@@ -243,7 +243,7 @@ namespace DevExpress.XtraEditors
 
     public class CheckedListBoxControl : BaseCheckedListBoxControl { }
 
-    public enum RadioGroupItemsLayout { Default, Column, Flow }
+    public enum RadioGroupItemsLayout { Default, Flow }
 
     /// <summary>A row of radio buttons, one per item.</summary>
     public class RadioGroup : FlowLayoutPanel
@@ -280,9 +280,6 @@ namespace DevExpress.XtraEditors
 
     public class XtraFolderBrowserDialog : Component
     {
-        public XtraFolderBrowserDialog() { }
-        public XtraFolderBrowserDialog(IContainer container) { container.Add(this); }
-
         public string SelectedPath { get; set; }
 
         public FolderBrowserDialogStyle DialogStyle { get; set; }
@@ -303,17 +300,15 @@ namespace DevExpress.XtraEditors.Controls
 {
     public enum BorderStyles { Default, Style3D }
 
-    public enum ButtonPredefines { Combo, Ellipsis }
+    public enum ButtonPredefines { Combo }
 
-    public enum CameraMenuItemVisibility { Auto, Always, Never }
+    public enum CameraMenuItemVisibility { Auto }
 
-    public enum PictureSizeMode { Clip, Stretch, Zoom, Squeeze }
+    public enum PictureSizeMode { Clip, Squeeze }
 
     public class EditorButton
     {
-        public EditorButton(ButtonPredefines kind) { Kind = kind; }
-
-        public ButtonPredefines Kind { get; }
+        public EditorButton(ButtonPredefines kind) { }
     }
 
     public class EditorButtonCollection : List<EditorButton> { }
@@ -354,16 +349,12 @@ namespace DevExpress.XtraEditors.Controls
     {
         public RadioGroupItem(object value, string description, bool enabled, object tag, string name)
         {
-            Value = value;
             Description = description;
             Enabled = enabled;
-            Tag = tag;
         }
 
-        public object Value { get; }
         public string Description { get; }
         public bool Enabled { get; }
-        public object Tag { get; }
     }
 
     public class RadioGroupItemCollection
@@ -478,12 +469,8 @@ namespace DevExpress.XtraEditors.Repository
 
         public RadioGroupItemsLayout ItemsLayout
         {
-            get => owner.WrapContents ? RadioGroupItemsLayout.Flow : RadioGroupItemsLayout.Column;
-            set
-            {
-                owner.WrapContents = value == RadioGroupItemsLayout.Flow;
-                owner.FlowDirection = value == RadioGroupItemsLayout.Flow ? FlowDirection.LeftToRight : FlowDirection.TopDown;
-            }
+            get => owner.FlowDirection == FlowDirection.LeftToRight ? RadioGroupItemsLayout.Flow : RadioGroupItemsLayout.Default;
+            set => owner.FlowDirection = value == RadioGroupItemsLayout.Flow ? FlowDirection.LeftToRight : FlowDirection.TopDown;
         }
     }
 
@@ -498,8 +485,7 @@ namespace DevExpress.XtraEditors.Repository
         public PictureSizeMode SizeMode
         {
             get => owner.SizeMode == PictureBoxSizeMode.Zoom ? PictureSizeMode.Squeeze : PictureSizeMode.Clip;
-            set => owner.SizeMode = value == PictureSizeMode.Clip ? PictureBoxSizeMode.Normal
-                : value == PictureSizeMode.Stretch ? PictureBoxSizeMode.StretchImage : PictureBoxSizeMode.Zoom;
+            set => owner.SizeMode = value == PictureSizeMode.Squeeze ? PictureBoxSizeMode.Zoom : PictureBoxSizeMode.Normal;
         }
     }
 }

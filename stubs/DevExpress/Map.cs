@@ -45,24 +45,18 @@ namespace DevExpress.XtraMap
 
     public class MapWebRequestEventArgs : EventArgs
     {
-        internal MapWebRequestEventArgs(Uri uri) { Uri = uri; }
-
-        public Uri Uri { get; }
         public string Referer { get; set; }
         public string UserAgent { get; set; }
     }
 
     public delegate void MapWebRequestEventHandler(object sender, MapWebRequestEventArgs e);
 
-    /// <summary>Names the tile of the map's centre and raises WebRequest before it would fetch it.</summary>
+    /// <summary>Raises WebRequest where it would fetch the map's tiles; it fetches none.</summary>
     public class OpenStreetMapDataProvider
     {
         public event MapWebRequestEventHandler WebRequest;
 
-        internal void RequestTile(int zoom, int x, int y)
-        {
-            WebRequest?.Invoke(this, new MapWebRequestEventArgs(new Uri($"https://tile.openstreetmap.org/{zoom}/{x}/{y}.png")));
-        }
+        internal void RequestTiles() => WebRequest?.Invoke(this, new MapWebRequestEventArgs());
     }
 
     public abstract class LayerBase { }
@@ -117,7 +111,7 @@ namespace DevExpress.XtraMap
             g.Clear(Color.FromArgb(238, 238, 228));
             PointF centre = Project(CenterPoint);
             foreach (ImageLayer layer in Layers.OfType<ImageLayer>().Where(layer => layer.DataProvider != null))
-                layer.DataProvider.RequestTile((int)ZoomLevel, (int)(centre.X / 256), (int)(centre.Y / 256));
+                layer.DataProvider.RequestTiles();
             foreach (VectorItemsLayer layer in Layers.OfType<VectorItemsLayer>().Where(layer => layer.Data != null))
             {
                 foreach (MapCallout callout in layer.Data.Items.OfType<MapCallout>().Where(item => item.Location != null))

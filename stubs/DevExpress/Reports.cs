@@ -17,23 +17,15 @@ using DevExpress.XtraPrinting;
 namespace DevExpress.XtraPrinting
 {
     [Flags]
-    public enum BorderSide { None = 0, Left = 1, Top = 2, Right = 4, Bottom = 8 }
+    public enum BorderSide { None = 0, Top = 1, Bottom = 2 }
 
     public enum ImageSizeMode { Normal, Squeeze }
 
-    public enum TextAlignment { TopLeft, MiddleLeft, MiddleCenter, MiddleRight }
+    public enum TextAlignment { TopLeft, MiddleCenter, MiddleRight }
 
     public class PaddingInfo
     {
-        public PaddingInfo(int left, int right, int top, int bottom, float dpi)
-        {
-            Left = left; Right = right; Top = top; Bottom = bottom;
-        }
-
-        public int Left { get; }
-        public int Right { get; }
-        public int Top { get; }
-        public int Bottom { get; }
+        public PaddingInfo(int left, int right, int top, int bottom, float dpi) { }
     }
 
     /// <summary>One laid-out page.</summary>
@@ -85,9 +77,7 @@ namespace DevExpress.XtraReports.UI
             DrawText(g, bounds, Text, reportFont);
             using (var pen = new Pen(BorderColor))
             {
-                if ((Borders & BorderSide.Left) != 0) g.DrawLine(pen, bounds.Left, bounds.Top, bounds.Left, bounds.Bottom);
                 if ((Borders & BorderSide.Top) != 0) g.DrawLine(pen, bounds.Left, bounds.Top, bounds.Right, bounds.Top);
-                if ((Borders & BorderSide.Right) != 0) g.DrawLine(pen, bounds.Right, bounds.Top, bounds.Right, bounds.Bottom);
                 if ((Borders & BorderSide.Bottom) != 0) g.DrawLine(pen, bounds.Left, bounds.Bottom, bounds.Right, bounds.Bottom);
             }
         }

@@ -343,9 +343,6 @@ namespace Reports
             // 
             this.DockingManager.Form = this;
             // 
-            // ToolTips
-            // 
-            // 
             // ribbonControl1
             // 
             this.ribbonControl1.Name = "ribbonControl1";
@@ -766,7 +763,6 @@ namespace Reports
             // 
             this.OptionCheckOne.Location = new System.Drawing.Point(8, 8);
             this.OptionCheckOne.Name = "checkEdit1";
-            this.OptionCheckOne.Properties.Caption = "";
             this.OptionCheckOne.Size = new System.Drawing.Size(20, 19);
             this.OptionCheckOne.Checked = true;
             this.OptionCheckOne.Enabled = false;
@@ -788,7 +784,6 @@ namespace Reports
             // 
             this.OptionCheckTwo.Location = new System.Drawing.Point(8, 34);
             this.OptionCheckTwo.Name = "checkEdit2";
-            this.OptionCheckTwo.Properties.Caption = "";
             this.OptionCheckTwo.Size = new System.Drawing.Size(20, 19);
             this.OptionCheckTwo.Checked = true;
             this.OptionCheckTwo.Enabled = false;
@@ -810,7 +805,6 @@ namespace Reports
             // 
             this.OptionCheckThree.Location = new System.Drawing.Point(8, 60);
             this.OptionCheckThree.Name = "checkEdit3";
-            this.OptionCheckThree.Properties.Caption = "";
             this.OptionCheckThree.Size = new System.Drawing.Size(20, 19);
             this.OptionCheckThree.Checked = true;
             this.OptionCheckThree.Enabled = false;
@@ -832,7 +826,6 @@ namespace Reports
             // 
             this.OptionCheckFour.Location = new System.Drawing.Point(8, 86);
             this.OptionCheckFour.Name = "checkEdit4";
-            this.OptionCheckFour.Properties.Caption = "";
             this.OptionCheckFour.Size = new System.Drawing.Size(20, 19);
             this.OptionCheckFour.Checked = true;
             this.OptionCheckFour.Enabled = false;
@@ -854,7 +847,6 @@ namespace Reports
             // 
             this.OptionCheckFive.Location = new System.Drawing.Point(8, 112);
             this.OptionCheckFive.Name = "checkEdit5";
-            this.OptionCheckFive.Properties.Caption = "";
             this.OptionCheckFive.Size = new System.Drawing.Size(20, 19);
             this.OptionCheckFive.Checked = true;
             this.OptionCheckFive.Enabled = false;
@@ -876,7 +868,6 @@ namespace Reports
             // 
             this.OptionCheckSix.Location = new System.Drawing.Point(8, 138);
             this.OptionCheckSix.Name = "checkEdit6";
-            this.OptionCheckSix.Properties.Caption = "";
             this.OptionCheckSix.Size = new System.Drawing.Size(20, 19);
             this.OptionCheckSix.Checked = true;
             this.OptionCheckSix.Enabled = false;
@@ -898,7 +889,6 @@ namespace Reports
             // 
             this.OptionCheckSeven.Location = new System.Drawing.Point(8, 164);
             this.OptionCheckSeven.Name = "checkEdit7";
-            this.OptionCheckSeven.Properties.Caption = "";
             this.OptionCheckSeven.Size = new System.Drawing.Size(20, 19);
             this.OptionCheckSeven.Checked = true;
             this.OptionCheckSeven.Enabled = false;
@@ -920,7 +910,6 @@ namespace Reports
             // 
             this.OptionCheckEight.Location = new System.Drawing.Point(8, 190);
             this.OptionCheckEight.Name = "checkEdit8";
-            this.OptionCheckEight.Properties.Caption = "";
             this.OptionCheckEight.Size = new System.Drawing.Size(20, 19);
             this.OptionCheckEight.Checked = true;
             this.OptionCheckEight.Enabled = false;
@@ -942,7 +931,6 @@ namespace Reports
             // 
             this.OptionCheckNine.Location = new System.Drawing.Point(8, 216);
             this.OptionCheckNine.Name = "checkEdit9";
-            this.OptionCheckNine.Properties.Caption = "";
             this.OptionCheckNine.Size = new System.Drawing.Size(20, 19);
             this.OptionCheckNine.Checked = true;
             this.OptionCheckNine.Enabled = false;
@@ -964,7 +952,6 @@ namespace Reports
             // 
             this.OptionCheckTen.Location = new System.Drawing.Point(8, 242);
             this.OptionCheckTen.Name = "checkEdit10";
-            this.OptionCheckTen.Properties.Caption = "";
             this.OptionCheckTen.Size = new System.Drawing.Size(20, 19);
             this.OptionCheckTen.Checked = true;
             this.OptionCheckTen.Enabled = false;
@@ -986,7 +973,6 @@ namespace Reports
             // 
             this.OptionCheckEleven.Location = new System.Drawing.Point(8, 268);
             this.OptionCheckEleven.Name = "checkEdit11";
-            this.OptionCheckEleven.Properties.Caption = "";
             this.OptionCheckEleven.Size = new System.Drawing.Size(20, 19);
             this.OptionCheckEleven.Checked = true;
             this.OptionCheckEleven.Enabled = false;
@@ -1008,7 +994,6 @@ namespace Reports
             // 
             this.OptionCheckTwelve.Location = new System.Drawing.Point(8, 294);
             this.OptionCheckTwelve.Name = "checkEdit12";
-            this.OptionCheckTwelve.Properties.Caption = "";
             this.OptionCheckTwelve.Size = new System.Drawing.Size(20, 19);
             this.OptionCheckTwelve.Checked = true;
             this.OptionCheckTwelve.Enabled = false;
@@ -1030,7 +1015,6 @@ namespace Reports
             // 
             this.OptionCheckThirteen.Location = new System.Drawing.Point(8, 320);
             this.OptionCheckThirteen.Name = "checkEdit13";
-            this.OptionCheckThirteen.Properties.Caption = "";
             this.OptionCheckThirteen.Size = new System.Drawing.Size(20, 19);
             this.OptionCheckThirteen.Checked = true;
             this.OptionCheckThirteen.Enabled = false;
@@ -1052,7 +1036,6 @@ namespace Reports
             // 
             this.OptionCheckFourteen.Location = new System.Drawing.Point(8, 346);
             this.OptionCheckFourteen.Name = "checkEdit14";
-            this.OptionCheckFourteen.Properties.Caption = "";
             this.OptionCheckFourteen.Size = new System.Drawing.Size(20, 19);
             this.OptionCheckFourteen.Checked = true;
             this.OptionCheckFourteen.Enabled = false;
@@ -1861,9 +1844,6 @@ namespace Reports
             // openStreetMapDataProvider1
             // 
             this.openStreetMapDataProvider1.WebRequest += new DevExpress.XtraMap.MapWebRequestEventHandler(this.ConfigureMapRequest);
-            // 
-            // VectorLayer
-            // 
             // 
             // primaryChart
             // 

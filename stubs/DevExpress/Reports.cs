@@ -221,13 +221,14 @@ namespace DevExpress.XtraReports.UI
             content.AddRange(Bands.OfType<ReportHeaderBand>());
             content.AddRange(Bands.OfType<DetailBand>().Where(band => band.RaiseBeforePrint()));
             var pageBands = new List<List<Band>> { new List<Band>() };
-            float bottom = PageHeight - Margins.Bottom, y = Margins.Top + Bands.OfType<PageHeaderBand>().Sum(band => band.HeightF);
+            float contentTop = Margins.Top + Bands.OfType<PageHeaderBand>().Sum(band => band.HeightF);
+            float bottom = PageHeight - Margins.Bottom, y = contentTop;
             foreach (Band band in content)
             {
                 if (y + band.HeightF > bottom && pageBands.Last().Count > 0)
                 {
                     pageBands.Add(new List<Band>());
-                    y = Margins.Top + Bands.OfType<PageHeaderBand>().Sum(b => b.HeightF);
+                    y = contentTop;
                 }
                 pageBands.Last().Add(band);
                 y += band.HeightF;

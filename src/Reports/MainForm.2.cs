@@ -38,7 +38,7 @@ namespace Reports
 			this.PageTable = this.Tables[StringTable.ReadString(503)];
 			this.detailTable = this.Tables[StringTable.ReadString(522)];
 			this.ReportTable = this.Tables[StringTable.ReadString(539)];
-			this.KeyColumns[0] = this.PageTable.Columns[StringTable.ReadString(560)];
+			this.KeyColumns[0] = this.PageTable.Columns[StringTable.ReadString(938)];
 			this.PageTable.PrimaryKey = this.KeyColumns;
 			this.IdColumn = this.dataSet.Tables[StringTable.ReadString(503)].Columns[StringTable.ReadString(560)];
 			this.NameColumn = this.dataSet.Tables[StringTable.ReadString(522)].Columns[StringTable.ReadString(560)];
@@ -130,7 +130,7 @@ namespace Reports
 				this.PageTable = this.Tables[StringTable.ReadString(503)];
 				this.detailTable = this.Tables[StringTable.ReadString(522)];
 				this.ReportTable = this.Tables[StringTable.ReadString(539)];
-				this.KeyColumns[0] = this.PageTable.Columns[StringTable.ReadString(560)];
+				this.KeyColumns[0] = this.PageTable.Columns[StringTable.ReadString(938)];
 				this.PageTable.PrimaryKey = this.KeyColumns;
 				this.IdColumn = this.dataSet.Tables[StringTable.ReadString(503)].Columns[StringTable.ReadString(560)];
 				this.NameColumn = this.dataSet.Tables[StringTable.ReadString(522)].Columns[StringTable.ReadString(560)];

@@ -23,9 +23,9 @@ namespace Reports
                 int rowIndex = InfoScrollBar.Value;
                 InfoLinkEdit.Text = (rowIndex + 1).ToString();
                 var detailRow = detailTable.Rows[rowIndex];
-                monthText = detailRow["PrefixMonth"].ToString();
-                dayText = detailRow["Day"].ToString();
-                string itemsInOrder = detailRow["ItemsInOrder"].ToString();
+                monthText = detailRow["Num"].ToString();
+                dayText = detailRow["No_Read"].ToString();
+                string itemsInOrder = detailRow["Station"].ToString();
                 // The day list and the summary series are rebuilt only when the record belongs to
                 // a different month than last time; ColumnIndex holds the one-based month shown.
                 if (Convert.ToInt16(monthText) != ColumnIndex)
@@ -36,7 +36,7 @@ namespace Reports
                     InfoTypeCombo.Properties.Items.Clear();
                     foreach (var childRow in SelectedRows)
                     {
-                        InfoTypeCombo.Properties.Items.Add(childRow["Day"]);
+                        InfoTypeCombo.Properties.Items.Add(childRow["No_Read"]);
                     }
                     FillSummarySeries(SelectedRows, dataSet);
                 }
@@ -72,14 +72,14 @@ namespace Reports
                     // the scroll bar handler is detached first so this does not recurse.
                     if (InfoTypeCombo.Properties.Items.Count == 0)
                     {
-                        int firstItem = Convert.ToInt16(childRow["ItemsInOrder"]);
+                        int firstItem = Convert.ToInt16(childRow["Station"]);
                         InfoScrollBar.ValueChanged -= new
                         System.EventHandler(HandleSelectionChanged);
-                        InfoScrollBar.Value = Convert.ToInt16(childRow["ItemsInOrder"]);
-                        InfoLinkEdit.Text = (Convert.ToInt16(childRow["ItemsInOrder"]) + 1).ToString();
+                        InfoScrollBar.Value = Convert.ToInt16(childRow["Station"]);
+                        InfoLinkEdit.Text = (Convert.ToInt16(childRow["Station"]) + 1).ToString();
                         ShowRecordDetails(monthIndex, firstItem);
                     }
-                    int addedIndex = InfoTypeCombo.Properties.Items.Add(childRow["Day"]);
+                    int addedIndex = InfoTypeCombo.Properties.Items.Add(childRow["No_Read"]);
                     InfoTypeCombo.SelectedIndex = 0;
                 }
                 // A month without days shows a message and advances to the next month, which
@@ -97,8 +97,9 @@ namespace Reports
                 FillColumnChart(SelectedRows, InfoTypeCombo.SelectedIndex + 1);
                 FillSummarySeries(SelectedRows, dataSet);
                 RefreshSeriesCharts(EndRow - 1);
-                // Reattaches the scroll bar handler detached inside the loop; when the month has
-                // no days it was never detached, so it ends up attached twice.
+                // Reattaches the scroll bar handler detached inside the loop, detaching it first
+                // so that a month without days does not leave it attached twice.
+                InfoScrollBar.ValueChanged -= new System.EventHandler(HandleSelectionChanged);
                 InfoScrollBar.ValueChanged += new System.
                EventHandler(HandleSelectionChanged);
             }
@@ -110,9 +111,9 @@ namespace Reports
                 SelectedRows = CurrentRow.GetChildRows(LocationRelation);
                 // Unlike the month branch, this branch leaves the scroll bar handler attached, so
                 // setting Value here re-enters the handler with the scroll bar as sender.
-                InfoScrollBar.Value = Convert.ToInt16(SelectedRows[dayIndex]["ItemsInOrder"]);
-                InfoLinkEdit.Text = (Convert.ToInt16(SelectedRows[dayIndex]["ItemsInOrder"]) + 1).ToString();
-                ShowRecordDetails(monthIndex, Convert.ToInt16(SelectedRows[dayIndex]["ItemsInOrder"]));
+                InfoScrollBar.Value = Convert.ToInt16(SelectedRows[dayIndex]["Station"]);
+                InfoLinkEdit.Text = (Convert.ToInt16(SelectedRows[dayIndex]["Station"]) + 1).ToString();
+                ShowRecordDetails(monthIndex, Convert.ToInt16(SelectedRows[dayIndex]["Station"]));
                 FillColumnChart(SelectedRows, InfoTypeCombo.SelectedIndex + 1);
                 RefreshSeriesCharts(EndRow - 1);
             }
@@ -172,13 +173,13 @@ namespace Reports
             series.DataSource = ReportTable;
             series.ArgumentScaleType = ScaleType.Numerical;
             series.Points.Clear();
-            // One point per day, its entry date against its measured-days value.
+            // One point per drop, its number against its force.
             foreach (var row in rows)
             {
                 series.ValueScaleType = ScaleType.Numerical;
                 int pointIndex = series.Points.Add(
-                    new SeriesPoint(row["EntryDate"],
-                    row["AllMeasuredDays"]
+                    new SeriesPoint(row["No_Read"],
+                    row["Force"]
                     ));
             }
         }
@@ -223,7 +224,7 @@ namespace Reports
                             sum = sampleValue + sum;
                         }
                         int pointIndex = SalesSeries.Points.Add(
-                                new SeriesPoint(PageTable.Rows[i]["EntryDate"], sampleValue));
+                                new SeriesPoint(PageTable.Rows[i]["Num"], sampleValue));
                         SalesSeries.Visible = true;
                     }
                     // Divides by the number of months; for samples 4, 6 and 8 the average is 6, so
@@ -255,7 +256,7 @@ namespace Reports
                             }
                             cumulative = deviation + cumulative;
                         }
-                        int pointIndex = TrendSeries.Points.Add(new SeriesPoint(PageTable.Rows[i]["EntryDate"], cumulative));
+                        int pointIndex = TrendSeries.Points.Add(new SeriesPoint(PageTable.Rows[i]["Num"], cumulative));
                         TrendSeries.Visible = true;
                     }
                 }
@@ -277,11 +278,11 @@ namespace Reports
         }
         /// <summary>
         /// Shows one record: both grids select and scroll to its group and row, and InfoTotalEdit
-        /// takes the group's entry date, which places the charts' vertical line.
+        /// takes the group's number, which places the charts' vertical line.
         /// </summary>
         private void ShowRecordDetails(int groupIndex, int rowIndex)
         {
-            InfoTotalEdit.Text = Convert.ToString(PageTable.Rows[groupIndex]["EntryDate"]);
+            InfoTotalEdit.Text = Convert.ToString(PageTable.Rows[groupIndex]["Num"]);
             PagesGrid.ClearSelection();
             PagesGrid.Rows[groupIndex].Selected = true;
             PagesGrid.FirstDisplayedScrollingRowIndex = groupIndex;
@@ -290,7 +291,7 @@ namespace Reports
             SummaryGrid.FirstDisplayedScrollingRowIndex = rowIndex;
         }
         /// <summary>
-        /// Fills the trend chart's three series with one point per group, against its entry date:
+        /// Fills the trend chart's three series with one point per group, against its number:
         /// the channel at PageCount, that channel less the one at ItemsPerPage, and the channel at
         /// StartRow. rowLimit is a zero-based day index; a group with fewer days gives its last.
         /// </summary>
@@ -310,10 +311,10 @@ namespace Reports
                 // Channel n, an index into firstNames, sits in column 5 + n + ActivePageIndex, as
                 // in FillColumnChart.
                 double[] values = channels.Select(channel => Convert.ToDouble(row[5 + channel + ActivePageIndex])).ToArray();
-                object entryDate = PageTable.Rows[i]["EntryDate"];
-                TrendChartPanel.Series[0].Points.Add(new SeriesPoint(entryDate, values[0]));
-                TrendChartPanel.Series[1].Points.Add(new SeriesPoint(entryDate, values[0] - values[1]));
-                TrendChartPanel.Series[2].Points.Add(new SeriesPoint(entryDate, values[2]));
+                object groupNumber = PageTable.Rows[i]["Num"];
+                TrendChartPanel.Series[0].Points.Add(new SeriesPoint(groupNumber, values[0]));
+                TrendChartPanel.Series[1].Points.Add(new SeriesPoint(groupNumber, values[0] - values[1]));
+                TrendChartPanel.Series[2].Points.Add(new SeriesPoint(groupNumber, values[2]));
             }
             TrendChartPanel.RefreshData();
         }

@@ -91,12 +91,15 @@ namespace Reports
 
                        
 
+                        // flag is declared inside the loop, so it restarts at 0 on every line.
+                        // Only the first zero token of a PN line is added to MapStyleCombo.
+                        int flag = 0;
                         if (words[0].ToString() == "VL")
                         {
                             short station_number = Convert.ToInt16(words[4]);
 
                         }
-                        if (words[0].ToString() == "GP")
+                        else if (words[0].ToString() == "GP")
                         {
 
                             // The first GP token has its quotes stripped and must then be at least
@@ -111,7 +114,7 @@ namespace Reports
                                 OptionsThemeCombo.SelectedIndex = 1; 
                             }
                         }
-                        if (words[0].ToString() == "RD")
+                        else if (words[0].ToString() == "RD")
                              {
                             string mydate = words[3].ToString();
                             string mytime = words[4].ToString();
@@ -131,7 +134,7 @@ namespace Reports
 
                         }
 
-                        if (words[0].ToString() == "ID")
+                        else if (words[0].ToString() == "ID")
                              {
                                 OptionsCountEdit.Text = words[1].Trim(new Char[] { '\"' });
                                 OptionsSuffixEdit.Text = words[2].ToString();
@@ -151,7 +154,7 @@ namespace Reports
                                 }
                             }
 
-                        if (words[0].ToString() == "PT")
+                        else if (words[0].ToString() == "PT")
                             {
 
                                 DiscountEdit.Text = words[1].Trim();
@@ -256,19 +259,16 @@ namespace Reports
 
                         }
 
-                        // flag is declared inside the loop, so it restarts at 0 on every line.
-                        // Only the first zero token of a PN line is added to MapStyleCombo.
-                        int flag = 0;
-                        if (words[0].ToString() == "PN")
+                        else if (words[0].ToString() == "PN")
                             {
                                 MapCoordinateEdit.Text = words[1].Trim();
 
-                                for (int j = 0; j < words.Length; j++)
+                                for (int j = 1; j < words.Length; j++)
                                 {
                                     if (!Regex.IsMatch(words[j], @"(\t|\s)"))
                                     {
-                                        // Every token without whitespace must parse as a 16-bit
-                                        // integer, the tag included, or Convert throws.
+                                        // Every token after the tag without whitespace must parse
+                                        // as a 16-bit integer, or Convert throws.
                                         if ((Convert.ToInt16(words[j].Trim()) == 0) && (flag == 0))
                                         {
                                             MapStyleCombo.Properties.Items.Add(words[j].Trim());
@@ -278,7 +278,7 @@ namespace Reports
                                 }
 
                             }
-                        if (words[0].ToString() == "XL")
+                        else if (words[0].ToString() == "XL")
                             {
                                 if (Convert.ToInt16(words[1].Trim()) == 0)
                                 {
@@ -292,19 +292,19 @@ namespace Reports
                                 for (int j = 0; j < words.Length; j++)
                                 {
                                     // XL tokens from index 4 onward become legend entries. The
-                                    // selection follows each added item through j - 1.
+                                    // selection follows each added item through j - 4.
                                     if (j > 3)
                                     {
 
                                         MapLegendCombo.Properties.Items.Add(words[j].Trim());
-                                        MapLegendCombo.SelectedIndex = j - 1;
+                                        MapLegendCombo.SelectedIndex = j - 4;
 
 
                                     }
                                 }
 
                         }
-                        if (words[0].ToString() == "OS")
+                        else if (words[0].ToString() == "OS")
                             {
                                 for (int j = 0; j < words.Length; j++)
                                 {
@@ -329,7 +329,7 @@ namespace Reports
                                 }
                             }
 
-                        if (words[0].ToString() == "OSH")
+                        else if (words[0].ToString() == "OSH")
                         {
                             for (int j = 0; j < words.Length; j++)
                             {
@@ -348,7 +348,7 @@ namespace Reports
 
                             }
                         }
-                        if (words[0].ToString() == "OSV5")
+                        else if (words[0].ToString() == "OSV5")
                         {
                             for (int j = 0; j < words.Length; j++)
                             {
@@ -362,7 +362,7 @@ namespace Reports
 
                         // RNG needs at least fourteen tokens. Tokens 9 to 11 build the timestamp
                         // in the same twelve-digit ddMMyyHHmmss form as RD.
-                        if (words[0].ToString() == "RNG")
+                        else if (words[0].ToString() == "RNG")
                             {
 
 
@@ -404,7 +404,7 @@ namespace Reports
 
                         }
 
-                        if (words[0].ToString() == "RI")
+                        else if (words[0].ToString() == "RI")
                             {
                             PageNumber = 1;
 
@@ -444,7 +444,7 @@ namespace Reports
                         }
 
 
-                            if (words[0].ToString() == "RP")
+                            else if (words[0].ToString() == "RP")
                             {
                                 // The first RP line is skipped and only clears isFirstSelection.
                                 // Later RP lines write year, month and day, with "None" stored as
@@ -486,10 +486,10 @@ namespace Reports
                                 }
                             }
 
-                            // Any line whose first token is shorter than four characters reaches
-                            // this branch. Token 1 is the force and the following tokens are the
-                            // deflections.
-                            if (words[0].Trim().Length < 4) //Deflection data
+                            // Any other line whose first token is shorter than four characters
+                            // reaches this branch. Token 1 is the force and the following tokens
+                            // are the deflections.
+                            else if (words[0].Trim().Length < 4) //Deflection data
                                 {
 
 

@@ -17,7 +17,7 @@ namespace Reports
                 int index = i;
                 MapCallout callout = new MapCallout {
                     Text = "Point " + (i + 1).ToString(),
-                    Location = new GeoPoint(Convert.ToDouble(this.PageTable.Rows[i]["LAT_NAD83"]), Convert.ToDouble(this.PageTable.Rows[i]["LON_NAD83"]))
+                    Location = new GeoPoint(Convert.ToDouble(this.PageTable.Rows[i]["Latitude"]), Convert.ToDouble(this.PageTable.Rows[i]["Longitude"]))
                 };
                 local1[index] = callout;
             }
@@ -33,7 +33,7 @@ namespace Reports
             {
                 mapItemArray[i] = new MapCallout {
                     Text = "Point " + (i + 1).ToString(),
-                    Location = new GeoPoint(Convert.ToDouble(this.PageTable.Rows[i]["LAT_NAD83"]), Convert.ToDouble(this.PageTable.Rows[i]["LON_NAD83"]))
+                    Location = new GeoPoint(Convert.ToDouble(this.PageTable.Rows[i]["Latitude"]), Convert.ToDouble(this.PageTable.Rows[i]["Longitude"]))
                 };
                 i++;
             }
@@ -48,7 +48,7 @@ namespace Reports
             {
                 mapItemArray[i] = new MapCallout {
                     Text = "Point " + (i + 1).ToString(),
-                    Location = new GeoPoint(Convert.ToDouble(this.PageTable.Rows[i]["LAT_NAD83"]), Convert.ToDouble(this.PageTable.Rows[i]["LON_NAD83"]))
+                    Location = new GeoPoint(Convert.ToDouble(this.PageTable.Rows[i]["Latitude"]), Convert.ToDouble(this.PageTable.Rows[i]["Longitude"]))
                 };
             }
             return mapItemArray;

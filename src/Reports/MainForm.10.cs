@@ -155,6 +155,10 @@ namespace Reports
             {
                 Components.Dispose();
             }
+            if (disposing && (license != null))
+            {
+                license.Dispose();
+            }
             base.Dispose(disposing);
         }
     }

@@ -31,9 +31,9 @@ namespace Reports
             folderBrowserDialog1.SelectedPath = this.SearchEdit.Text;
             folderBrowserDialog1.DialogStyle = DevExpress.Utils.CommonDialogs.FolderBrowserDialogStyle.Wide;
 
-            // The chosen path is not read back, so picking a folder here leaves the search box
-            // unchanged.
+            // The chosen path goes into the search box when the user presses OK.
             DialogResult result = folderBrowserDialog1.ShowDialog();
+            if (result == DialogResult.OK) this.SearchEdit.Text = folderBrowserDialog1.SelectedPath;
         }
 
         private void OpenDocumentClick(object sender, EventArgs e)
@@ -171,7 +171,9 @@ namespace Reports
 
                 // Reached when the evaluation dialog returns false: a licence with a usage-day
                 // limit is reported as no longer available, any other as not properly licensed.
-                // Close is requested from within Load, and the code after this branch still runs.
+                // Close is requested from within Load, without the exit question, and the code
+                // after this branch still runs.
+                this.FormClosing -= ConfirmClosing;
                 if (license.HasMaxUsageDays)
                 {
 
@@ -196,6 +198,7 @@ namespace Reports
                 {
                     MessageBox.Show("This product is not licensed for use on this computer.  The application will close.", "License Status", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     res = license.Remove();
+                    this.FormClosing -= ConfirmClosing;
                     Application.Exit();
                 }
 
@@ -240,7 +243,7 @@ namespace Reports
 
                     DialogResult result = MessageBox.Show("This product is currently licensed for evaluation only.", "License Status", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
-                else if (CurrentStatus.ToString() == "TimebombExpired")
+                else if (ProductName == StringTable.ReadString(4465))
                 {
                     this.InfoScroll.Enabled = true;
                     this.RefreshButton.Enabled = true;
@@ -274,10 +277,6 @@ namespace Reports
                 }
 
             }
-
-            // The licence object is disposed once the feature state is set, so it cannot be
-            // queried after start-up.
-            license.Dispose();
             #endregion
 
 

@@ -397,7 +397,7 @@ namespace Reports
             this.ribbonPageGroup2.Text = "Data";
             this.ribbonPageGroup2.ItemLinks.Add(this.TableExportButton);
             this.ribbonPageGroup2.ItemLinks.Add(this.ChartExportButton);
-            this.ribbonPageGroup2.ItemLinks.Add(this.OptionsSaveButton);
+            this.ribbonPageGroup2.ItemLinks.Add(this.OptionsApplyButton);
             // 
             // TableExportButton
             // 
@@ -409,10 +409,10 @@ namespace Reports
             this.ChartExportButton.Caption = "Print records";
             this.ChartExportButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.LoadAndPrintRecords);
             // 
-            // OptionsSaveButton
+            // OptionsApplyButton
             // 
-            this.OptionsSaveButton.Caption = "Company settings";
-            this.OptionsSaveButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OpenCompanySettings);
+            this.OptionsApplyButton.Caption = "Company settings";
+            this.OptionsApplyButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OpenCompanySettings);
             // 
             // ribbonPage3
             // 
@@ -447,9 +447,9 @@ namespace Reports
             // 
             this.CancelButton.Caption = "Cancel";
             // 
-            // OptionsApplyButton
+            // OptionsSaveButton
             // 
-            this.OptionsApplyButton.Caption = "Apply";
+            this.OptionsSaveButton.Caption = "Save";
             // 
             // dockPanel3
             // 

@@ -79,10 +79,9 @@ namespace Reports
 
             foreach (string itm in File.ReadLines(filePath).Skip(1))
             {
-                // Data lines are split with empty fields removed, so a line with an empty field
-                // shifts later values one column left; a line with more values than header columns
-                // makes Rows.Add throw.
-                importedTable.Rows.Add(itm.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries));
+                // Data lines are split on every comma, so an empty field keeps its column; a line
+                // with more values than header columns makes Rows.Add throw.
+                importedTable.Rows.Add(itm.Split(','));
             }
 
             return importedTable;

@@ -36,9 +36,9 @@ namespace Reports
                     {
                         IsLoaded = false;
                     }
-                    // Only checked entries are written. Unchecked positions keep whatever
-                    // thirdNames held before, and thirdNames needs at least as many slots as the
-                    // list has items.
+                    // The names are cleared first, so only checked entries hold a name, and
+                    // thirdNames needs at least as many slots as the list has items.
+                    Array.Clear(thirdNames, 0, thirdNames.Length);
                     for (int i = 0; i <= ((DevExpress.XtraEditors.Controls.ListBoxItemCollection)((DevExpress.XtraEditors.BaseCheckedListBoxControl)dialog.listItems).Items).Count - 1; i++)
                     {
                         if (((DevExpress.XtraEditors.BaseCheckedListBoxControl)dialog.listItems).GetItemChecked(i))
@@ -353,9 +353,9 @@ namespace Reports
             // closes.
             CsvViewerForm viewer = new CsvViewerForm(PageTable);
             DialogResult result = viewer.ShowDialog();
-            // Reads the second row, so PageTable needs at least two rows. An empty coordinate
+            // Reads the first row, so PageTable needs at least one row. An empty coordinate
             // there means no map layer is built.
-            if (Convert.ToString(PageTable.Rows[1][StringTable.ReadString(809)]) != "")
+            if (Convert.ToString(PageTable.Rows[0][StringTable.ReadString(809)]) != "")
             {
                 DevExpress.XtraMap.MapItemStorage storage = new DevExpress.XtraMap.MapItemStorage();
                 DevExpress.XtraMap.MapItem[] items = CreateCalloutsWithWhile();

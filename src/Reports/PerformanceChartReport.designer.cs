@@ -96,7 +96,7 @@ namespace Reports
             {
                 if (columnNames[a] != null)
                 {
-                    columnList.Add(columnNames[a]);
+                    columnList.Add(a);
                     if (columnNames[a] == 
                     StringTable.ReadString(28558))
                     {
@@ -140,21 +140,22 @@ namespace Reports
                     for (int column = 0;
                     column < columnList.Count; column++)
                     {
+                        int channel = (int)columnList[column];
                         if (column == columnList.Count - 1)
                         {
                             if (hasDifferenceColumn)
                             {
-                                c[6 + column] = Convert.ToDouble(c[minuendIndex + 6]) - 
+                                c[6 + channel] = Convert.ToDouble(c[minuendIndex + 6]) - 
                                 Convert.ToDouble(c[subtrahendIndex + 6]);
                             }
                             else
                             {
-                                c[6 + column] = Math.Round(Convert.ToDouble(c[6 + column]) / 
+                                c[6 + channel] = Math.Round(Convert.ToDouble(c[6 + channel]) / 
                                 Convert.ToDouble(c[3]) * Convert.ToDouble(baseValue), 0);
                             }
                             continue;
                         }
-                        c[6 + column] = Math.Round(Convert.ToDouble(c[6 + column]) / 
+                        c[6 + channel] = Math.Round(Convert.ToDouble(c[6 + channel]) / 
                         Convert.ToDouble(c[3]) * Convert.ToDouble(baseValue), 0);
                     }
                     c[3] = Convert.ToDouble(baseValue);

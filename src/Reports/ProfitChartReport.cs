@@ -144,13 +144,13 @@ namespace Reports {
             this.fixedRange = fixedRange;
 
 
-            // Null names are skipped, so a position in columnList can be lower than the matching i
-            // in columnNames.
+            // Null names are skipped; columnList keeps the index i in columnNames of each named
+            // channel, whose values sit in column 6 + i.
             for (int i = 0; i < this.columnNames.Length; i++) {
 
                 if (this.columnNames[i] != null) {
 
-                    int position = this.columnList.Add(this.columnNames[i]);
+                    int position = this.columnList.Add(i);
 
                     if (this.columnNames[i] == StringTable.ReadString(28558)) {
 
@@ -201,6 +201,8 @@ namespace Reports {
 
                     while (column < this.columnList.Count) {
 
+                        int channel = (int)this.columnList[column];
+
                         // The last listed column is handled separately. When a difference column
                         // was named, it is rebuilt from the two source columns instead of being
                         // rescaled. Example: 80 - 30 = 50.
@@ -209,20 +211,20 @@ namespace Reports {
                             if (this.hasDifferenceColumn) {
 
                                 // minuendIndex and subtrahendIndex are positions in columnNames,
-                                // not in columnList. If either name was not found, its index stays
-                                // 0.
-                                row[6 + column] = (System.Convert.ToDouble(row[minuendIndex + 6]) - System.Convert.ToDouble(row[subtrahendIndex + 6]));
+                                // like the entries of columnList. If either name was not found, its
+                                // index stays 0.
+                                row[6 + channel] = (System.Convert.ToDouble(row[minuendIndex + 6]) - System.Convert.ToDouble(row[subtrahendIndex + 6]));
 
                             } else {
 
                                 // Math.Round with no mode uses banker's rounding, so 2.5 becomes 2
                                 // and 3.5 becomes 4.
-                                row[6 + column] = System.Math.Round(System.Convert.ToDouble(row[6 + column]) / System.Convert.ToDouble(row[3]) * System.Convert.ToDouble(units), 0);
+                                row[6 + channel] = System.Math.Round(System.Convert.ToDouble(row[6 + channel]) / System.Convert.ToDouble(row[3]) * System.Convert.ToDouble(units), 0);
                             }
 
                         } else {
 
-                            row[6 + column] = System.Math.Round(System.Convert.ToDouble(row[6 + column]) / System.Convert.ToDouble(row[3]) * System.Convert.ToDouble(units), 0);
+                            row[6 + channel] = System.Math.Round(System.Convert.ToDouble(row[6 + channel]) / System.Convert.ToDouble(row[3]) * System.Convert.ToDouble(units), 0);
                         }
 
                         column++;

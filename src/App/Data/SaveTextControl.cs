@@ -29,7 +29,7 @@ namespace App.Data {
 		[System.Diagnostics.DebuggerNonUserCode]
 		private void saveButton_Click(object sender, System.EventArgs e) {
 			SaveFileDialog saveFileDialog = new SaveFileDialog();
-			saveFileDialog.Filter = "Text files (*.txt)||";
+			saveFileDialog.Filter = "Text files (*.txt)|*.txt";
 			saveFileDialog.FilterIndex = 1;
 			saveFileDialog.RestoreDirectory = true;
 			saveFileDialog.FileName = "Report\\"+(this.reportName)+"_na_"+DateTime.Now.ToString("yyyy_MM_dd_HH_mm_ss");

@@ -1,6 +1,7 @@
 // Stand-in for DevExpress XtraCharts: written for this project from its callers; not DevExpress code.
 // A chart keeps its series, points, axes and constant lines as the code sets them and draws them
-// plainly as lines with markers.
+// plainly as lines with markers. Each part reports a change through its Changed action, set by
+// what holds it, up to the chart control, which then repaints.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -42,10 +43,24 @@ namespace DevExpress.XtraCharts
 
     public class SeriesPointCollection : Collection<SeriesPoint>
     {
+        internal Action Changed;
+
         public new int Add(SeriesPoint point)
         {
             base.Add(point);
             return Count - 1;
+        }
+
+        protected override void InsertItem(int index, SeriesPoint item)
+        {
+            base.InsertItem(index, item);
+            Changed?.Invoke();
+        }
+
+        protected override void ClearItems()
+        {
+            base.ClearItems();
+            Changed?.Invoke();
         }
     }
 
@@ -73,12 +88,18 @@ namespace DevExpress.XtraCharts
 
     public class Series : ISupportInitialize
     {
-        public string Name { get; set; }
+        internal Action Changed;
+        string name;
+        bool visible = true;
+
+        public Series() { Points.Changed = () => Changed?.Invoke(); }
+
+        public string Name { get => name; set { name = value; Changed?.Invoke(); } }
         public SeriesPointCollection Points { get; } = new SeriesPointCollection();
         public object DataSource { get; set; }
         public ScaleType ArgumentScaleType { get; set; }
         public ScaleType ValueScaleType { get; set; }
-        public bool Visible { get; set; } = true;
+        public bool Visible { get => visible; set { visible = value; Changed?.Invoke(); } }
         public DefaultBoolean LabelsVisibility { get; set; }
         public SeriesViewBase View { get; set; } = new LineSeriesView();
 
@@ -88,12 +109,20 @@ namespace DevExpress.XtraCharts
 
     public class SeriesCollection : Collection<Series>
     {
+        internal Action Changed;
+
         /// <summary>The series of that name, or null.</summary>
         public Series this[string name] => this.FirstOrDefault(series => series.Name == name);
 
         public void AddRange(Series[] series)
         {
             foreach (Series item in series) Add(item);
+        }
+
+        protected override void InsertItem(int index, Series item)
+        {
+            item.Changed = () => Changed?.Invoke();
+            base.InsertItem(index, item);
         }
     }
 
@@ -113,19 +142,20 @@ namespace DevExpress.XtraCharts
             {
                 auto = value;
                 if (value) minValue = maxValue = null;
+                axis.OnChanged();
             }
         }
 
         public object MinValue
         {
             get => minValue ?? axis.DataBound(false);
-            set { minValue = value; auto = false; }
+            set { minValue = value; auto = false; axis.OnChanged(); }
         }
 
         public object MaxValue
         {
             get => maxValue ?? axis.DataBound(true);
-            set { maxValue = value; auto = false; }
+            set { maxValue = value; auto = false; axis.OnChanged(); }
         }
 
         public string MinValueSerializable { get => Convert.ToString(MinValue); set => MinValue = value; }
@@ -139,13 +169,24 @@ namespace DevExpress.XtraCharts
 
     public class ConstantLine
     {
+        internal Action Changed;
+        object axisValue;
+
         public string Name { get; set; }
-        public object AxisValue { get; set; }
+        public object AxisValue { get => axisValue; set { axisValue = value; Changed?.Invoke(); } }
     }
 
     public class ConstantLineCollection : Collection<ConstantLine>
     {
+        internal Action Changed;
+
         public ConstantLine GetConstantLineByName(string name) => this.FirstOrDefault(line => line.Name == name);
+
+        protected override void InsertItem(int index, ConstantLine item)
+        {
+            item.Changed = () => Changed?.Invoke();
+            base.InsertItem(index, item);
+        }
     }
 
     public class GridLines
@@ -171,7 +212,10 @@ namespace DevExpress.XtraCharts
             this.isX = isX;
             WholeRange = new Range(this);
             VisualRange = new Range(this);
+            ConstantLines.Changed = OnChanged;
         }
+
+        internal void OnChanged() => diagram.Changed?.Invoke();
 
         public Range WholeRange { get; }
         public Range VisualRange { get; }
@@ -211,6 +255,8 @@ namespace DevExpress.XtraCharts
 
     public class Diagram : ISupportInitialize
     {
+        internal Action Changed;
+
         internal SeriesCollection Series { get; set; } = new SeriesCollection();
 
         public void BeginInit() { }
@@ -255,10 +301,11 @@ namespace DevExpress.XtraCharts
             Color.MediumPurple, Color.Teal, Color.Crimson, Color.SaddleBrown, Color.DeepPink, Color.Olive,
             Color.Navy, Color.DarkCyan, Color.Chocolate, Color.SlateGray };
         Diagram diagram;
+        internal Action Changed;
 
         public ChartModel()
         {
-            Series = new SeriesCollection();
+            Series = new SeriesCollection { Changed = () => Changed?.Invoke() };
             Diagram = new XYDiagram();
         }
 
@@ -268,7 +315,13 @@ namespace DevExpress.XtraCharts
         public Diagram Diagram
         {
             get => diagram;
-            set { diagram = value; if (value != null) value.Series = Series; }
+            set
+            {
+                diagram = value;
+                if (value == null) return;
+                value.Series = Series;
+                value.Changed = () => Changed?.Invoke();
+            }
         }
 
         static Color ColorOf(Series series, int index) =>
@@ -339,7 +392,11 @@ namespace DevExpress.XtraCharts
         readonly ChartModel model = new ChartModel();
         List<KeyValuePair<PointF, SeriesPoint>> drawnPoints = new List<KeyValuePair<PointF, SeriesPoint>>();
 
-        public ChartControl() { DoubleBuffered = true; }
+        public ChartControl()
+        {
+            DoubleBuffered = true;
+            model.Changed = Invalidate;
+        }
 
         public SeriesCollection Series => model.Series;
 

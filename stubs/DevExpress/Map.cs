@@ -1,6 +1,6 @@
 // Stand-in for DevExpress XtraMap: written for this project from its callers; not DevExpress code.
 // The map keeps its layers, items, centre and zoom and draws the callouts plainly on a blank ground;
-// it downloads no tiles.
+// it downloads no tiles. It repaints when its centre, zoom or a vector layer's data change.
 using System;
 using System.Collections.ObjectModel;
 using System.Drawing;
@@ -59,7 +59,10 @@ namespace DevExpress.XtraMap
         internal void RequestTiles() => WebRequest?.Invoke(this, new MapWebRequestEventArgs());
     }
 
-    public abstract class LayerBase { }
+    public abstract class LayerBase
+    {
+        internal Action Changed;
+    }
 
     public class ImageLayer : LayerBase
     {
@@ -68,18 +71,41 @@ namespace DevExpress.XtraMap
 
     public class VectorItemsLayer : LayerBase
     {
-        public MapItemStorage Data { get; set; }
+        MapItemStorage data;
+
+        public MapItemStorage Data { get => data; set { data = value; Changed?.Invoke(); } }
     }
 
     public class MapControl : Control
     {
-        public MapControl() { DoubleBuffered = true; }
+        double zoomLevel = 1;
+        GeoPoint centerPoint = new GeoPoint(0, 0);
 
-        public Collection<LayerBase> Layers { get; } = new Collection<LayerBase>();
+        public MapControl()
+        {
+            DoubleBuffered = true;
+            Layers = new LayerCollection(Invalidate);
+        }
 
-        public double ZoomLevel { get; set; } = 1;
+        public Collection<LayerBase> Layers { get; }
 
-        public GeoPoint CenterPoint { get; set; } = new GeoPoint(0, 0);
+        public double ZoomLevel { get => zoomLevel; set { zoomLevel = value; Invalidate(); } }
+
+        public GeoPoint CenterPoint { get => centerPoint; set { centerPoint = value; Invalidate(); } }
+
+        /// <summary>Hands each added layer the map's repaint.</summary>
+        class LayerCollection : Collection<LayerBase>
+        {
+            readonly Action changed;
+
+            public LayerCollection(Action changed) { this.changed = changed; }
+
+            protected override void InsertItem(int index, LayerBase item)
+            {
+                item.Changed = changed;
+                base.InsertItem(index, item);
+            }
+        }
 
         /// <summary>Writes what the map shows to an image file.</summary>
         public void ExportToImage(string fileName, ImageFormat format)

@@ -23,8 +23,8 @@ namespace Reports
         /// <summary>
         /// Handles the open-file command. It reads a tab- or space-separated field file line by
         /// line, and the first token of each line picks the record type. Site details go into the
-        /// editors, each RI line adds a row to PageTable, and each short-tagged line adds a drop
-        /// row to detailTable. After the read it fills the grids, the map and the charts.
+        /// editors, each RI line adds a row to PageTable, and each other short-tagged line adds a
+        /// drop row to detailTable. After the read it fills the grids, the map and the charts.
         /// </summary>
         private void OpenDataFile(object sender, ItemClickEventArgs e)
         {

@@ -75,6 +75,8 @@ namespace App.Data {
 			try {
 				return EmbeddedStreamReader.ReadSynchronized(st);
 			} catch {
+				// The failed read may have consumed part of the stream, so the retry starts over.
+				st.Position = 0;
 				return ReadDecodedBytes(97, st);
 			}
 		}
@@ -209,7 +211,7 @@ namespace App.Data {
 					if (dbyt > 0) {
 						decompressBuffer.Write(cbytes, 0, dbyt);
 					}
-				} while (dbyt >= c_size);
+				} while (dbyt > 0);
 
 				bst = decompressBuffer;
 			}

@@ -16,7 +16,7 @@ namespace Reports
 
             try
             {
-                String url = "http://www.university.example/files/update/TorvaNor.xml";
+                String url = "https://www.university.example/files/update/TorvaNor.xml";
                 ConfigReader = new XmlTextReader(url);
                 ConfigReader.XmlResolver = null;
                 XmlNodeType nType = ConfigReader.MoveToContent();
@@ -61,9 +61,16 @@ namespace Reports
                 #endregion
                 
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
-                
+                // A failed check is reported to the user who asked for it, not taken for the
+                // latest version.
+                if (LastPageIndex == 1)
+                {
+                    MessageBox.Show(this, "The update check failed: " + ex.Message, "Information", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
+                LastPageIndex = 0;
+                return;
             }
             finally
             {

@@ -77,11 +77,26 @@ namespace Reports
             OptionsBrowseButton.Enabled = true;
         }
         /// <summary>
+        /// True when all four range editors hold numbers; otherwise the user is asked for them.
+        /// </summary>
+        private bool RangeEditsHoldNumbers()
+        {
+            double number;
+            if (double.TryParse(OptionsWidthEdit.Text, out number) && double.TryParse(OptionsHeightEdit.Text, out number)
+                && double.TryParse(OptionsPathEdit.Text, out number) && double.TryParse(OptionsPrefixEdit.Text, out number))
+            {
+                return true;
+            }
+            MessageBox.Show("Please enter a number in each range box.", "Chart ranges", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            return false;
+        }
+        /// <summary>
         /// Visual and whole ranges get the same bounds, so scrolling and zooming cannot leave the
-        /// typed limits.
+        /// typed limits. A blank or non-numeric editor leaves the ranges as they were.
         /// </summary>
         private void ApplyRanges(object sender, EventArgs e)
         {
+            if (!RangeEditsHoldNumbers()) return;
             XYDiagram xYDiagram = (XYDiagram)TrendChartPanel.Diagram;
             xYDiagram.AxisX.VisualRange.MinValue = Convert.ToDouble(OptionsWidthEdit.Text);
             xYDiagram.AxisX.VisualRange.MaxValue = Convert.ToDouble(OptionsHeightEdit.Text);

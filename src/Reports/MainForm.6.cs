@@ -105,9 +105,10 @@ namespace Reports
 
         private void OnMaxValueChanged(object sender, EventArgs e)
         {
-            // Throws FormatException on empty or non-numeric text and OverflowException outside
-            // the Int32 range, before any axis is touched.
-            int _maxAxOrd = Convert.ToInt32(TableFilterEdit.Text);
+            // While the text is empty, non-numeric or outside the Int32 range, as it can be
+            // mid-edit, the axes are left as they are.
+            int _maxAxOrd;
+            if (!int.TryParse(TableFilterEdit.Text, out _maxAxOrd)) return;
             XYDiagram XYDPosition = (XYDiagram)primaryChart.Diagram;
             XYDiagram XYDInsolation = (XYDiagram)TrendChartPanel.Diagram;
             ApplyAxisLimits(TableTotalsCheck, _maxAxOrd, XYDPosition, XYDInsolation);

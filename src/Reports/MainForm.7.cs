@@ -17,7 +17,8 @@ namespace Reports
         private void GenerateReport(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // EndRow − 1 is passed as the last row index. The option edits must contain numeric
-            // text or the conversion throws before the dialog opens.
+            // text, so the report is not started while one of them does not.
+            if (!RangeEditsHoldNumbers()) return;
             var dialog = new FilterPanel(SelectedRows, EndRow - 1, Convert.ToInt16(((System.Windows.Forms.Control)TotalEdit).Text), firstNames, Path.GetFileNameWithoutExtension(StringTable.ReadString(5549) + ExportFile.FullName), Convert.ToDouble(((System.Windows.Forms.Control)OptionsWidthEdit).Text), Convert.ToDouble(((System.Windows.Forms.Control)OptionsHeightEdit).Text), Convert.ToDouble(((System.Windows.Forms.Control)OptionsPathEdit).Text), Convert.ToDouble(((System.Windows.Forms.Control)OptionsPrefixEdit).Text), ActivePageIndex);
             if (DevExpress.XtraEditors.XtraDialog.Show(dialog, StringTable.ReadString(5552), System.Windows.Forms.MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.OK)
             {
@@ -300,8 +301,11 @@ namespace Reports
                 DialogResult result = System.Windows.Forms.MessageBox.Show(StringTable.ReadString(5682), StringTable.ReadString(5803), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                 ((System.Windows.Forms.Control)DiscountEdit).ForeColor = System.Drawing.Color.Red;
                 BottomDockPanel.Show();
-                // With a zero diameter the toggle is forced so its "on" value is false.
-                TableToggle.Properties.ValueOn = false;
+                // With a zero diameter the toggle is switched off; its handler is detached
+                // meanwhile so the refusal is not shown twice.
+                TableToggle.Toggled -= CalculateConversion;
+                TableToggle.IsOn = false;
+                TableToggle.Toggled += CalculateConversion;
             }
         }
 

@@ -132,12 +132,9 @@ namespace DevExpress.XtraEditors
         {
             Appearance = System.Windows.Forms.Appearance.Button;
             Text = "Off";
-            Properties = new RepositoryItemToggleSwitch();
         }
 
-        public RepositoryItemToggleSwitch Properties { get; }
-
-        public bool IsOn => Checked;
+        public bool IsOn { get => Checked; set => Checked = value; }
 
         public event EventHandler Toggled;
 
@@ -154,6 +151,8 @@ namespace DevExpress.XtraEditors
         public ProgressBarControl() { Properties = new RepositoryItemProgressBar(this); }
 
         public RepositoryItemProgressBar Properties { get; }
+
+        public int Position { get => Value; set => Value = value; }
     }
 
     public class HScrollBar : System.Windows.Forms.HScrollBar
@@ -436,11 +435,6 @@ namespace DevExpress.XtraEditors.Repository
         public ComboBox.ObjectCollection Items => owner.Items;
 
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
-    }
-
-    public class RepositoryItemToggleSwitch : RepositoryItem
-    {
-        public object ValueOn { get; set; } = true;
     }
 
     public class RepositoryItemProgressBar : RepositoryItem

@@ -21,6 +21,7 @@ namespace Reports
             openDialog.RestoreDirectory = true;
             if (openDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
+                System.IO.StreamReader reader = null;
                 try
                 {
                     // A non-empty file name box means a file was loaded before. The form is reset
@@ -30,9 +31,9 @@ namespace Reports
                         ResetForm(0);
                     }
                     InfoScrollBar.Enabled = true;
-                    // The reader is only disposed at the end of the try block, so an exception or
-                    // an early return leaves the file open.
-                    System.IO.StreamReader reader = new System.IO.StreamReader(openDialog.FileName);
+                    // The reader is disposed in the finally block, so an exception or an early
+                    // return closes the file too.
+                    reader = new System.IO.StreamReader(openDialog.FileName);
                     ExportFile = new System.IO.FileInfo(openDialog.FileName);
                     ExportFolder = ExportFile.Directory;
                     SearchEdit.Text = ExportFile.DirectoryName;
@@ -153,8 +154,8 @@ namespace Reports
                                 System.Windows.Forms.MessageBox.Show("Missing CFACTOR= in file", "Lorratra",
                                  System.Windows.Forms.MessageBoxButtons.OK,
                                  System.Windows.Forms.MessageBoxIcon.Asterisk);
-                                // This return leaves the open reader and the half-set form in
-                                // place, and skips the map and chart refresh at the end.
+                                // This return leaves the half-set form in place, and skips the map
+                                // and chart refresh at the end.
                                 return;
                             }
 
@@ -274,7 +275,8 @@ namespace Reports
                             // line is a port reading belonging to the current group.
                             string[] fields = line.Split(charArray,
                                 StringSplitOptions.RemoveEmptyEntries);
-                            
+                            // A blank line holds no record and is skipped.
+                            if (fields.Length == 0) continue;
                             if (fields[0].StartsWith("PP:"))
                             { 
                                 // PageNumber 1 marks that "PP:" lines are present. The "DD:"
@@ -463,12 +465,11 @@ namespace Reports
                             }
                         }
 
-                        // The progress bar is incremented by the absolute stream position, not by
-                        // the change since the last line. The reader also buffers ahead, so the
-                        // position runs ahead of the lines parsed.
+                        // The progress bar is set to the stream position. The reader buffers ahead,
+                        // so the position runs ahead of the lines parsed.
                         RowIndex = RowIndex + 1;
                         int position = (int)reader.BaseStream.Position;
-                        LoadProgress.Increment(position);
+                        LoadProgress.Position = position;
                         LoadProgress.Update();
                     }
                     QuantityLabel.Text = "RECORDS READ NOW IN MEMORY, PRESS ANALYSE BUTTON";
@@ -517,8 +518,7 @@ namespace Reports
                     }
                     PagesGrid.AutoResizeColumns(System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells);
                     SummaryGrid.AutoResizeColumns(System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells);
-                    // Hides the Asc columns beyond the port count. For 10 ports, Asc11 to Asc14
-                    // stay visible.
+                    // Hides the Asc columns beyond the port count.
                     if (System.Convert.ToInt16(TotalEdit.Text) == 6)
                     {
                         SummaryGrid.Columns["Asc7"].Visible = false;
@@ -559,13 +559,19 @@ namespace Reports
                         SummaryGrid.Columns["Asc13"].Visible = false;
                         SummaryGrid.Columns["Asc14"].Visible = false;
                     }
+                    else if (System.Convert.ToInt16(TotalEdit.Text) == 10)
+                    {
+                        SummaryGrid.Columns["Asc11"].Visible = false;
+                        SummaryGrid.Columns["Asc12"].Visible = false;
+                        SummaryGrid.Columns["Asc13"].Visible = false;
+                        SummaryGrid.Columns["Asc14"].Visible = false;
+                    }
 
                     DockingManager.DockController.Activate(TrendDock);
 
                     SummaryGrid.Columns["Weights"].Visible = false;
                     SummaryGrid.Columns["SVs"].Visible = false;
                     TableExportButton.Enabled = true;
-                    reader.Dispose();
                 }
                 catch
                 {
@@ -573,6 +579,10 @@ namespace Reports
                     System.Windows.Forms.MessageBoxButtons.OK,
                     System.Windows.Forms.MessageBoxIcon.Stop);
                     return;
+                }
+                finally
+                {
+                    if (reader != null) reader.Dispose();
                 }
 
             }

@@ -37,6 +37,7 @@ namespace Reports
 
             if (dslg.ShowDialog() == DialogResult.OK)
             {
+                StreamReader reader = null;
                 try
                 {
 
@@ -45,9 +46,9 @@ namespace Reports
                     if (FilterEdit.Text.Length > 0) ResetForm(0);
 
                     InfoScrollBar.Enabled = true;
-                    // The reader is disposed only at the end of the try block, so a parse failure
-                    // leaves it to the garbage collector.
-                    StreamReader reader = new StreamReader(dslg.FileName);
+                    // The reader is disposed in the finally block, so a parse failure or an early
+                    // return closes the file too.
+                    reader = new StreamReader(dslg.FileName);
                     ExportFile = new FileInfo(dslg.FileName);
                     ExportFolder = ExportFile.Directory;
 
@@ -85,9 +86,9 @@ namespace Reports
                     while ((line = reader.ReadLine()) != null)
                     {
                         // RemoveEmptyEntries collapses runs of spaces, so column positions count
-                        // non-empty tokens only. A blank line yields an empty array, and words[0]
-                        // then throws; the exception is rewrapped by the catch below.
+                        // non-empty tokens only. A blank line yields an empty array and is skipped.
                         String[] words = line.Split(delim2, StringSplitOptions.RemoveEmptyEntries);
+                        if (words.Length == 0) continue;
 
                        
 
@@ -596,7 +597,7 @@ namespace Reports
 
                             RowIndex++;
                         long RecordNo = reader.BaseStream.Position;
-                        LoadProgress.Increment((int)RecordNo);
+                        LoadProgress.Position = (int)RecordNo;
 
                      
                         LoadProgress.Update();
@@ -711,17 +712,16 @@ namespace Reports
                     SummaryGrid.Columns["RowNo"].Visible = false;
 
                     TableExportButton.Enabled = true;
-
-
-
-
-                    reader.Dispose();
                 }
                 catch (Exception ex)
                 {
                     // The whole exception text, stack trace included, becomes the message of the
                     // new exception.
                     throw new ApplicationException(ex.ToString());
+                }
+                finally
+                {
+                    if (reader != null) reader.Dispose();
                 }
 
             }

@@ -53,7 +53,7 @@ namespace Reports
                 }
                 InfoTypeCombo.SelectedIndex = Convert.ToInt16(dayIndex);
                 ShowRecordDetails(Convert.ToInt16(monthText) - 1, rowIndex);
-                FillColumnChart(SelectedRows, Convert.ToInt32(dayText));
+                FillColumnChart(SelectedRows, dayIndex + 1);
                 RefreshSeriesCharts(EndRow - 1);
                 InfoRegionCombo.SelectedIndexChanged += new System.EventHandler(HandleSelectionChanged);
                 InfoTypeCombo.SelectedIndexChanged += new System.EventHandler(HandleSelectionChanged);
@@ -63,6 +63,9 @@ namespace Reports
             else if (sender == InfoRegionCombo)
             {
                 int monthIndex = InfoRegionCombo.SelectedIndex;
+                // The day list is rebuilt for this month below, so the scroll branch compares
+                // against it from now on.
+                ColumnIndex = monthIndex + 1;
                 CurrentRow = PageTable.Rows[monthIndex];
                 SelectedRows = CurrentRow.GetChildRows(LocationRelation);
                 InfoTypeCombo.Properties.Items.Clear();
@@ -211,10 +214,12 @@ namespace Reports
                         CurrentRow = PageTable.Rows[i];
                         SelectedRows = CurrentRow.GetChildRows(LocationRelation);
                         childCount = SelectedRows.Count();
+                        // A month without days has no sample and gets no point.
+                        if (childCount == 0) continue;
                         if (childCount - 1 < rowLimit)
                         {
                             // When the month has fewer days than the limit, its last day stands
-                            // in, so every month contributes exactly one sample per channel.
+                            // in, so every other month contributes exactly one sample per channel.
                             sampleValue = Convert.ToDouble(SelectedRows[childCount - 1][6 + channel]);
                             sum = sampleValue + sum;
                         }
@@ -227,9 +232,9 @@ namespace Reports
                                 new SeriesPoint(PageTable.Rows[i]["Num"], sampleValue));
                         SalesSeries.Visible = true;
                     }
-                    // Divides by the number of months; for samples 4, 6 and 8 the average is 6, so
-                    // the cumulative curve reads 0, 0, 2.
-                    average = sum / parentRows.Count;
+                    // Divides by the number of months with days; for samples 4, 6 and 8 the average
+                    // is 6, so the cumulative curve reads 0, 0, 2.
+                    average = sum / SalesSeries.Points.Count;
                     TrendSeries = MapSummaryChart.Series[averageNames[channel]];
                     TrendSeries.DataSource = ReportTable;
                     TrendSeries.Points.Clear();
@@ -238,6 +243,7 @@ namespace Reports
                         CurrentRow = PageTable.Rows[i];
                         SelectedRows = CurrentRow.GetChildRows(LocationRelation);
                         childCount = SelectedRows.Count();
+                        if (childCount == 0) continue;
                         if (i == 0)
                         {
                             // The first month is the baseline and always plots zero; later months
@@ -307,6 +313,8 @@ namespace Reports
             for (var i = 0; i < parentRows.Count; i++)
             {
                 DataRow[] days = PageTable.Rows[i].GetChildRows(LocationRelation);
+                // A group without days has no value and gets no point.
+                if (days.Length == 0) continue;
                 DataRow row = days[Math.Min(rowLimit, days.Length - 1)];
                 // Channel n, an index into firstNames, sits in column 5 + n + ActivePageIndex, as
                 // in FillColumnChart.

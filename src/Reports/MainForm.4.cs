@@ -34,21 +34,26 @@ namespace Reports
             // The chosen path goes into the search box when the user presses OK.
             DialogResult result = folderBrowserDialog1.ShowDialog();
             if (result == DialogResult.OK) this.SearchEdit.Text = folderBrowserDialog1.SelectedPath;
+            folderBrowserDialog1.Dispose();
         }
 
         private void OpenDocumentClick(object sender, EventArgs e)
         {
-            // An empty folder box stops here with a message; any other text goes on, and a file
-            // name ending in neither .pdf nor .txt (in either all-lower or all-upper case) opens
-            // nothing and shows no message.
+            // An empty folder box, or a folder and file name that name no file, stops here with a
+            // message; any other text goes on, and a file name ending in neither .pdf nor .txt (in
+            // any case) opens nothing and shows no message.
             if (this.SearchEdit.Text.Length == 0)
             {
                 MessageBox.Show("Please input destination folder.", "Export Document", MessageBoxButtons.OK, MessageBoxIcon.Stop);
 
             }
+            else if (!File.Exists(Path.Combine(this.SearchEdit.Text, this.FilterEdit.Text)))
+            {
+                MessageBox.Show("The file " + this.FilterEdit.Text + " was not found in " + this.SearchEdit.Text + ".", "Export Document", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+            }
             else
             {
-                if ((this.FilterEdit.Text.EndsWith(".pdf")) || (this.FilterEdit.Text.EndsWith((".PDF"))))
+                if (this.FilterEdit.Text.EndsWith(".pdf", StringComparison.OrdinalIgnoreCase))
                 {
 
                     var frm = new EditorForm(this.SearchEdit.Text, this.FilterEdit.Text);
@@ -74,7 +79,7 @@ namespace Reports
                 }
                 else
                 {
-                    if ((this.FilterEdit.Text.EndsWith(".txt")) || (this.FilterEdit.Text.EndsWith((".TXT"))))
+                    if (this.FilterEdit.Text.EndsWith(".txt", StringComparison.OrdinalIgnoreCase))
                     {
 
                         var frm = new EditorForm(this.SearchEdit.Text, this.FilterEdit.Text);

@@ -15,8 +15,8 @@ namespace Reports
     public class CompanySettingsForm : DevExpress.XtraEditors.XtraForm
     {
         /// <summary>
-        /// This is "" while the form is loading and "Saved" once loading is done. The browse
-        /// handlers only flag unsaved changes when it isn't "".
+        /// This is "" while the form is loading and "Saved" once loading is done. The browse and
+        /// text handlers only flag unsaved changes when it isn't "".
         /// </summary>
         string selectedOption;
         private System.ComponentModel.IContainer components;
@@ -64,27 +64,29 @@ namespace Reports
                 dlg.Filter = "png files (*.png)|*.png";
                 if (dlg.ShowDialog() == DialogResult.OK)
                 {
-                    picLogo.Image = new Bitmap(dlg.FileName);
+                    // The new image is read before the old one is released, which frees its file.
+                    Bitmap image = new Bitmap(dlg.FileName);
+                    picLogo.Image?.Dispose();
+                    picLogo.Image = image;
                     // The path is only assigned when the current setting is not null.
                     if (Properties.Settings.Default.CompanyLogo != null)
                     {
                         Properties.Settings.Default.CompanyLogo = dlg.FileName;
                     }
-                }
-                // This runs even when the dialog is cancelled, so cancelling still shows the
-                // unsaved label and enables Save.
-                if (selectedOption != "")
-                {
-                    lblStatus.Visible = true;
-                    btnSave.Enabled = true;
+                    // Only a chosen image shows the unsaved label and enables Save.
+                    if (selectedOption != "")
+                    {
+                        lblStatus.Visible = true;
+                        btnSave.Enabled = true;
+                    }
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Any failure, such as an unreadable PNG, reaches the caller only as this fixed
-                // message.
-                throw new ApplicationException("Failed loading image");
+                // Any failure, such as an unreadable PNG, is shown with its cause and leaves the
+                // form as it was.
+                MessageBox.Show("Failed loading image: " + ex.Message, "Image", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         
         }
@@ -95,6 +97,7 @@ namespace Reports
         /// </summary>
         private void btnRemoveLogo_Click(object sender, EventArgs e)
         {
+            picLogo.Image?.Dispose();
             picLogo.Image = null;
             lblStatus.Visible = true;
 
@@ -110,6 +113,7 @@ namespace Reports
         /// </summary>
         private void btnRemoveSignature_Click(object sender, EventArgs e)
         {
+            picSignature.Image?.Dispose();
             picSignature.Image = null;
             lblStatus.Visible = true;
 
@@ -132,23 +136,25 @@ namespace Reports
                 dlg.Filter = "png files (*.png)|*.png";
                 if (dlg.ShowDialog() == DialogResult.OK)
                 {
-                    picSignature.Image = new Bitmap(dlg.FileName);
+                    Bitmap image = new Bitmap(dlg.FileName);
+                    picSignature.Image?.Dispose();
+                    picSignature.Image = image;
                     if (Properties.Settings.Default.staffSignature != null)
                     {
                         Properties.Settings.Default.staffSignature = dlg.FileName;
                     }
-                }
 
-                if (selectedOption != "")
-                {
-                    lblStatus.Visible = true;
-                    btnSave.Enabled = true;
+                    if (selectedOption != "")
+                    {
+                        lblStatus.Visible = true;
+                        btnSave.Enabled = true;
+                    }
                 }
                
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                throw new ApplicationException("Failed loading image");
+                MessageBox.Show("Failed loading image: " + ex.Message, "Image", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
@@ -186,16 +192,28 @@ namespace Reports
             tabPane1.SelectedTabPage = tabNavigationPage1;
             selectedOption = "";
             txtAddress.Text = Properties.Settings.Default.CompanyAddress;
+            // A stored path that no longer points to a readable image shows no picture, and the
+            // rest of the loading goes on.
             if (Properties.Settings.Default.CompanyLogo != "")
             {
-                // This throws if the stored path no longer points to a readable image, and the
-                // rest of the loading is then skipped.
-                picLogo.Image = new Bitmap(Properties.Settings.Default.CompanyLogo);
+                try
+                {
+                    picLogo.Image = new Bitmap(Properties.Settings.Default.CompanyLogo);
+                }
+                catch (Exception)
+                {
+                }
             }
            
             if (Properties.Settings.Default.staffSignature != "")
             {
-                picSignature.Image = new Bitmap(Properties.Settings.Default.staffSignature);
+                try
+                {
+                    picSignature.Image = new Bitmap(Properties.Settings.Default.staffSignature);
+                }
+                catch (Exception)
+                {
+                }
             }
            
             // When a setting is empty, the designer's blank text is kept.
@@ -252,12 +270,25 @@ namespace Reports
         }
 
         /// <summary>
-        /// This does not show the unsaved label. The cleared text only reaches the settings on
-        /// Save.
+        /// The cleared text shows the unsaved label like any edit, and only reaches the settings
+        /// on Save.
         /// </summary>
         private void btnClear_Click(object sender, EventArgs e)
         {
             txtAddress.Text = "";
+        }
+
+        /// <summary>
+        /// Editing the address, staff name or position after loading shows the unsaved label and
+        /// enables Save, as browsing for an image does.
+        /// </summary>
+        private void txtSettings_TextChanged(object sender, EventArgs e)
+        {
+            if (selectedOption != "")
+            {
+                lblStatus.Visible = true;
+                btnSave.Enabled = true;
+            }
         }
 
         /// <summary>
@@ -274,7 +305,7 @@ namespace Reports
                 Properties.Settings.Default.staffPosition = txtPosition.Text;
                 Properties.Settings.Default.Save();
              
-                // Resets the unsaved state until the next browse or remove.
+                // Resets the unsaved state until the next edit, browse or remove.
                 lblStatus.Visible = false;
                 btnSave.Enabled = false;
                 btnRefresh.Enabled = false;
@@ -503,6 +534,7 @@ namespace Reports
             this.txtPosition.Properties.Appearance.Options.UseForeColor = true;
             this.txtPosition.Size = new System.Drawing.Size(301, 20);
             this.txtPosition.TabIndex = 26;
+            this.txtPosition.TextChanged += new System.EventHandler(this.txtSettings_TextChanged);
             // 
             // txtStaffName
             // 
@@ -514,6 +546,7 @@ namespace Reports
             this.txtStaffName.Properties.Appearance.Options.UseForeColor = true;
             this.txtStaffName.Size = new System.Drawing.Size(301, 20);
             this.txtStaffName.TabIndex = 25;
+            this.txtStaffName.TextChanged += new System.EventHandler(this.txtSettings_TextChanged);
             // 
             // lblPosition
             // 
@@ -582,6 +615,7 @@ namespace Reports
             this.txtAddress.Size = new System.Drawing.Size(303, 93);
             this.txtAddress.TabIndex = 16;
             this.txtAddress.Text = "";
+            this.txtAddress.TextChanged += new System.EventHandler(this.txtSettings_TextChanged);
             // 
             // btnRemoveLogo
             // 

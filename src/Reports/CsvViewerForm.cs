@@ -66,14 +66,16 @@ namespace Reports
         /// <returns></returns>
         public DataTable ParseCsvFile(string filePath)
         {
-            importedTable = new DataTable("Records");
+            // The table is built apart from importedTable, so a file that fails to parse leaves
+            // the previous import in place.
+            DataTable table = new DataTable("Records");
             foreach (string itm in File.ReadLines(filePath).Take(1))
             {
                 // Header names are split only on commas, so a quoted header containing a comma
                 // becomes two columns.
                 foreach (string value in itm.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
                 {
-                    var x = importedTable.Columns.Add(value.Trim());
+                    var x = table.Columns.Add(value.Trim());
                 }
             }
 
@@ -81,10 +83,10 @@ namespace Reports
             {
                 // Data lines are split on every comma, so an empty field keeps its column; a line
                 // with more values than header columns makes Rows.Add throw.
-                importedTable.Rows.Add(itm.Split(','));
+                table.Rows.Add(itm.Split(','));
             }
 
-            return importedTable;
+            return table;
         }
 
         /// <summary>
@@ -129,7 +131,7 @@ namespace Reports
                     // Get file name
                     selectedFile = new FileInfo(fdlg.FileName);                    
                     // This replaces importedTable, so browsing again discards the previous file's
-                    // rows before save.
+                    // rows before save; a file that fails to parse keeps them.
                     importedTable = ParseCsvFile(selectedFile.FullName);
 
                     // Show data 
@@ -146,6 +148,7 @@ namespace Reports
                 }
 
             }
+            fdlg.Dispose();
         }
         #endregion
         #region [Description]

@@ -182,6 +182,13 @@ namespace Reports
             double d;
             double e = 0;
             double f = 0;
+            // The detail band can be printed more than once, so each fill starts from empty lists
+            // and zero totals.
+            firstValues.Clear();
+            differenceValues.Clear();
+            thirdValues.Clear();
+            indexes.Clear();
+            firstTotal = secondTotal = thirdTotal = 0;
             Series g = PerformanceChart.Series[
             StringTable.ReadString(5038)];
             g.DataSource = parentTable;

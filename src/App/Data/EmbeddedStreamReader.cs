@@ -75,9 +75,10 @@ namespace App.Data {
 			try {
 				return EmbeddedStreamReader.ReadSynchronized(st);
 			} catch {
-				// The failed read may have consumed part of the stream, so the retry starts over.
+				// The failed read may have consumed part of the stream, so the retry starts over,
+				// under the same lock as the shared buffers.
 				st.Position = 0;
-				return ReadDecodedBytes(97, st);
+				return ReadSynchronized(st);
 			}
 		}
 

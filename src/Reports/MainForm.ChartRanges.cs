@@ -156,7 +156,7 @@ namespace Reports
                             int num = (int)reader[StringTable.ReadString(6966)];
                             string str = (string)reader[StringTable.ReadString(6971)];
                             int num2 = (int)reader[StringTable.ReadString(6980)];
-                            Console.WriteLine(StringTable.ReadString(6987), (object)num, (object)str, (object)num2);
+                            Console.WriteLine(StringTable.ReadString(6987), num, str, num2);
                         }
                     }
                 }

@@ -19,7 +19,7 @@ namespace Reports
             // EndRow − 1 is passed as the last row index. The option edits must contain numeric
             // text, so the report is not started while one of them does not.
             if (!RangeEditsHoldNumbers()) return;
-            var dialog = new FilterPanel(SelectedRows, EndRow - 1, Convert.ToInt16(((System.Windows.Forms.Control)TotalEdit).Text), firstNames, Path.GetFileNameWithoutExtension(StringTable.ReadString(5549) + ExportFile.FullName), Convert.ToDouble(((System.Windows.Forms.Control)OptionsWidthEdit).Text), Convert.ToDouble(((System.Windows.Forms.Control)OptionsHeightEdit).Text), Convert.ToDouble(((System.Windows.Forms.Control)OptionsPathEdit).Text), Convert.ToDouble(((System.Windows.Forms.Control)OptionsPrefixEdit).Text), ActivePageIndex);
+            var dialog = new FilterPanel(SelectedRows, EndRow - 1, Convert.ToInt16(TotalEdit.Text), firstNames, Path.GetFileNameWithoutExtension(StringTable.ReadString(5549) + ExportFile.FullName), Convert.ToDouble(OptionsWidthEdit.Text), Convert.ToDouble(OptionsHeightEdit.Text), Convert.ToDouble(OptionsPathEdit.Text), Convert.ToDouble(OptionsPrefixEdit.Text), ActivePageIndex);
             if (DevExpress.XtraEditors.XtraDialog.Show(dialog, StringTable.ReadString(5552), System.Windows.Forms.MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.OK)
             {
                 try
@@ -31,7 +31,7 @@ namespace Reports
                     {
                         IsLoaded = true;
                         TrendCheck.Checked = true;
-                        ((System.Windows.Forms.Control)TrendEdit).Text = ((System.Windows.Forms.Control)dialog.textPattern).Text;
+                        TrendEdit.Text = dialog.textPattern.Text;
                     }
                     else
                     {
@@ -49,22 +49,22 @@ namespace Reports
                     }
                     // The chart report reads the option edits as doubles; any non-numeric text
                     // throws and goes to the error dialog.
-                    CurrentView = new ProfitChartReport(PageTable, detailTable, dialog.comboSource.SelectedIndex, parentRows, LocationRelation, PageCount, ItemsPerPage, StartRow, IsLoaded, Convert.ToInt16(((System.Windows.Forms.Control)dialog.textPattern).Text), thirdNames, MaxLatitude, Convert.ToDouble(((System.Windows.Forms.Control)OptionsWidthEdit).Text), Convert.ToDouble(((System.Windows.Forms.Control)OptionsHeightEdit).Text), Convert.ToDouble(((System.Windows.Forms.Control)OptionsPathEdit).Text), Convert.ToDouble(((System.Windows.Forms.Control)OptionsPrefixEdit).Text), IsInitialized, ActivePageIndex);
+                    CurrentView = new ProfitChartReport(PageTable, detailTable, dialog.comboSource.SelectedIndex, parentRows, LocationRelation, PageCount, ItemsPerPage, StartRow, IsLoaded, Convert.ToInt16(dialog.textPattern.Text), thirdNames, MaxLatitude, Convert.ToDouble(OptionsWidthEdit.Text), Convert.ToDouble(OptionsHeightEdit.Text), Convert.ToDouble(OptionsPathEdit.Text), Convert.ToDouble(OptionsPrefixEdit.Text), IsInitialized, ActivePageIndex);
                     // MinHeight gets the same value on both branches; only IsBusy depends on the
                     // check box.
                     if (dialog.checkUseMode.Checked)
                     {
                         IsBusy = true;
-                        MinHeight = Convert.ToInt16(((System.Windows.Forms.Control)dialog.radioMode).Tag);
+                        MinHeight = Convert.ToInt16(dialog.radioMode.Tag);
                     }
                     else
                     {
                         IsBusy = false;
-                        MinHeight = Convert.ToInt16(((System.Windows.Forms.Control)dialog.radioMode).Tag);
+                        MinHeight = Convert.ToInt16(dialog.radioMode.Tag);
                     }
                     // comboSource is read by its text here but by SelectedIndex for the chart
                     // reports, so its items must be numeric text.
-                    MapSettings = new ComparisonReport(detailTable, PageTable, thirdNames, Convert.ToInt16(((System.Windows.Forms.Control)dialog.comboSource).Text), IsLoaded, Convert.ToInt16(((System.Windows.Forms.Control)dialog.textPattern).Text), MaxLatitude, IsBusy, MinHeight, ActivePageIndex);
+                    MapSettings = new ComparisonReport(detailTable, PageTable, thirdNames, Convert.ToInt16(dialog.comboSource.Text), IsLoaded, Convert.ToInt16(dialog.textPattern.Text), MaxLatitude, IsBusy, MinHeight, ActivePageIndex);
                     
                     if (dialog.checkOptionE.Checked)
                     {
@@ -84,8 +84,8 @@ namespace Reports
                         if (TorvaNor.Properties.Settings.Default.CompanyAddress != "")
                         {
                             var address = TorvaNor.Properties.Settings.Default.CompanyAddress;
-                            ((DevExpress.XtraReports.UI.XRControl)CurrentView.topDescriptionLabel).Text = address;
-                            ((DevExpress.XtraReports.UI.XRControl)MapSettings.addressLabel).Text = address;
+                            CurrentView.topDescriptionLabel.Text = address;
+                            MapSettings.addressLabel.Text = address;
                         }
                     }
 
@@ -94,14 +94,14 @@ namespace Reports
                         if (TorvaNor.Properties.Settings.Default.staffName != "")
                         {
                             var staffName = TorvaNor.Properties.Settings.Default.staffName;
-                            ((DevExpress.XtraReports.UI.XRControl)CurrentView.firstNoteLabel).Text = staffName;
-                            ((DevExpress.XtraReports.UI.XRControl)MapSettings.separatorLabel).Text = staffName;
+                            CurrentView.firstNoteLabel.Text = staffName;
+                            MapSettings.separatorLabel.Text = staffName;
                         }
                         if (TorvaNor.Properties.Settings.Default.staffPosition != "")
                         {
                             var staffPosition = TorvaNor.Properties.Settings.Default.staffPosition;
-                            ((DevExpress.XtraReports.UI.XRControl)CurrentView.secondNoteLabel).Text = staffPosition;
-                            ((DevExpress.XtraReports.UI.XRControl)MapSettings.footerNoteLabel).Text = staffPosition;
+                            CurrentView.secondNoteLabel.Text = staffPosition;
+                            MapSettings.footerNoteLabel.Text = staffPosition;
                         }
                         if (TorvaNor.Properties.Settings.Default.staffSignature != "")
                         {
@@ -113,12 +113,12 @@ namespace Reports
                         }
                     }
 
-                    ((DevExpress.XtraReports.UI.XRControl)CurrentView.amountHeaderLabel).Text = ((System.Windows.Forms.Control)TaxEdit).Text;
-                    ((DevExpress.XtraReports.UI.XRControl)MapSettings.dateLabel).Text = ((System.Windows.Forms.Control)TaxEdit).Text;
-                    ((DevExpress.XtraReports.UI.XRControl)CurrentView.titleLabel).Text = ((System.Windows.Forms.Control)dialog.memoNotes).Text;
-                    ((DevExpress.XtraReports.UI.XRControl)MapSettings.titleLabel).Text = ((System.Windows.Forms.Control)dialog.memoNotes).Text;
+                    CurrentView.amountHeaderLabel.Text = TaxEdit.Text;
+                    MapSettings.dateLabel.Text = TaxEdit.Text;
+                    CurrentView.titleLabel.Text = dialog.memoNotes.Text;
+                    MapSettings.titleLabel.Text = dialog.memoNotes.Text;
                     
-                    ApplyPrimaryAxisLimit(dialog.checkFlag, Convert.ToInt16(((System.Windows.Forms.Control)dialog.textCount).Text), (DevExpress.XtraCharts.XYDiagram)CurrentView.chart.Diagram);
+                    ApplyPrimaryAxisLimit(dialog.checkFlag, Convert.ToInt16(dialog.textCount.Text), (DevExpress.XtraCharts.XYDiagram)CurrentView.chart.Diagram);
                     
                     // CurrentView is built here, after the axis limit is applied, so the chart
                     // renders with that limit. Its pages are taken at the merge step further down.
@@ -126,14 +126,14 @@ namespace Reports
                     
                     if (dialog.checkOptionF.Checked)
                     {
-                        GridSettings = new PerformanceChartReport(PageTable, detailTable, dialog.comboSource.SelectedIndex, parentRows, LocationRelation, PageCount, ItemsPerPage, StartRow, IsLoaded, Convert.ToInt16(((System.Windows.Forms.Control)dialog.textPattern).Text), thirdNames, MaxLatitude, Convert.ToDouble(((System.Windows.Forms.Control)OptionsWidthEdit).Text), Convert.ToDouble(((System.Windows.Forms.Control)OptionsHeightEdit).Text), Convert.ToDouble(((System.Windows.Forms.Control)OptionsPathEdit).Text), Convert.ToDouble(((System.Windows.Forms.Control)OptionsPrefixEdit).Text), IsInitialized, ActivePageIndex);
+                        GridSettings = new PerformanceChartReport(PageTable, detailTable, dialog.comboSource.SelectedIndex, parentRows, LocationRelation, PageCount, ItemsPerPage, StartRow, IsLoaded, Convert.ToInt16(dialog.textPattern.Text), thirdNames, MaxLatitude, Convert.ToDouble(OptionsWidthEdit.Text), Convert.ToDouble(OptionsHeightEdit.Text), Convert.ToDouble(OptionsPathEdit.Text), Convert.ToDouble(OptionsPrefixEdit.Text), IsInitialized, ActivePageIndex);
                         
-                        ((DevExpress.XtraReports.UI.XRControl)GridSettings.FooterValueLabel).Text = ((System.Windows.Forms.Control)TaxEdit).Text;
-                        ((DevExpress.XtraReports.UI.XRControl)GridSettings.SubtitleLabel).Text = ((System.Windows.Forms.Control)dialog.memoNotes).Text;
+                        GridSettings.FooterValueLabel.Text = TaxEdit.Text;
+                        GridSettings.SubtitleLabel.Text = dialog.memoNotes.Text;
                         
                         if (TorvaNor.Properties.Settings.Default.staffName != "")
                         {
-                            ((DevExpress.XtraReports.UI.XRControl)GridSettings.LegendLabel).Text = TorvaNor.Properties.Settings.Default.staffName;
+                            GridSettings.LegendLabel.Text = TorvaNor.Properties.Settings.Default.staffName;
                         }
                         if (TorvaNor.Properties.Settings.Default.staffSignature != "")
                         {
@@ -141,11 +141,11 @@ namespace Reports
                         }
                         if (TorvaNor.Properties.Settings.Default.staffPosition != "")
                         {
-                            ((DevExpress.XtraReports.UI.XRControl)GridSettings.NoteLabel).Text = TorvaNor.Properties.Settings.Default.staffPosition;
+                            GridSettings.NoteLabel.Text = TorvaNor.Properties.Settings.Default.staffPosition;
                         }
                         if (TorvaNor.Properties.Settings.Default.CompanyAddress != "")
                         {
-                            ((DevExpress.XtraReports.UI.XRControl)GridSettings.HeaderNoteLabel).Text = TorvaNor.Properties.Settings.Default.CompanyAddress;
+                            GridSettings.HeaderNoteLabel.Text = TorvaNor.Properties.Settings.Default.CompanyAddress;
                         }
                         if (TorvaNor.Properties.Settings.Default.CompanyLogo != "")
                         {
@@ -157,11 +157,11 @@ namespace Reports
                     if (dialog.checkOptionB.Checked)
                     {
                         ChartSettings = new SummaryReport();
-                        ((DevExpress.XtraReports.UI.XRControl)ChartSettings.amountLabel).Text = ((System.Windows.Forms.Control)TaxEdit).Text;
+                        ChartSettings.amountLabel.Text = TaxEdit.Text;
                         
                         if (TorvaNor.Properties.Settings.Default.staffName != "")
                         {
-                            ((DevExpress.XtraReports.UI.XRControl)ChartSettings.lineLabel).Text = TorvaNor.Properties.Settings.Default.staffName;
+                            ChartSettings.lineLabel.Text = TorvaNor.Properties.Settings.Default.staffName;
                         }
                         if (TorvaNor.Properties.Settings.Default.staffSignature != "")
                         {
@@ -169,11 +169,11 @@ namespace Reports
                         }
                         if (TorvaNor.Properties.Settings.Default.staffPosition != "")
                         {
-                            ((DevExpress.XtraReports.UI.XRControl)ChartSettings.nameLabel).Text = TorvaNor.Properties.Settings.Default.staffPosition;
+                            ChartSettings.nameLabel.Text = TorvaNor.Properties.Settings.Default.staffPosition;
                         }
                         if (TorvaNor.Properties.Settings.Default.CompanyAddress != "")
                         {
-                            ((DevExpress.XtraReports.UI.XRControl)ChartSettings.addressLabel).Text = TorvaNor.Properties.Settings.Default.CompanyAddress;
+                            ChartSettings.addressLabel.Text = TorvaNor.Properties.Settings.Default.CompanyAddress;
                         }
                         if (TorvaNor.Properties.Settings.Default.CompanyLogo != "")
                         {
@@ -197,11 +197,11 @@ namespace Reports
                         // Loads the JPEG that ExportMapImage has just written to the path in
                         // SelectedItem, so the export must come first.
                         ChartSettings.photoPictureBox.Image = new System.Drawing.Bitmap(SelectedItem);
-                        ((DevExpress.XtraReports.UI.XRControl)ChartSettings.titleLabel).Text = ((System.Windows.Forms.Control)dialog.memoNotes).Text;
+                        ChartSettings.titleLabel.Text = dialog.memoNotes.Text;
                         ChartSettings.CreateDocument();
                     }
 
-                    ((DevExpress.XtraReports.UI.XRControl)MapSettings.titleLabel).Text = ((System.Windows.Forms.Control)dialog.memoNotes).Text;
+                    MapSettings.titleLabel.Text = dialog.memoNotes.Text;
                     MapSettings.CreateDocument();
                     // Combined document page order: the MapSettings report's own pages first, then
                     // CurrentView, then the optional grid and summary reports. Each source report
@@ -235,8 +235,8 @@ namespace Reports
                         LoadingSplash.CloseWaitForm();
                     }
                     // The full exception text goes to the details box of the error dialog.
-                    App.Data.SaveTextControl errorForm = new App.Data.SaveTextControl(((System.Windows.Forms.Control)FilterEdit).Text);
-                    ((System.Windows.Forms.Control)errorForm.MemoContent).Text = ex.ToString();
+                    App.Data.SaveTextControl errorForm = new App.Data.SaveTextControl(FilterEdit.Text);
+                    errorForm.MemoContent.Text = ex.ToString();
                     DevExpress.XtraEditors.XtraDialog.Show(errorForm, StringTable.ReadString(5617), System.Windows.Forms.MessageBoxButtons.OKCancel);
                 }
             }
@@ -248,7 +248,7 @@ namespace Reports
         {
             // The folder text and file name are joined with no separator, so SearchEdit must end
             // with a path separator for the file to land inside that folder.
-            SelectedItem = ((System.Windows.Forms.Control)SearchEdit).Text + fileName;
+            SelectedItem = SearchEdit.Text + fileName;
             // Overwrites any existing file at this path.
             map.ExportToImage(SelectedItem, System.Drawing.Imaging.ImageFormat.Jpeg);
         }
@@ -270,8 +270,8 @@ namespace Reports
         {
             // The diameter is parsed as a 16-bit integer and the value as a double; either throws
             // on non-numeric text.
-            int diameter = Convert.ToInt16(((System.Windows.Forms.Control)DiscountEdit).Text);
-            double value = Convert.ToDouble(((System.Windows.Forms.Control)TrendEdit).Text);
+            int diameter = Convert.ToInt16(DiscountEdit.Text);
+            double value = Convert.ToDouble(TrendEdit.Text);
             // Divisor used by both conversion directions. For diameter 300: π × 300² / 1,000,000 ≈
             // 0.2827. A value of 50 then becomes round(50 × 0.2827) = 14 with the toggle on, or
             // round(50 / 0.2827) = 177 with it off.
@@ -280,26 +280,26 @@ namespace Reports
             // A zero diameter makes the area zero, and dividing by it would give infinity, so zero
             // is refused here. Convert.ToInt16 throws on non-numeric text or values outside
             // −32768..32767.
-            if (Convert.ToInt16(((System.Windows.Forms.Control)DiscountEdit).Text) != 0)
+            if (Convert.ToInt16(DiscountEdit.Text) != 0)
             {
                 // Math.Round with 0 digits rounds midpoints to the even integer, so 2.5 gives 2
                 // and 3.5 gives 4.
                 if (TableToggle.IsOn)
                 {
-                    ((System.Windows.Forms.Control)TrendEdit).Text = Convert.ToString(Math.Round(value * pipeArea, 0));
-                    ((System.Windows.Forms.Control)TrendLabel).Text = StringTable.ReadString(5670);
+                    TrendEdit.Text = Convert.ToString(Math.Round(value * pipeArea, 0));
+                    TrendLabel.Text = StringTable.ReadString(5670);
                 }
                 else
                 {
-                    ((System.Windows.Forms.Control)TrendEdit).Text = Convert.ToString(Math.Round(value / pipeArea, 0));
-                    ((System.Windows.Forms.Control)TrendLabel).Text = StringTable.ReadString(5675);
+                    TrendEdit.Text = Convert.ToString(Math.Round(value / pipeArea, 0));
+                    TrendLabel.Text = StringTable.ReadString(5675);
                 }
             }
             else
             {
                 // The returned result is not examined; the dialog only informs the user.
                 DialogResult result = System.Windows.Forms.MessageBox.Show(StringTable.ReadString(5682), StringTable.ReadString(5803), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
-                ((System.Windows.Forms.Control)DiscountEdit).ForeColor = System.Drawing.Color.Red;
+                DiscountEdit.ForeColor = System.Drawing.Color.Red;
                 BottomDockPanel.Show();
                 // With a zero diameter the toggle is switched off; its handler is detached
                 // meanwhile so the refusal is not shown twice.
@@ -313,27 +313,27 @@ namespace Reports
         [System.Diagnostics.DebuggerStepThrough]
         private void ResetTextColor(object sender, EventArgs e)
         {
-            ((System.Windows.Forms.Control)DiscountEdit).ForeColor = System.Drawing.Color.FromArgb(235, 235, 235);
+            DiscountEdit.ForeColor = System.Drawing.Color.FromArgb(235, 235, 235);
         }
 
         [System.Diagnostics.DebuggerNonUserCode]
         [System.Diagnostics.DebuggerStepThrough]
         private void EnableControls()
         {
-            ((System.Windows.Forms.Control)OptionCheckFourteen).Enabled = true;
-            ((System.Windows.Forms.Control)OptionCheckThirteen).Enabled = true;
-            ((System.Windows.Forms.Control)OptionCheckTwelve).Enabled = true;
-            ((System.Windows.Forms.Control)OptionCheckEight).Enabled = true;
-            ((System.Windows.Forms.Control)OptionCheckSix).Enabled = true;
-            ((System.Windows.Forms.Control)OptionCheckFour).Enabled = true;
-            ((System.Windows.Forms.Control)OptionCheckTwo).Enabled = true;
-            ((System.Windows.Forms.Control)OptionCheckEleven).Enabled = true;
-            ((System.Windows.Forms.Control)OptionCheckTen).Enabled = true;
-            ((System.Windows.Forms.Control)OptionCheckNine).Enabled = true;
-            ((System.Windows.Forms.Control)OptionCheckSeven).Enabled = true;
-            ((System.Windows.Forms.Control)OptionCheckFive).Enabled = true;
-            ((System.Windows.Forms.Control)OptionCheckThree).Enabled = true;
-            ((System.Windows.Forms.Control)OptionCheckOne).Enabled = true;
+            OptionCheckFourteen.Enabled = true;
+            OptionCheckThirteen.Enabled = true;
+            OptionCheckTwelve.Enabled = true;
+            OptionCheckEight.Enabled = true;
+            OptionCheckSix.Enabled = true;
+            OptionCheckFour.Enabled = true;
+            OptionCheckTwo.Enabled = true;
+            OptionCheckEleven.Enabled = true;
+            OptionCheckTen.Enabled = true;
+            OptionCheckNine.Enabled = true;
+            OptionCheckSeven.Enabled = true;
+            OptionCheckFive.Enabled = true;
+            OptionCheckThree.Enabled = true;
+            OptionCheckOne.Enabled = true;
         }
 
         [System.Diagnostics.DebuggerNonUserCode]

@@ -146,13 +146,13 @@ namespace App.Data {
 				// Decrypt all full blocks, then the final block
 
 				// The size of each block is (input block size)
-				int inblockSize = (int)decryptor.InputBlockSize;
-				int outblockSize = (int)decryptor.OutputBlockSize;
+				int inblockSize = decryptor.InputBlockSize;
+				int outblockSize = decryptor.OutputBlockSize;
 
 				byte[] outblock = new byte[outblockSize];
 
 				byte[] inblock = new byte[inblockSize];
-				int usecount = (int)zi.Position;;
+				int usecount = (int)zi.Position;
 
 				int count = 0;
 				// Decrypt data one block at a time
@@ -177,7 +177,7 @@ namespace App.Data {
 					(int)(zi.Length - usecount));
 
 				// Write out final decrypted data
-				decryptBuffer.Write(endoutblock, 0, (int)endoutblock.Length);
+				decryptBuffer.Write(endoutblock, 0, endoutblock.Length);
 
 				st = decryptBuffer;
 				st.Position = 0;

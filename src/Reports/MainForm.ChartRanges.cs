@@ -37,7 +37,7 @@ namespace Reports
                 OptionsPathEdit.Enabled = true;
                 OptionsPrefixEdit.Enabled = true;
                 OptionsBrowseButton.Enabled = true;
-                IsInitialized = true;
+                UseFixedRanges = true;
     
                 return;
             }
@@ -63,7 +63,7 @@ namespace Reports
             // axis.
             xYDiagram.AxisY.VisualRange.AutoSideMargins = true;
             xYDiagram.AxisY.WholeRange.AutoSideMargins = true;
-            IsInitialized = false;
+            UseFixedRanges = false;
         }
         /// <summary>
         /// Any change to a bound editor re-enables Apply so the new value can be applied.
@@ -116,7 +116,7 @@ namespace Reports
             xYDiagram.AxisY.VisualRange.MaxValue = Convert.ToDouble(OptionsPrefixEdit.Text);
             xYDiagram.AxisY.WholeRange.MinValue = Convert.ToDouble(OptionsPathEdit.Text);
             xYDiagram.AxisY.WholeRange.MaxValue = Convert.ToDouble(OptionsPrefixEdit.Text);
-            IsInitialized = true;
+            UseFixedRanges = true;
             // Refresh redraws the chart at once with the new ranges.
             TrendChartPanel.Refresh();
         }

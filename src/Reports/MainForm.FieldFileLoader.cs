@@ -49,13 +49,13 @@ namespace Reports
                     // The reader is disposed in the finally block, so a parse failure or an early
                     // return closes the file too.
                     reader = new StreamReader(dslg.FileName);
-                    ExportFile = new FileInfo(dslg.FileName);
-                    ExportFolder = ExportFile.Directory;
+                    DataFile = new FileInfo(dslg.FileName);
+                    DataFolder = DataFile.Directory;
 
 
-                    SearchEdit.Text = ExportFile.DirectoryName;
-                    FilterEdit.Text = ExportFile.Name;
-                    ExportFileName = ExportFile.Name;
+                    SearchEdit.Text = DataFile.DirectoryName;
+                    FilterEdit.Text = DataFile.Name;
+                    DataFileName = DataFile.Name;
                     QuantityLabel.Visible = true;
 
                     long dsize = reader.BaseStream.Length;
@@ -64,7 +64,7 @@ namespace Reports
                     // The progress maximum is the file length in bytes, cast to int.
                     LoadProgress.Properties.Maximum = (int)dsize;
                     LoadProgress.Properties.Minimum = 0;
-                    this.Text = StringTable.ReadString(2168) + ExportFile.Name;
+                    this.Text = StringTable.ReadString(2168) + DataFile.Name;
                     ApplyButton.Enabled = true;
 
 
@@ -78,10 +78,10 @@ namespace Reports
                     int records = 0;
                     int station = 0;
                     int readings = 0;
-                    RowIndex = 0;
+                    LineNumber = 0;
                     char[] delim2 = { ' ' };
-                    // ActivePageIndex is set before any line is read.
-                    ActivePageIndex = 1;
+                    // ColumnShift is set before any line is read.
+                    ColumnShift = 1;
 
                     while ((line = reader.ReadLine()) != null)
                     {
@@ -221,16 +221,16 @@ namespace Reports
                             TotalEdit.Text = System.Convert.ToString(count);
                             // The match is exact on "1.90". A value written as "1.9" is not found,
                             // and the load stops with a warning.
-                            PageCount = Array.IndexOf(firstNames, "1.90");
-                            if (PageCount == -1)
+                            FirstColumn = Array.IndexOf(firstNames, "1.90");
+                            if (FirstColumn == -1)
                             {
                                 MessageBox.Show("Warning - Station  has been changed or No Deflection point - 1.90 kPa", "Warning ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 return;
                             }
 
 
-                            ItemsPerPage = Array.IndexOf(firstNames, "7.00");
-                            if (ItemsPerPage == -1)
+                            SecondColumn = Array.IndexOf(firstNames, "7.00");
+                            if (SecondColumn == -1)
                             {
                                 DialogResult result1 = System.Windows.Forms.MessageBox.Show("Warning - No 7 kPA Deflection point - 7 kPa", "Warning ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
@@ -240,16 +240,16 @@ namespace Reports
 
                             // The search tries "Sensor 1" first and falls back to "SensorF". The
                             // fallback switches TableGroupCombo to index 1.
-                            StartRow = Array.IndexOf(firstNames, "Sensor 1");
+                            ThirdColumn = Array.IndexOf(firstNames, "Sensor 1");
 
 
 
-                            if (StartRow == -1)
+                            if (ThirdColumn == -1)
                             {
-                                StartRow = Array.IndexOf(firstNames, "SensorF");
+                                ThirdColumn = Array.IndexOf(firstNames, "SensorF");
                                 TableGroupCombo.SelectedIndex = 1;
 
-                                if (StartRow == -1)
+                                if (ThirdColumn == -1)
                                 {
                                     DialogResult result1 = System.Windows.Forms.MessageBox.Show("Warning - Cannot see sensorF information while picking up", "Warning ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
@@ -407,7 +407,7 @@ namespace Reports
 
                         else if (words[0].ToString() == "RI")
                             {
-                            PageNumber = 1;
+                            MapDataFound = 1;
 
                             // Station numbers are 1-based and follow the row count, so records - 1
                             // is always the index of the row just added.
@@ -504,25 +504,25 @@ namespace Reports
                                 // equals the row index only when detailTable starts empty.
                                 detailTable.Rows[station]["Force"] = words[1];
 
-                                MinLongitude = Convert.ToDouble(words[1]);
+                                Force = Convert.ToDouble(words[1]);
                                 // DiscountEdit is filled from the PT line, so PT must come before
                                 // the first drop line. Its value is divided by 1000 before use.
-                                MinLatitude = Convert.ToDouble(DiscountEdit.Text) / 1000.0;
+                                PlateRadius = Convert.ToDouble(DiscountEdit.Text) / 1000.0;
                                 // The value is π·r². For DiscountEdit = 150, r = 0.15 and the
                                 // result is 0.0707.
-                                MaxLatitude = Math.PI * (MinLatitude * MinLatitude);
+                                PlateArea = Math.PI * (PlateRadius * PlateRadius);
                                 // Stress is the force times that area. A force of 50 gives 50 ×
                                 // 0.0707 = 3.53 after rounding.
-                                CenterLatitude = MinLongitude * MaxLatitude;
-                                detailTable.Rows[station]["Stress"] = Math.Round(CenterLatitude,2);
-                                ZoomFactor = Convert.ToDouble(ChartSeriesEdit.Text);
-                                CenterLongitude = Convert.ToDouble(words[2].Trim());
+                                Stress = Force * PlateArea;
+                                detailTable.Rows[station]["Stress"] = Math.Round(Stress,2);
+                                PoissonRatio = Convert.ToDouble(ChartSeriesEdit.Text);
+                                CenterDeflection = Convert.ToDouble(words[2].Trim());
                                 // Modulus = 2·(1 − v²)·r·F / d × 1000, where v comes from
                                 // ChartSeriesEdit and d from token 2. For v = 0.35, r = 0.15, F =
                                 // 50 and d = 200: 1.755 × 0.15 × 50 / 200 × 1000 = 65.8, rounded
                                 // to 66. If d is zero the result is infinity.
-                                MaxLongitude = (2) * (1 - ZoomFactor * ZoomFactor) * MinLatitude * MinLongitude / CenterLongitude * 1000;
-                                detailTable.Rows[station]["Modulus"] = Math.Round(MaxLongitude,0);
+                                Modulus = (2) * (1 - PoissonRatio * PoissonRatio) * PlateRadius * Force / CenterDeflection * 1000;
+                                detailTable.Rows[station]["Modulus"] = Math.Round(Modulus,0);
 
                             // TotalEdit holds the number of pressures stored from the PT line. It
                             // decides how many deflection tokens are copied, from Def1 at token 2
@@ -595,7 +595,7 @@ namespace Reports
 
                             }
 
-                            RowIndex++;
+                            LineNumber++;
                         long RecordNo = reader.BaseStream.Position;
                         LoadProgress.Position = (int)RecordNo;
 
@@ -651,10 +651,10 @@ namespace Reports
                     else
                    {
                         InfoTypeCombo.SelectedIndex = 0;
-                        // EndRow is the number of drops of the first station, and the selectors
+                        // DropCount is the number of drops of the first station, and the selectors
                         // start on its last drop.
-                        EndRow = TableSortCombo.Properties.Items.Count;
-                        TableSortCombo.SelectedIndex = EndRow - 1;
+                        DropCount = TableSortCombo.Properties.Items.Count;
+                        TableSortCombo.SelectedIndex = DropCount - 1;
 
 
                    }
@@ -731,7 +731,7 @@ namespace Reports
 
             }
 
-            ColumnIndex = 0;
+            ShownMonth = 0;
             ShowRecordDetails(0,0);
 
             GrandTotalEdit.Text = Convert.ToString(parentRows.Count);
@@ -742,9 +742,9 @@ namespace Reports
 
 
 
-            // PageNumber is set to 1 only by an RI line, so the map is built only when the file
+            // MapDataFound is set to 1 only by an RI line, so the map is built only when the file
             // held at least one station.
-            if (PageNumber == 1)
+            if (MapDataFound == 1)
             {
 
 
@@ -766,13 +766,13 @@ namespace Reports
             FillSummarySeries(SelectedRows,dataSet);
             FillColumnChart(SelectedRows, 1);
 
-            // EndRow - 1 is the index of the first station's last drop, matching the selection
+            // DropCount - 1 is the index of the first station's last drop, matching the selection
             // made above.
-            PopulateChartSeries(EndRow - 1);
-            RefreshSeriesCharts(EndRow - 1);
+            PopulateChartSeries(DropCount - 1);
+            RefreshSeriesCharts(DropCount - 1);
 
             EnableControls();
-            ProgressValue = 1;
+            FileLoaded = 1;
         }
 
 

@@ -34,11 +34,11 @@ namespace Reports
                     // The reader is disposed in the finally block, so an exception or an early
                     // return closes the file too.
                     reader = new System.IO.StreamReader(openDialog.FileName);
-                    ExportFile = new System.IO.FileInfo(openDialog.FileName);
-                    ExportFolder = ExportFile.Directory;
-                    SearchEdit.Text = ExportFile.DirectoryName;
-                    FilterEdit.Text = ExportFile.Name;
-                    ExportFileName = ExportFile.Name;
+                    DataFile = new System.IO.FileInfo(openDialog.FileName);
+                    DataFolder = DataFile.Directory;
+                    SearchEdit.Text = DataFile.DirectoryName;
+                    FilterEdit.Text = DataFile.Name;
+                    DataFileName = DataFile.Name;
                     QuantityLabel.Visible = true;
                     // The progress maximum is the byte length cast to int, so files larger than
                     // int.MaxValue bytes would overflow the range.
@@ -47,7 +47,7 @@ namespace Reports
                     LoadProgress.Properties.PercentView = true;
                     LoadProgress.Properties.Maximum = (int)streamLength;
                     LoadProgress.Properties.Minimum = 0;
-                    this.Text = "                          2.0 - " + ExportFile.Name;
+                    this.Text = "                          2.0 - " + DataFile.Name;
                     ApplyButton.Enabled = true;
                     string line;
                     // Every split in this method uses a single tab as the field separator.
@@ -55,13 +55,13 @@ namespace Reports
                     PagesGrid.DataSource = PageTable;
                     SummaryGrid.DataSource = detailTable;
                     int pageIndex = 0, detailIndex = 0, itemNumber = 0;
-                    RowIndex = 0;
-                    // RowIndex counts physical lines from zero, and each header branch depends on
+                    LineNumber = 0;
+                    // LineNumber counts physical lines from zero, and each header branch depends on
                     // that count. Removing or adding a line before the header changes which branch
                     // handles each line.
                     while ((line = reader.ReadLine()) != null)
                     {
-                        if (RowIndex == 0)
+                        if (LineNumber == 0)
                         {
                             // Get the Header row
                             string capturedDate = line.Split(charArray)[5].Substring(0, 8);
@@ -74,7 +74,7 @@ namespace Reports
                             DateTime mydt = DateTime.ParseExact(capturedDate, "yyyyMMdd", Culture);
                             TaxEdit.Text = mydt.ToString("y");
                         }
-                        else if (RowIndex == 1)
+                        else if (LineNumber == 1)
                         {
                             string[] fields = line.Split(charArray);
                             string firstField = fields[0];
@@ -82,7 +82,7 @@ namespace Reports
                             // overwritten later by the port count from line 2.
                             TotalEdit.Text = fields[0].Remove(firstField.Length - 1, 1);
                         }
-                        else if (RowIndex == 2)
+                        else if (LineNumber == 2)
                         {
                             // Line 2 holds the port settings. Field 0 is a base value, fields 1 to
                             // 14 map to the slot controls 1.9kpa to 5.8kPa, and named tags such as
@@ -146,10 +146,10 @@ namespace Reports
                             TotalEdit.Text = System.Convert.ToString(portCount);
                             DiscountEdit.Text = firstNames[0];
                             // Searches firstNames for exact tag strings. Their positions are
-                            // stored in PageCount, ItemsPerPage and StartRow for use elsewhere. A
+                            // stored in FirstColumn, SecondColumn and ThirdColumn for use elsewhere. A
                             // missing tag shows a message and returns before any records load.
-                            PageCount = System.Array.IndexOf<string>(firstNames, "CFACTOR=");
-                            if (PageCount == -1)
+                            FirstColumn = System.Array.IndexOf<string>(firstNames, "CFACTOR=");
+                            if (FirstColumn == -1)
                             {
                                 System.Windows.Forms.MessageBox.Show("Missing CFACTOR= in file", "Lorratra",
                                  System.Windows.Forms.MessageBoxButtons.OK,
@@ -159,8 +159,8 @@ namespace Reports
                                 return;
                             }
 
-                            ItemsPerPage = System.Array.IndexOf<string>(firstNames, "FLOWCOR=");
-                            if (ItemsPerPage == -1)
+                            SecondColumn = System.Array.IndexOf<string>(firstNames, "FLOWCOR=");
+                            if (SecondColumn == -1)
                             {
                                 System.Windows.Forms.MessageBox.Show("Missing FLOWCOR= in file", "Lorratra",
                                  System.Windows.Forms.MessageBoxButtons.OK,
@@ -168,15 +168,15 @@ namespace Reports
                                 return;
                             }
 
-                            StartRow = System.Array.IndexOf<string>(firstNames, "PULSE/L");
-                            if (StartRow == -1)
+                            ThirdColumn = System.Array.IndexOf<string>(firstNames, "PULSE/L");
+                            if (ThirdColumn == -1)
                             {
                                 // Falls back to the cubic-feet tag and sets the unit combo to
                                 // index 1. The combo is switched before the fallback is checked,
                                 // so it stays switched even when both tags are missing.
-                                StartRow = System.Array.IndexOf<string>(firstNames, "PULSE/FT3=");
+                                ThirdColumn = System.Array.IndexOf<string>(firstNames, "PULSE/FT3=");
                                 TableGroupCombo.SelectedIndex = 1;
-                                if (StartRow == -1)
+                                if (ThirdColumn == -1)
                                 {
                                     System.Windows.Forms.MessageBox.Show("Missing EITHER PULSE/L= or PULSE/FT3= in file", "Lorratra",
                                      System.Windows.Forms.MessageBoxButtons.OK,
@@ -185,7 +185,7 @@ namespace Reports
                                 }
                             }
                         }
-                        else if (RowIndex == 7)
+                        else if (LineNumber == 7)
                         {
                             // Fixed-width slices of line 7, at columns 16, 24 and 40, each 8
                             // characters wide. A shorter line throws and aborts the whole load.
@@ -193,7 +193,7 @@ namespace Reports
                             ShippingEdit.Text = line.Substring(24, 8);
                             InfoFieldSevenEdit.Text = line.Substring(40, 8);
                         }
-                        else if (RowIndex == 21)
+                        else if (LineNumber == 21)
                         {
                             // Splitting on an empty pattern gives one element per character plus
                             // empty ends, so flags[1] is the first character. Each flag is
@@ -263,12 +263,12 @@ namespace Reports
                             }
 
                         }
-                        else if (RowIndex == 36)
+                        else if (LineNumber == 36)
                         {
                             // Line 36 without its first character goes to FolderEdit.
                             FolderEdit.Text = line.Remove(0, 1);
                         }
-                        else if (RowIndex >= 37)
+                        else if (LineNumber >= 37)
                         {
                             // Record lines start at 37. "PP:" starts a position group, "DD:" adds
                             // the position detail, "JJ:" adds the satellite list, and any other
@@ -279,10 +279,10 @@ namespace Reports
                             if (fields.Length == 0) continue;
                             if (fields[0].StartsWith("PP:"))
                             { 
-                                // PageNumber 1 marks that "PP:" lines are present. The "DD:"
+                                // MapDataFound 1 marks that "PP:" lines are present. The "DD:"
                                 // handling and the map plotting at the end both depend on this
                                 // value.
-                                PageNumber = 1;
+                                MapDataFound = 1;
                                 // Groups are numbered from 1, and row pageIndex-1 in PageTable is
                                 // the current group.
                                 pageIndex = PageTable.Rows.Count + 1;
@@ -307,7 +307,7 @@ namespace Reports
                             {
                                 // When the file has "PP:" lines, "DD:" fills in the group that
                                 // "PP:" opened. Otherwise each "DD:" opens a new group.
-                                if (PageNumber == 1)
+                                if (MapDataFound == 1)
                                 {
                                     PageTable.Rows[pageIndex - 1]["Position"] = Convert.ToDouble(line.Substring(1, 8));
                                     PageTable.Rows[pageIndex - 1]["WAAS"] = line.Substring(9, 4);
@@ -388,20 +388,20 @@ namespace Reports
                                 // base value is divided by 1000 to give r, with area = pi*r^2. For
                                 // example, base 50 gives r 0.05, area about 0.007854, and a
                                 // reading of 100 gives Calc_flow 0.79.
-                                MinLongitude = System.Convert.ToDouble(line.Substring(0, 6));
-                                MinLatitude = System.Convert.ToDouble(DiscountEdit.Text) / 1000;
-                                MaxLatitude = 3.141592653589793 * (MinLatitude * MinLatitude);
-                                CenterLatitude = MinLongitude * MaxLatitude;
-                                detailTable.Rows[detailIndex]["Calc_flow"] = System.Math.Round(CenterLatitude, 2);
+                                Force = System.Convert.ToDouble(line.Substring(0, 6));
+                                PlateRadius = System.Convert.ToDouble(DiscountEdit.Text) / 1000;
+                                PlateArea = 3.141592653589793 * (PlateRadius * PlateRadius);
+                                Stress = Force * PlateArea;
+                                detailTable.Rows[detailIndex]["Calc_flow"] = System.Math.Round(Stress, 2);
                                 // Orifice calc
-                                ZoomFactor = System.Convert.ToDouble(ChartSeriesEdit.Text);
+                                PoissonRatio = System.Convert.ToDouble(ChartSeriesEdit.Text);
                                 // Orifice flow uses the ratio from ChartSeriesEdit as b:
                                 // 2*(1-b^2)*r*reading/second field*1000, rounded to a whole
                                 // number. A second field of zero gives infinity, since this is
                                 // double division.
-                                CenterLongitude = System.Convert.ToDouble(line.Substring(6, 6));
-                                MaxLongitude = 2 * (1 - ZoomFactor * ZoomFactor) * MinLatitude * MinLongitude / CenterLongitude * 1000;
-                                detailTable.Rows[detailIndex]["Calc_flow_Orifice"] = System.Math.Round(MaxLongitude, 0);
+                                CenterDeflection = System.Convert.ToDouble(line.Substring(6, 6));
+                                Modulus = 2 * (1 - PoissonRatio * PoissonRatio) * PlateRadius * Force / CenterDeflection * 1000;
+                                detailTable.Rows[detailIndex]["Calc_flow_Orifice"] = System.Math.Round(Modulus, 0);
                                 // Port columns are 6 characters wide and start at column 6, so Asc
                                 // n is read from 6*n. Only port counts 6 to 10 are filled; any
                                 // other count leaves all Asc columns empty.
@@ -467,7 +467,7 @@ namespace Reports
 
                         // The progress bar is set to the stream position. The reader buffers ahead,
                         // so the position runs ahead of the lines parsed.
-                        RowIndex = RowIndex + 1;
+                        LineNumber = LineNumber + 1;
                         int position = (int)reader.BaseStream.Position;
                         LoadProgress.Position = position;
                         LoadProgress.Update();
@@ -511,10 +511,10 @@ namespace Reports
                     else
                     {
                         InfoTypeCombo.SelectedIndex = 0;
-                        // EndRow is the number of readings in group 1. The charts below are drawn
-                        // for the last of them, at EndRow-1.
-                        EndRow = TableSortCombo.Properties.Items.Count;
-                        TableSortCombo.SelectedIndex = EndRow - 1;
+                        // DropCount is the number of readings in group 1. The charts below are drawn
+                        // for the last of them, at DropCount-1.
+                        DropCount = TableSortCombo.Properties.Items.Count;
+                        TableSortCombo.SelectedIndex = DropCount - 1;
                     }
                     PagesGrid.AutoResizeColumns(System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells);
                     SummaryGrid.AutoResizeColumns(System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells);
@@ -592,7 +592,7 @@ namespace Reports
             }
             // The code from here on runs only after a successful load; every failure path returns
             // before reaching it.
-            ColumnIndex = 0;
+            ShownMonth = 0;
             ShowRecordDetails(0, 0);
             GrandTotalEdit.Text = Convert.ToString(parentRows.Count);
             QuantityEdit.Text = Convert.ToString(detailTable.Rows.Count);
@@ -600,7 +600,7 @@ namespace Reports
             InfoTypeCombo.SelectedIndexChanged += new System.EventHandler(HandleSelectionChanged);
             // The map is drawn only when "PP:" lines gave coordinates. It centres on the middle
             // group, for example group index 5 of 10.
-            if (PageNumber == 1)
+            if (MapDataFound == 1)
             {
                 DevExpress.XtraMap.MapItemStorage storage;
                 storage = new DevExpress.XtraMap.MapItemStorage();
@@ -620,10 +620,10 @@ namespace Reports
 
             FillSummarySeries(SelectedRows, dataSet);
             FillColumnChart(SelectedRows, 1);
-            PopulateChartSeries(EndRow - 1);
-            RefreshSeriesCharts(EndRow - 1);
+            PopulateChartSeries(DropCount - 1);
+            RefreshSeriesCharts(DropCount - 1);
             EnableControls();
-            ProgressValue = 1;
+            FileLoaded = 1;
         }
     }
 }

@@ -27,8 +27,8 @@ namespace Reports
                 dayText = detailRow["No_Read"].ToString();
                 string itemsInOrder = detailRow["Station"].ToString();
                 // The day list and the summary series are rebuilt only when the record belongs to
-                // a different month than last time; ColumnIndex holds the one-based month shown.
-                if (Convert.ToInt16(monthText) != ColumnIndex)
+                // a different month than last time; ShownMonth holds the one-based month shown.
+                if (Convert.ToInt16(monthText) != ShownMonth)
                 {
                     CurrentRow = PageTable.Rows[Convert.ToInt16(monthText) - 1];
                     LocationRelation = PageRelation;
@@ -54,18 +54,18 @@ namespace Reports
                 InfoTypeCombo.SelectedIndex = Convert.ToInt16(dayIndex);
                 ShowRecordDetails(Convert.ToInt16(monthText) - 1, rowIndex);
                 FillColumnChart(SelectedRows, dayIndex + 1);
-                RefreshSeriesCharts(EndRow - 1);
+                RefreshSeriesCharts(DropCount - 1);
                 InfoRegionCombo.SelectedIndexChanged += new System.EventHandler(HandleSelectionChanged);
                 InfoTypeCombo.SelectedIndexChanged += new System.EventHandler(HandleSelectionChanged);
                 // Stored last so the next scroll can compare against the month just shown.
-                ColumnIndex = Convert.ToInt16(monthText);
+                ShownMonth = Convert.ToInt16(monthText);
             }
             else if (sender == InfoRegionCombo)
             {
                 int monthIndex = InfoRegionCombo.SelectedIndex;
                 // The day list is rebuilt for this month below, so the scroll branch compares
                 // against it from now on.
-                ColumnIndex = monthIndex + 1;
+                ShownMonth = monthIndex + 1;
                 CurrentRow = PageTable.Rows[monthIndex];
                 SelectedRows = CurrentRow.GetChildRows(LocationRelation);
                 InfoTypeCombo.Properties.Items.Clear();
@@ -99,7 +99,7 @@ namespace Reports
                 }
                 FillColumnChart(SelectedRows, InfoTypeCombo.SelectedIndex + 1);
                 FillSummarySeries(SelectedRows, dataSet);
-                RefreshSeriesCharts(EndRow - 1);
+                RefreshSeriesCharts(DropCount - 1);
                 // Reattaches the scroll bar handler detached inside the loop, detaching it first
                 // so that a month without days does not leave it attached twice.
                 InfoScrollBar.ValueChanged -= new System.EventHandler(HandleSelectionChanged);
@@ -118,7 +118,7 @@ namespace Reports
                 InfoLinkEdit.Text = (Convert.ToInt16(SelectedRows[dayIndex]["Station"]) + 1).ToString();
                 ShowRecordDetails(monthIndex, Convert.ToInt16(SelectedRows[dayIndex]["Station"]));
                 FillColumnChart(SelectedRows, InfoTypeCombo.SelectedIndex + 1);
-                RefreshSeriesCharts(EndRow - 1);
+                RefreshSeriesCharts(DropCount - 1);
             }
             ((DevExpress.XtraCharts.XYDiagram)TrendChartPanel.Diagram).AxisX.ConstantLines.GetConstantLineByName("VerticalLine").AxisValue = Convert.ToDouble(InfoTotalEdit.Text);
             ((DevExpress.XtraCharts.XYDiagram)OptionsChart.Diagram).AxisX.ConstantLines.GetConstantLineByName("VerticalLine").AxisValue = Convert.ToDouble(InfoTotalEdit.Text);
@@ -141,7 +141,7 @@ namespace Reports
                 if ((FindControlByName(checkNames[i]) as DevExpress.XtraEditors.CheckEdit).Checked == true)
                 {
                     int pointIndex = series.Points.Add(new SeriesPoint(
-                     Convert.ToDouble(firstNames[i + 1 - ActivePageIndex]),
+                     Convert.ToDouble(firstNames[i + 1 - ColumnShift]),
                     rows[dayNumber - 1][6 + i]));
                 }
             }
@@ -206,9 +206,9 @@ namespace Reports
                 double cumulative = 0;
                 if ((FindControlByName(checkNames[channel]) as DevExpress.XtraEditors.CheckEdit).Checked == true)
                 {
-                    SalesSeries = OptionsChart.Series[averageNames[channel]];
-                    SalesSeries.DataSource = ReportTable;
-                    SalesSeries.Points.Clear();
+                    AverageSeries = OptionsChart.Series[averageNames[channel]];
+                    AverageSeries.DataSource = ReportTable;
+                    AverageSeries.Points.Clear();
                     for (var i = 0; i < parentRows.Count; i++)
                     {
                         CurrentRow = PageTable.Rows[i];
@@ -228,16 +228,16 @@ namespace Reports
                             sampleValue = Convert.ToDouble(SelectedRows[rowLimit][6 + channel]);
                             sum = sampleValue + sum;
                         }
-                        int pointIndex = SalesSeries.Points.Add(
+                        int pointIndex = AverageSeries.Points.Add(
                                 new SeriesPoint(PageTable.Rows[i]["Num"], sampleValue));
-                        SalesSeries.Visible = true;
+                        AverageSeries.Visible = true;
                     }
                     // Divides by the number of months with days; for samples 4, 6 and 8 the average
                     // is 6, so the cumulative curve reads 0, 0, 2.
-                    average = sum / SalesSeries.Points.Count;
-                    TrendSeries = MapSummaryChart.Series[averageNames[channel]];
-                    TrendSeries.DataSource = ReportTable;
-                    TrendSeries.Points.Clear();
+                    average = sum / AverageSeries.Points.Count;
+                    CumulativeSeries = MapSummaryChart.Series[averageNames[channel]];
+                    CumulativeSeries.DataSource = ReportTable;
+                    CumulativeSeries.Points.Clear();
                     for (var i = 0; i < parentRows.Count; i++)
                     {
                         CurrentRow = PageTable.Rows[i];
@@ -262,18 +262,18 @@ namespace Reports
                             }
                             cumulative = deviation + cumulative;
                         }
-                        int pointIndex = TrendSeries.Points.Add(new SeriesPoint(PageTable.Rows[i]["Num"], cumulative));
-                        TrendSeries.Visible = true;
+                        int pointIndex = CumulativeSeries.Points.Add(new SeriesPoint(PageTable.Rows[i]["Num"], cumulative));
+                        CumulativeSeries.Visible = true;
                     }
                 }
                 else
                 {
                     // Unchecked channels are hidden rather than cleared, so their old points stay
                     // until the next refresh.
-                    SalesSeries = OptionsChart.Series[averageNames[channel]];
-                    SalesSeries.Visible = false;
-                    TrendSeries = MapSummaryChart.Series[averageNames[channel]];
-                    TrendSeries.Visible = false;
+                    AverageSeries = OptionsChart.Series[averageNames[channel]];
+                    AverageSeries.Visible = false;
+                    CumulativeSeries = MapSummaryChart.Series[averageNames[channel]];
+                    CumulativeSeries.Visible = false;
                 }
             }
             // The month loops above overwrite CurrentRow and SelectedRows; these lines restore
@@ -298,12 +298,12 @@ namespace Reports
         }
         /// <summary>
         /// Fills the trend chart's three series with one point per group, against its number:
-        /// the channel at PageCount, that channel less the one at ItemsPerPage, and the channel at
-        /// StartRow. rowLimit is a zero-based day index; a group with fewer days gives its last.
+        /// the channel at FirstColumn, that channel less the one at SecondColumn, and the channel at
+        /// ThirdColumn. rowLimit is a zero-based day index; a group with fewer days gives its last.
         /// </summary>
         private void PopulateChartSeries(int rowLimit)
         {
-            int[] channels = { PageCount, ItemsPerPage, StartRow };
+            int[] channels = { FirstColumn, SecondColumn, ThirdColumn };
             foreach (Series series in TrendChartPanel.Series)
             {
                 series.DataSource = PageTable;
@@ -316,9 +316,9 @@ namespace Reports
                 // A group without days has no value and gets no point.
                 if (days.Length == 0) continue;
                 DataRow row = days[Math.Min(rowLimit, days.Length - 1)];
-                // Channel n, an index into firstNames, sits in column 5 + n + ActivePageIndex, as
+                // Channel n, an index into firstNames, sits in column 5 + n + ColumnShift, as
                 // in FillColumnChart.
-                double[] values = channels.Select(channel => Convert.ToDouble(row[5 + channel + ActivePageIndex])).ToArray();
+                double[] values = channels.Select(channel => Convert.ToDouble(row[5 + channel + ColumnShift])).ToArray();
                 object groupNumber = PageTable.Rows[i]["Num"];
                 TrendChartPanel.Series[0].Points.Add(new SeriesPoint(groupNumber, values[0]));
                 TrendChartPanel.Series[1].Points.Add(new SeriesPoint(groupNumber, values[0] - values[1]));

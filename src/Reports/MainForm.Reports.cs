@@ -9,33 +9,33 @@ namespace Reports
     {
         /// <summary>
         /// Builds the combined report. The filter dialog collects options; the main chart report
-        /// and the MapSettings report are always built, the grid and summary reports only when
+        /// and the comparisonReport report are always built, the grid and summary reports only when
         /// selected. All are merged into one preview.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCode]
         [System.Diagnostics.DebuggerStepThrough]
         private void GenerateReport(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // EndRow − 1 is passed as the last row index. The option edits must contain numeric
+            // DropCount − 1 is passed as the last row index. The option edits must contain numeric
             // text, so the report is not started while one of them does not.
             if (!RangeEditsHoldNumbers()) return;
-            var dialog = new FilterPanel(SelectedRows, EndRow - 1, Convert.ToInt16(TotalEdit.Text), firstNames, Path.GetFileNameWithoutExtension(StringTable.ReadString(5549) + ExportFile.FullName), Convert.ToDouble(OptionsWidthEdit.Text), Convert.ToDouble(OptionsHeightEdit.Text), Convert.ToDouble(OptionsPathEdit.Text), Convert.ToDouble(OptionsPrefixEdit.Text), ActivePageIndex);
+            var dialog = new FilterPanel(SelectedRows, DropCount - 1, Convert.ToInt16(TotalEdit.Text), firstNames, Path.GetFileNameWithoutExtension(StringTable.ReadString(5549) + DataFile.FullName), Convert.ToDouble(OptionsWidthEdit.Text), Convert.ToDouble(OptionsHeightEdit.Text), Convert.ToDouble(OptionsPathEdit.Text), Convert.ToDouble(OptionsPrefixEdit.Text), ColumnShift);
             if (DevExpress.XtraEditors.XtraDialog.Show(dialog, StringTable.ReadString(5552), System.Windows.Forms.MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.OK)
             {
                 try
                 {
                     LoadingSplash.ShowWaitForm();
-                    // IsLoaded must be set before the reports are constructed below, since it is
+                    // Recalculate must be set before the reports are constructed below, since it is
                     // passed into them.
                     if (dialog.checkOptionA.Checked)
                     {
-                        IsLoaded = true;
+                        Recalculate = true;
                         TrendCheck.Checked = true;
                         TrendEdit.Text = dialog.textPattern.Text;
                     }
                     else
                     {
-                        IsLoaded = false;
+                        Recalculate = false;
                     }
                     // The names are cleared first, so only checked entries hold a name, and
                     // thirdNames needs at least as many slots as the list has items.
@@ -49,22 +49,22 @@ namespace Reports
                     }
                     // The chart report reads the option edits as doubles; any non-numeric text
                     // throws and goes to the error dialog.
-                    CurrentView = new ProfitChartReport(PageTable, detailTable, dialog.comboSource.SelectedIndex, parentRows, LocationRelation, PageCount, ItemsPerPage, StartRow, IsLoaded, Convert.ToInt16(dialog.textPattern.Text), thirdNames, MaxLatitude, Convert.ToDouble(OptionsWidthEdit.Text), Convert.ToDouble(OptionsHeightEdit.Text), Convert.ToDouble(OptionsPathEdit.Text), Convert.ToDouble(OptionsPrefixEdit.Text), IsInitialized, ActivePageIndex);
-                    // MinHeight gets the same value on both branches; only IsBusy depends on the
+                    profitChartReport = new ProfitChartReport(PageTable, detailTable, dialog.comboSource.SelectedIndex, parentRows, LocationRelation, FirstColumn, SecondColumn, ThirdColumn, Recalculate, Convert.ToInt16(dialog.textPattern.Text), thirdNames, PlateArea, Convert.ToDouble(OptionsWidthEdit.Text), Convert.ToDouble(OptionsHeightEdit.Text), Convert.ToDouble(OptionsPathEdit.Text), Convert.ToDouble(OptionsPrefixEdit.Text), UseFixedRanges, ColumnShift);
+                    // ReportMode gets the same value on both branches; only UseMode depends on the
                     // check box.
                     if (dialog.checkUseMode.Checked)
                     {
-                        IsBusy = true;
-                        MinHeight = Convert.ToInt16(dialog.radioMode.Tag);
+                        UseMode = true;
+                        ReportMode = Convert.ToInt16(dialog.radioMode.Tag);
                     }
                     else
                     {
-                        IsBusy = false;
-                        MinHeight = Convert.ToInt16(dialog.radioMode.Tag);
+                        UseMode = false;
+                        ReportMode = Convert.ToInt16(dialog.radioMode.Tag);
                     }
                     // comboSource is read by its text here but by SelectedIndex for the chart
                     // reports, so its items must be numeric text.
-                    MapSettings = new ComparisonReport(detailTable, PageTable, thirdNames, Convert.ToInt16(dialog.comboSource.Text), IsLoaded, Convert.ToInt16(dialog.textPattern.Text), MaxLatitude, IsBusy, MinHeight, ActivePageIndex);
+                    comparisonReport = new ComparisonReport(detailTable, PageTable, thirdNames, Convert.ToInt16(dialog.comboSource.Text), Recalculate, Convert.ToInt16(dialog.textPattern.Text), PlateArea, UseMode, ReportMode, ColumnShift);
                     
                     if (dialog.checkOptionE.Checked)
                     {
@@ -74,8 +74,8 @@ namespace Reports
                             // missing or unreadable; the outer catch reports that. One Bitmap
                             // instance is shared by both reports.
                             var logoImage = new System.Drawing.Bitmap(TorvaNor.Properties.Settings.Default.CompanyLogo);
-                            CurrentView.topLogo.Image = logoImage;
-                            MapSettings.logoPicture.Image = logoImage;
+                            profitChartReport.topLogo.Image = logoImage;
+                            comparisonReport.logoPicture.Image = logoImage;
                         }
                     }
 
@@ -84,8 +84,8 @@ namespace Reports
                         if (TorvaNor.Properties.Settings.Default.CompanyAddress != "")
                         {
                             var address = TorvaNor.Properties.Settings.Default.CompanyAddress;
-                            CurrentView.topDescriptionLabel.Text = address;
-                            MapSettings.addressLabel.Text = address;
+                            profitChartReport.topDescriptionLabel.Text = address;
+                            comparisonReport.addressLabel.Text = address;
                         }
                     }
 
@@ -94,90 +94,90 @@ namespace Reports
                         if (TorvaNor.Properties.Settings.Default.staffName != "")
                         {
                             var staffName = TorvaNor.Properties.Settings.Default.staffName;
-                            CurrentView.firstNoteLabel.Text = staffName;
-                            MapSettings.separatorLabel.Text = staffName;
+                            profitChartReport.firstNoteLabel.Text = staffName;
+                            comparisonReport.separatorLabel.Text = staffName;
                         }
                         if (TorvaNor.Properties.Settings.Default.staffPosition != "")
                         {
                             var staffPosition = TorvaNor.Properties.Settings.Default.staffPosition;
-                            CurrentView.secondNoteLabel.Text = staffPosition;
-                            MapSettings.footerNoteLabel.Text = staffPosition;
+                            profitChartReport.secondNoteLabel.Text = staffPosition;
+                            comparisonReport.footerNoteLabel.Text = staffPosition;
                         }
                         if (TorvaNor.Properties.Settings.Default.staffSignature != "")
                         {
                             // Same pattern as the logo: one signature Bitmap is shared between the
                             // two reports.
                             var signature = new System.Drawing.Bitmap(TorvaNor.Properties.Settings.Default.staffSignature);
-                            CurrentView.footerLogo.Image = signature;
-                            MapSettings.signaturePicture.Image = signature;
+                            profitChartReport.footerLogo.Image = signature;
+                            comparisonReport.signaturePicture.Image = signature;
                         }
                     }
 
-                    CurrentView.amountHeaderLabel.Text = TaxEdit.Text;
-                    MapSettings.dateLabel.Text = TaxEdit.Text;
-                    CurrentView.titleLabel.Text = dialog.memoNotes.Text;
-                    MapSettings.titleLabel.Text = dialog.memoNotes.Text;
+                    profitChartReport.amountHeaderLabel.Text = TaxEdit.Text;
+                    comparisonReport.dateLabel.Text = TaxEdit.Text;
+                    profitChartReport.titleLabel.Text = dialog.memoNotes.Text;
+                    comparisonReport.titleLabel.Text = dialog.memoNotes.Text;
                     
-                    ApplyPrimaryAxisLimit(dialog.checkFlag, Convert.ToInt16(dialog.textCount.Text), (DevExpress.XtraCharts.XYDiagram)CurrentView.chart.Diagram);
+                    ApplyPrimaryAxisLimit(dialog.checkFlag, Convert.ToInt16(dialog.textCount.Text), (DevExpress.XtraCharts.XYDiagram)profitChartReport.chart.Diagram);
                     
-                    // CurrentView is built here, after the axis limit is applied, so the chart
+                    // profitChartReport is built here, after the axis limit is applied, so the chart
                     // renders with that limit. Its pages are taken at the merge step further down.
-                    CurrentView.CreateDocument();
+                    profitChartReport.CreateDocument();
                     
                     if (dialog.checkOptionF.Checked)
                     {
-                        GridSettings = new PerformanceChartReport(PageTable, detailTable, dialog.comboSource.SelectedIndex, parentRows, LocationRelation, PageCount, ItemsPerPage, StartRow, IsLoaded, Convert.ToInt16(dialog.textPattern.Text), thirdNames, MaxLatitude, Convert.ToDouble(OptionsWidthEdit.Text), Convert.ToDouble(OptionsHeightEdit.Text), Convert.ToDouble(OptionsPathEdit.Text), Convert.ToDouble(OptionsPrefixEdit.Text), IsInitialized, ActivePageIndex);
+                        performanceChartReport = new PerformanceChartReport(PageTable, detailTable, dialog.comboSource.SelectedIndex, parentRows, LocationRelation, FirstColumn, SecondColumn, ThirdColumn, Recalculate, Convert.ToInt16(dialog.textPattern.Text), thirdNames, PlateArea, Convert.ToDouble(OptionsWidthEdit.Text), Convert.ToDouble(OptionsHeightEdit.Text), Convert.ToDouble(OptionsPathEdit.Text), Convert.ToDouble(OptionsPrefixEdit.Text), UseFixedRanges, ColumnShift);
                         
-                        GridSettings.FooterValueLabel.Text = TaxEdit.Text;
-                        GridSettings.SubtitleLabel.Text = dialog.memoNotes.Text;
+                        performanceChartReport.FooterValueLabel.Text = TaxEdit.Text;
+                        performanceChartReport.SubtitleLabel.Text = dialog.memoNotes.Text;
                         
                         if (TorvaNor.Properties.Settings.Default.staffName != "")
                         {
-                            GridSettings.LegendLabel.Text = TorvaNor.Properties.Settings.Default.staffName;
+                            performanceChartReport.LegendLabel.Text = TorvaNor.Properties.Settings.Default.staffName;
                         }
                         if (TorvaNor.Properties.Settings.Default.staffSignature != "")
                         {
-                            GridSettings.FooterLogo.Image = new System.Drawing.Bitmap(TorvaNor.Properties.Settings.Default.staffSignature);
+                            performanceChartReport.FooterLogo.Image = new System.Drawing.Bitmap(TorvaNor.Properties.Settings.Default.staffSignature);
                         }
                         if (TorvaNor.Properties.Settings.Default.staffPosition != "")
                         {
-                            GridSettings.NoteLabel.Text = TorvaNor.Properties.Settings.Default.staffPosition;
+                            performanceChartReport.NoteLabel.Text = TorvaNor.Properties.Settings.Default.staffPosition;
                         }
                         if (TorvaNor.Properties.Settings.Default.CompanyAddress != "")
                         {
-                            GridSettings.HeaderNoteLabel.Text = TorvaNor.Properties.Settings.Default.CompanyAddress;
+                            performanceChartReport.HeaderNoteLabel.Text = TorvaNor.Properties.Settings.Default.CompanyAddress;
                         }
                         if (TorvaNor.Properties.Settings.Default.CompanyLogo != "")
                         {
-                            GridSettings.LogoPicture.Image = new System.Drawing.Bitmap(TorvaNor.Properties.Settings.Default.CompanyLogo);
+                            performanceChartReport.LogoPicture.Image = new System.Drawing.Bitmap(TorvaNor.Properties.Settings.Default.CompanyLogo);
                         }
-                        GridSettings.CreateDocument();
+                        performanceChartReport.CreateDocument();
                     }
 
                     if (dialog.checkOptionB.Checked)
                     {
-                        ChartSettings = new SummaryReport();
-                        ChartSettings.amountLabel.Text = TaxEdit.Text;
+                        summaryReport = new SummaryReport();
+                        summaryReport.amountLabel.Text = TaxEdit.Text;
                         
                         if (TorvaNor.Properties.Settings.Default.staffName != "")
                         {
-                            ChartSettings.lineLabel.Text = TorvaNor.Properties.Settings.Default.staffName;
+                            summaryReport.lineLabel.Text = TorvaNor.Properties.Settings.Default.staffName;
                         }
                         if (TorvaNor.Properties.Settings.Default.staffSignature != "")
                         {
-                            ChartSettings.signaturePictureBox.Image = new System.Drawing.Bitmap(TorvaNor.Properties.Settings.Default.staffSignature);
+                            summaryReport.signaturePictureBox.Image = new System.Drawing.Bitmap(TorvaNor.Properties.Settings.Default.staffSignature);
                         }
                         if (TorvaNor.Properties.Settings.Default.staffPosition != "")
                         {
-                            ChartSettings.nameLabel.Text = TorvaNor.Properties.Settings.Default.staffPosition;
+                            summaryReport.nameLabel.Text = TorvaNor.Properties.Settings.Default.staffPosition;
                         }
                         if (TorvaNor.Properties.Settings.Default.CompanyAddress != "")
                         {
-                            ChartSettings.addressLabel.Text = TorvaNor.Properties.Settings.Default.CompanyAddress;
+                            summaryReport.addressLabel.Text = TorvaNor.Properties.Settings.Default.CompanyAddress;
                         }
                         if (TorvaNor.Properties.Settings.Default.CompanyLogo != "")
                         {
-                            ChartSettings.logoPictureBox.Image = new System.Drawing.Bitmap(TorvaNor.Properties.Settings.Default.CompanyLogo);
+                            summaryReport.logoPictureBox.Image = new System.Drawing.Bitmap(TorvaNor.Properties.Settings.Default.CompanyLogo);
                         }
                         // Both branches export the map. A new title is built only once
                         // SelectedIndex is at least 1; otherwise the current titleText is reused.
@@ -195,31 +195,31 @@ namespace Reports
                             SelectedIndex++;
                         }
                         // Loads the JPEG that ExportMapImage has just written to the path in
-                        // SelectedItem, so the export must come first.
-                        ChartSettings.photoPictureBox.Image = new System.Drawing.Bitmap(SelectedItem);
-                        ChartSettings.titleLabel.Text = dialog.memoNotes.Text;
-                        ChartSettings.CreateDocument();
+                        // MapImagePath, so the export must come first.
+                        summaryReport.photoPictureBox.Image = new System.Drawing.Bitmap(MapImagePath);
+                        summaryReport.titleLabel.Text = dialog.memoNotes.Text;
+                        summaryReport.CreateDocument();
                     }
 
-                    MapSettings.titleLabel.Text = dialog.memoNotes.Text;
-                    MapSettings.CreateDocument();
-                    // Combined document page order: the MapSettings report's own pages first, then
-                    // CurrentView, then the optional grid and summary reports. Each source report
+                    comparisonReport.titleLabel.Text = dialog.memoNotes.Text;
+                    comparisonReport.CreateDocument();
+                    // Combined document page order: the comparisonReport report's own pages first, then
+                    // profitChartReport, then the optional grid and summary reports. Each source report
                     // must already have run CreateDocument, or its Pages collection is empty and
                     // nothing is appended.
-                    MapSettings.Pages.AddRange(CurrentView.Pages);
+                    comparisonReport.Pages.AddRange(profitChartReport.Pages);
                     if (dialog.checkOptionF.Checked)
                     {
-                        MapSettings.Pages.AddRange(GridSettings.Pages);
+                        comparisonReport.Pages.AddRange(performanceChartReport.Pages);
                     }
                     if (dialog.checkOptionB.Checked)
                     {
-                        MapSettings.Pages.AddRange(ChartSettings.Pages);
+                        comparisonReport.Pages.AddRange(summaryReport.Pages);
                     }
                     
-                    // The preview shows MapSettings, which by now holds the pages of every
+                    // The preview shows comparisonReport, which by now holds the pages of every
                     // selected report.
-                    DevExpress.XtraReports.UI.ReportPrintTool printTool = new DevExpress.XtraReports.UI.ReportPrintTool(MapSettings, false);
+                    DevExpress.XtraReports.UI.ReportPrintTool printTool = new DevExpress.XtraReports.UI.ReportPrintTool(comparisonReport, false);
                     // Lays out two pages side by side in a single row.
                     printTool.PreviewForm.PrintControl.SetPageView(2, 1);
                     printTool.ShowRibbonPreview();
@@ -248,9 +248,9 @@ namespace Reports
         {
             // The folder text and file name are joined with no separator, so SearchEdit must end
             // with a path separator for the file to land inside that folder.
-            SelectedItem = SearchEdit.Text + fileName;
+            MapImagePath = SearchEdit.Text + fileName;
             // Overwrites any existing file at this path.
-            map.ExportToImage(SelectedItem, System.Drawing.Imaging.ImageFormat.Jpeg);
+            map.ExportToImage(MapImagePath, System.Drawing.Imaging.ImageFormat.Jpeg);
         }
 
         [System.Diagnostics.DebuggerNonUserCode]
@@ -400,8 +400,9 @@ namespace Reports
         [System.Diagnostics.DebuggerStepThrough]
         private void OnResetClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // Resets the page index to 1 before running the same check as the refresh button.
-            LastPageIndex = 1;
+            // Asks for the result to be shown even when this is the latest version, then runs the
+            // same check as the refresh button.
+            ReportLatestVersion = 1;
             CheckForUpdates();
         }
     }

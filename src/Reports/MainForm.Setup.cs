@@ -40,12 +40,12 @@ namespace Reports
 			this.ReportTable = this.Tables[StringTable.ReadString(539)];
 			this.KeyColumns[0] = this.PageTable.Columns[StringTable.ReadString(938)];
 			this.PageTable.PrimaryKey = this.KeyColumns;
-			this.IdColumn = this.dataSet.Tables[StringTable.ReadString(503)].Columns[StringTable.ReadString(560)];
-			this.NameColumn = this.dataSet.Tables[StringTable.ReadString(522)].Columns[StringTable.ReadString(560)];
+			this.ParentColumn = this.dataSet.Tables[StringTable.ReadString(503)].Columns[StringTable.ReadString(560)];
+			this.ChildColumn = this.dataSet.Tables[StringTable.ReadString(522)].Columns[StringTable.ReadString(560)];
 			// The relation links the id column of the page table to the same-named column of the
 			// detail table, so every detail row must match an existing page row or adding it
 			// fails.
-			this.PageRelation = new System.Data.DataRelation(StringTable.ReadString(2040), this.IdColumn, this.NameColumn);
+			this.PageRelation = new System.Data.DataRelation(StringTable.ReadString(2040), this.ParentColumn, this.ChildColumn);
 			this.dataSet.Tables[StringTable.ReadString(522)].ParentRelations.Add(this.PageRelation);
 			// The grids bind to these table instances; replacing the tables later without
 			// rebinding leaves the grids on the old ones.
@@ -108,8 +108,8 @@ namespace Reports
 					checkEdit.Visible = true;
 					checkEdit.Enabled = false;
 				}
-				this.PageNumber = 0;
-				this.ActivePageIndex = 0;
+				this.MapDataFound = 0;
+				this.ColumnShift = 0;
 				this.isFirstLoad = true;
 				this.isFirstSelection = true;
 				// The old data is cleared and the charts detached before the data set is rebuilt,
@@ -132,13 +132,13 @@ namespace Reports
 				this.ReportTable = this.Tables[StringTable.ReadString(539)];
 				this.KeyColumns[0] = this.PageTable.Columns[StringTable.ReadString(938)];
 				this.PageTable.PrimaryKey = this.KeyColumns;
-				this.IdColumn = this.dataSet.Tables[StringTable.ReadString(503)].Columns[StringTable.ReadString(560)];
-				this.NameColumn = this.dataSet.Tables[StringTable.ReadString(522)].Columns[StringTable.ReadString(560)];
-				this.PageRelation = new System.Data.DataRelation(StringTable.ReadString(2040), this.IdColumn, this.NameColumn);
+				this.ParentColumn = this.dataSet.Tables[StringTable.ReadString(503)].Columns[StringTable.ReadString(560)];
+				this.ChildColumn = this.dataSet.Tables[StringTable.ReadString(522)].Columns[StringTable.ReadString(560)];
+				this.PageRelation = new System.Data.DataRelation(StringTable.ReadString(2040), this.ParentColumn, this.ChildColumn);
 				this.dataSet.Tables[StringTable.ReadString(522)].ParentRelations.Add(this.PageRelation);
 				this.TrendCheck.Checked = false;
 				this.TotalRows = 0;
-				this.ProgressValue = 0;
+				this.FileLoaded = 0;
 				this.TableDock.Visibility = DevExpress.XtraBars.Docking.DockVisibility.Hidden;
 				this.TableSortCombo.Properties.Items.Clear();
 				this.InfoTypeCombo.Properties.Items.Clear();

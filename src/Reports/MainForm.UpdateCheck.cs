@@ -17,38 +17,38 @@ namespace Reports
             try
             {
                 String url = "https://www.university.example/files/update/TorvaNor.xml";
-                ConfigReader = new XmlTextReader(url);
-                ConfigReader.XmlResolver = null;
-                XmlNodeType nType = ConfigReader.MoveToContent();
+                ManifestReader = new XmlTextReader(url);
+                ManifestReader.XmlResolver = null;
+                XmlNodeType nType = ManifestReader.MoveToContent();
 
                 string webappAttribute = "";
 
                 #region   Read  Data from Server
 
-                if (ConfigReader.NodeType == XmlNodeType.Element)
+                if (ManifestReader.NodeType == XmlNodeType.Element)
                 {
-                    if (ConfigReader.Name == "webapp")
+                    if (ManifestReader.Name == "webapp")
                     {
-                        while (ConfigReader.Read())
+                        while (ManifestReader.Read())
                         {
-                            if (ConfigReader.NodeType == XmlNodeType.Element)
+                            if (ManifestReader.NodeType == XmlNodeType.Element)
                             {
-                                webappAttribute = ConfigReader.Name;
+                                webappAttribute = ManifestReader.Name;
                             }
                             else
                             {
-                                if ((ConfigReader.NodeType == XmlNodeType.Text) && (ConfigReader.HasValue))
+                                if ((ManifestReader.NodeType == XmlNodeType.Text) && (ManifestReader.HasValue))
                                 {
                                     switch (webappAttribute)
                                     {
                                         case "version":
-                                            webVersion = new Version(ConfigReader.Value);
+                                            webVersion = new Version(ManifestReader.Value);
                                             break;
                                         case "url":
-                                            updateurl = ConfigReader.Value;
+                                            updateurl = ManifestReader.Value;
                                             break;
                                         case "desc":
-                                            webappDesc = ConfigReader.Value;
+                                            webappDesc = ManifestReader.Value;
                                             break;
                                     }
 
@@ -65,17 +65,17 @@ namespace Reports
             {
                 // A failed check is reported to the user who asked for it, not taken for the
                 // latest version.
-                if (LastPageIndex == 1)
+                if (ReportLatestVersion == 1)
                 {
                     MessageBox.Show(this, "The update check failed: " + ex.Message, "Information", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
-                LastPageIndex = 0;
+                ReportLatestVersion = 0;
                 return;
             }
             finally
             {
-                if (ConfigReader != null)
-                    ConfigReader.Close();
+                if (ManifestReader != null)
+                    ManifestReader.Close();
             }
             
             #region    Check Version
@@ -96,12 +96,12 @@ namespace Reports
             }
             else
             {
-                if(LastPageIndex == 1)
+                if(ReportLatestVersion == 1)
                 {
                     DialogResult dr = MessageBox.Show(  "You are using the latest version!", 
                         "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
-                LastPageIndex = 0;
+                ReportLatestVersion = 0;
             }
             #endregion
         }

@@ -20,21 +20,22 @@ namespace Reports
     public partial class MainForm : RibbonForm
     {
         /// <summary>
-        /// These calibration values are kept as doubles, while the two counts below are ints.
+        /// These values of the modulus calculation are kept as doubles, while the two column
+        /// indexes below are ints.
         /// Mixing them in arithmetic promotes the result to double.
         /// </summary>
-        double ZoomFactor;
-        double MinLongitude;
-        double MinLatitude;
-        double MaxLatitude;
-        double CenterLatitude;
-        double CenterLongitude;
-        double MaxLongitude;
+        double PoissonRatio;
+        double Force;
+        double PlateRadius;
+        double PlateArea;
+        double Stress;
+        double CenterDeflection;
+        double Modulus;
         /// <summary>
-        /// This count is held separately from RowIndex, so changing one does not update the other.
+        /// This column index is held separately from LineNumber, so changing one does not update the other.
         /// </summary>
-        int PageCount;
-        int ItemsPerPage;
+        int FirstColumn;
+        int SecondColumn;
         /// <summary>
         /// new DateTime() equals DateTime.MinValue, not the current time. Treat that value as
         /// meaning no update has been recorded yet, not as a real timestamp.
@@ -51,7 +52,7 @@ namespace Reports
         /// An XmlTextReader opened over a file keeps the file open until it is closed. Close it
         /// before the same file is reopened or written.
         /// </summary>
-        private XmlTextReader ConfigReader;
+        private XmlTextReader ManifestReader;
         private DataSet dataSet;
      
         private DataTable ReportTable;
@@ -70,8 +71,8 @@ namespace Reports
         /// constraints are enabled, parent values must be unique, and adding a child row with no
         /// matching parent throws.
         /// </summary>
-        private DataColumn IdColumn;
-        private DataColumn NameColumn;
+        private DataColumn ParentColumn;
+        private DataColumn ChildColumn;
         private DataRelation PageRelation;
         private DataRow CurrentRow;
 
@@ -98,17 +99,17 @@ namespace Reports
         /// computation that uses it.
         /// </summary>
         double t;
-        FileInfo ExportFile;
+        FileInfo DataFile;
         string FSTitre="FWDSTAT Base Auscultations";
-        DirectoryInfo ExportFolder;
-        private string ExportFileName;
+        DirectoryInfo DataFolder;
+        private string DataFileName;
 
-        private int RowIndex;
+        private int LineNumber;
         private int ActiveTab;
-        private int PageNumber;
+        private int MapDataFound;
         private int TotalRows;
-        private int ActivePageIndex;
-        private int ProgressValue;
+        private int ColumnShift;
+        private int FileLoaded;
 
         private DataTable dt;
 
@@ -116,13 +117,13 @@ namespace Reports
         /// These series are kept as fields so points can be added to the same series again, instead
         /// of creating a new series each time.
         /// </summary>
-        Series SalesSeries;
-        Series TrendSeries;
+        Series AverageSeries;
+        Series CumulativeSeries;
         /// <summary>
         /// Used as an index into chart points, so it must stay between zero and the point count
         /// minus one.
         /// </summary>
-        private int ColumnIndex;
+        private int ShownMonth;
 
         /// <summary>
         /// This is a public const, so the compiler copies the string into every assembly that
@@ -133,17 +134,17 @@ namespace Reports
         private string UserName;
         private new string CompanyName;
         private new string ProductName;
-        private int LastPageIndex;
+        private int ReportLatestVersion;
         private int MinWidth;
-        private bool IsLoaded;
-        private bool IsInitialized;
-        private ProfitChartReport CurrentView;
-        private PerformanceChartReport GridSettings;
-        private SummaryReport ChartSettings;
-        private ComparisonReport MapSettings;
+        private bool Recalculate;
+        private bool UseFixedRanges;
+        private ProfitChartReport profitChartReport;
+        private PerformanceChartReport performanceChartReport;
+        private SummaryReport summaryReport;
+        private ComparisonReport comparisonReport;
         private int SelectedIndex;
-        private string SelectedItem;
-        private int MinHeight;
+        private string MapImagePath;
+        private int ReportMode;
         /// <summary>
         /// There are two splash-screen managers. Each one shows and closes its own splash form, so
         /// a form shown by one must be closed through that same manager.
@@ -154,13 +155,13 @@ namespace Reports
         /// A flag set while data is loading lets handlers skip work that loading would otherwise
         /// trigger.
         /// </summary>
-        private bool IsBusy;
+        private bool UseMode;
         /// <summary>
         /// When startIndex and endIndex bound a range, startIndex must not exceed endIndex, or the
         /// range is empty.
         /// </summary>
-        private int StartRow;
-        private int EndRow;
+        private int ThirdColumn;
+        private int DropCount;
 
         /// <summary>
         /// The designer registers components here. Disposing this container disposes them when the

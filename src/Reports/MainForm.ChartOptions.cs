@@ -108,10 +108,10 @@ namespace Reports
             // While the text is empty, non-numeric or outside the Int32 range, as it can be
             // mid-edit, the axes are left as they are.
             int _maxAxOrd;
-            if (!int.TryParse(TableFilterEdit.Text, out _maxAxOrd)) return;
+            if (!int.TryParse(AxisLimitEdit.Text, out _maxAxOrd)) return;
             XYDiagram XYDPosition = (XYDiagram)primaryChart.Diagram;
             XYDiagram XYDInsolation = (XYDiagram)TrendChartPanel.Diagram;
-            ApplyAxisLimits(TableTotalsCheck, _maxAxOrd, XYDPosition, XYDInsolation);
+            ApplyAxisLimits(AxisLimitCheck, _maxAxOrd, XYDPosition, XYDInsolation);
         }
 
 

@@ -26,17 +26,17 @@ namespace Reports
         /// </summary>
         private void ToggleRangeInputs(object sender, EventArgs e)
         {
-            if (OptionsToggle.IsOn)
+            if (RangeToggle.IsOn)
             {
                 OptionsWidthLabel.Enabled = true;
                 OptionsToggleLabel.Enabled = true;
-                OptionsWidthEdit.Enabled = true;
-                OptionsHeightEdit.Enabled = true;
+                AxisXMinEdit.Enabled = true;
+                AxisXMaxEdit.Enabled = true;
                 OptionsPathLabel.Enabled = true;
                 OptionsHeightLabel.Enabled = true;
-                OptionsPathEdit.Enabled = true;
-                OptionsPrefixEdit.Enabled = true;
-                OptionsBrowseButton.Enabled = true;
+                AxisYMinEdit.Enabled = true;
+                AxisYMaxEdit.Enabled = true;
+                ApplyRangesButton.Enabled = true;
                 UseFixedRanges = true;
     
                 return;
@@ -45,13 +45,13 @@ namespace Reports
             // scaling, so typed limits stop applying without a separate step.
             OptionsWidthLabel.Enabled = false;
             OptionsToggleLabel.Enabled = false;
-            OptionsWidthEdit.Enabled = false;
-            OptionsHeightEdit.Enabled = false;
+            AxisXMinEdit.Enabled = false;
+            AxisXMaxEdit.Enabled = false;
             OptionsPathLabel.Enabled = false;
             OptionsHeightLabel.Enabled = false;
-            OptionsPathEdit.Enabled = false;
-            OptionsPrefixEdit.Enabled = false;
-            OptionsBrowseButton.Enabled = false;
+            AxisYMinEdit.Enabled = false;
+            AxisYMaxEdit.Enabled = false;
+            ApplyRangesButton.Enabled = false;
             // The cast assumes the chart's diagram is an XYDiagram; any other diagram type throws
             // InvalidCastException here.
             XYDiagram xYDiagram = (XYDiagram)TrendChartPanel.Diagram;
@@ -70,11 +70,11 @@ namespace Reports
         /// </summary>
         private void EnableApplyOnEditChanged(object sender, EventArgs e)
         {
-            OptionsBrowseButton.Enabled = true;
+            ApplyRangesButton.Enabled = true;
         }
         private void EnableApplyOnSwitch(object sender, EventArgs e)
         {
-            OptionsBrowseButton.Enabled = true;
+            ApplyRangesButton.Enabled = true;
         }
         /// <summary>
         /// True when all four range editors hold numbers; otherwise the user is asked for them.
@@ -82,8 +82,8 @@ namespace Reports
         private bool RangeEditsHoldNumbers()
         {
             double number;
-            if (double.TryParse(OptionsWidthEdit.Text, out number) && double.TryParse(OptionsHeightEdit.Text, out number)
-                && double.TryParse(OptionsPathEdit.Text, out number) && double.TryParse(OptionsPrefixEdit.Text, out number))
+            if (double.TryParse(AxisXMinEdit.Text, out number) && double.TryParse(AxisXMaxEdit.Text, out number)
+                && double.TryParse(AxisYMinEdit.Text, out number) && double.TryParse(AxisYMaxEdit.Text, out number))
             {
                 return true;
             }
@@ -98,10 +98,10 @@ namespace Reports
         {
             if (!RangeEditsHoldNumbers()) return;
             XYDiagram xYDiagram = (XYDiagram)TrendChartPanel.Diagram;
-            xYDiagram.AxisX.VisualRange.MinValue = Convert.ToDouble(OptionsWidthEdit.Text);
-            xYDiagram.AxisX.VisualRange.MaxValue = Convert.ToDouble(OptionsHeightEdit.Text);
-            xYDiagram.AxisX.WholeRange.MinValue = Convert.ToDouble(OptionsWidthEdit.Text);
-            xYDiagram.AxisX.WholeRange.MaxValue = Convert.ToDouble(OptionsHeightEdit.Text);
+            xYDiagram.AxisX.VisualRange.MinValue = Convert.ToDouble(AxisXMinEdit.Text);
+            xYDiagram.AxisX.VisualRange.MaxValue = Convert.ToDouble(AxisXMaxEdit.Text);
+            xYDiagram.AxisX.WholeRange.MinValue = Convert.ToDouble(AxisXMinEdit.Text);
+            xYDiagram.AxisX.WholeRange.MaxValue = Convert.ToDouble(AxisXMaxEdit.Text);
             // Y margins are zeroed before the Y limits are set, so the axis ends exactly at the
             // typed values (for example 0 to 100, not slightly wider).
             xYDiagram.AxisY.VisualRange.AutoSideMargins = false;
@@ -112,10 +112,10 @@ namespace Reports
             xYDiagram.AxisY.WholeRange.EndSideMargin = 0.0;
             xYDiagram.AxisY.WholeRange.SideMarginsValue = 0.0;
             xYDiagram.AxisY.WholeRange.StartSideMargin = 0.0;
-            xYDiagram.AxisY.VisualRange.MinValue = Convert.ToDouble(OptionsPathEdit.Text);
-            xYDiagram.AxisY.VisualRange.MaxValue = Convert.ToDouble(OptionsPrefixEdit.Text);
-            xYDiagram.AxisY.WholeRange.MinValue = Convert.ToDouble(OptionsPathEdit.Text);
-            xYDiagram.AxisY.WholeRange.MaxValue = Convert.ToDouble(OptionsPrefixEdit.Text);
+            xYDiagram.AxisY.VisualRange.MinValue = Convert.ToDouble(AxisYMinEdit.Text);
+            xYDiagram.AxisY.VisualRange.MaxValue = Convert.ToDouble(AxisYMaxEdit.Text);
+            xYDiagram.AxisY.WholeRange.MinValue = Convert.ToDouble(AxisYMinEdit.Text);
+            xYDiagram.AxisY.WholeRange.MaxValue = Convert.ToDouble(AxisYMaxEdit.Text);
             UseFixedRanges = true;
             // Refresh redraws the chart at once with the new ranges.
             TrendChartPanel.Refresh();

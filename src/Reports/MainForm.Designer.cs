@@ -125,36 +125,36 @@ namespace Reports
             this.xtraScrollableControl2 = new DevExpress.XtraEditors.XtraScrollableControl();
             this.InfoScroll = new DevExpress.XtraEditors.XtraScrollableControl();
             this.labelControl21 = new DevExpress.XtraEditors.LabelControl();
-            this.SearchEdit = new DevExpress.XtraEditors.TextEdit();
+            this.FolderPathEdit = new DevExpress.XtraEditors.TextEdit();
             this.simpleButton1 = new DevExpress.XtraEditors.SimpleButton();
             this.labelControl22 = new DevExpress.XtraEditors.LabelControl();
-            this.FilterEdit = new DevExpress.XtraEditors.TextEdit();
+            this.FileNameEdit = new DevExpress.XtraEditors.TextEdit();
             this.ExportButton = new DevExpress.XtraEditors.SimpleButton();
             this.labelControl23 = new DevExpress.XtraEditors.LabelControl();
-            this.TaxEdit = new DevExpress.XtraEditors.TextEdit();
+            this.TestTimeEdit = new DevExpress.XtraEditors.TextEdit();
             this.labelControl24 = new DevExpress.XtraEditors.LabelControl();
-            this.GrandTotalEdit = new DevExpress.XtraEditors.TextEdit();
+            this.StationCountEdit = new DevExpress.XtraEditors.TextEdit();
             this.labelControl25 = new DevExpress.XtraEditors.LabelControl();
-            this.QuantityEdit = new DevExpress.XtraEditors.TextEdit();
+            this.DropCountEdit = new DevExpress.XtraEditors.TextEdit();
             this.labelControl26 = new DevExpress.XtraEditors.LabelControl();
-            this.TotalEdit = new DevExpress.XtraEditors.TextEdit();
+            this.ChannelCountEdit = new DevExpress.XtraEditors.TextEdit();
             this.LoadProgress = new DevExpress.XtraEditors.ProgressBarControl();
-            this.QuantityLabel = new DevExpress.XtraEditors.LabelControl();
+            this.ProgressLabel = new DevExpress.XtraEditors.LabelControl();
             this.InfoScrollBar = new DevExpress.XtraEditors.HScrollBar();
             this.labelControl27 = new DevExpress.XtraEditors.LabelControl();
-            this.InfoLinkEdit = new DevExpress.XtraEditors.TextEdit();
+            this.StationEdit = new DevExpress.XtraEditors.TextEdit();
             this.labelControl28 = new DevExpress.XtraEditors.LabelControl();
-            this.InfoNoteEdit = new DevExpress.XtraEditors.TextEdit();
+            this.RecordCountEdit = new DevExpress.XtraEditors.TextEdit();
             this.labelControl29 = new DevExpress.XtraEditors.LabelControl();
             this.InfoRegionCombo = new DevExpress.XtraEditors.ComboBoxEdit();
             this.labelControl30 = new DevExpress.XtraEditors.LabelControl();
             this.InfoTypeCombo = new DevExpress.XtraEditors.ComboBoxEdit();
             this.labelControl31 = new DevExpress.XtraEditors.LabelControl();
-            this.InfoTotalEdit = new DevExpress.XtraEditors.TextEdit();
+            this.StationNumEdit = new DevExpress.XtraEditors.TextEdit();
             this.labelControl32 = new DevExpress.XtraEditors.LabelControl();
-            this.InfoFieldOneEdit = new DevExpress.XtraEditors.TextEdit();
+            this.HintArgumentEdit = new DevExpress.XtraEditors.TextEdit();
             this.labelControl33 = new DevExpress.XtraEditors.LabelControl();
-            this.InfoFieldTwoEdit = new DevExpress.XtraEditors.TextEdit();
+            this.HintValueEdit = new DevExpress.XtraEditors.TextEdit();
             this.OptionCheckOne = new DevExpress.XtraEditors.CheckEdit();
             this.labelControl7 = new DevExpress.XtraEditors.LabelControl();
             this.textEdit31 = new DevExpress.XtraEditors.TextEdit();
@@ -251,26 +251,26 @@ namespace Reports
             this.SettingsGroup = new DevExpress.XtraEditors.GroupControl();
             this.groupControl2 = new DevExpress.XtraEditors.GroupControl();
             this.labelControl56 = new DevExpress.XtraEditors.LabelControl();
-            this.DiscountEdit = new DevExpress.XtraEditors.TextEdit();
+            this.PlateRadiusEdit = new DevExpress.XtraEditors.TextEdit();
             this.labelControl57 = new DevExpress.XtraEditors.LabelControl();
-            this.ChartSeriesEdit = new DevExpress.XtraEditors.TextEdit();
+            this.PoissonRatioEdit = new DevExpress.XtraEditors.TextEdit();
             this.labelControl58 = new DevExpress.XtraEditors.LabelControl();
-            this.TrendEdit = new DevExpress.XtraEditors.TextEdit();
-            this.TrendLabel = new DevExpress.XtraEditors.LabelControl();
-            this.TableToggle = new DevExpress.XtraEditors.ToggleSwitch();
-            this.TrendCheck = new DevExpress.XtraEditors.CheckEdit();
-            this.OptionsToggle = new DevExpress.XtraEditors.ToggleSwitch();
+            this.ConversionValueEdit = new DevExpress.XtraEditors.TextEdit();
+            this.ConversionUnitLabel = new DevExpress.XtraEditors.LabelControl();
+            this.ConversionToggle = new DevExpress.XtraEditors.ToggleSwitch();
+            this.NormaliseCheck = new DevExpress.XtraEditors.CheckEdit();
+            this.RangeToggle = new DevExpress.XtraEditors.ToggleSwitch();
             this.OptionsWidthLabel = new DevExpress.XtraEditors.LabelControl();
-            this.OptionsWidthEdit = new DevExpress.XtraEditors.TextEdit();
+            this.AxisXMinEdit = new DevExpress.XtraEditors.TextEdit();
             this.OptionsHeightLabel = new DevExpress.XtraEditors.LabelControl();
-            this.OptionsHeightEdit = new DevExpress.XtraEditors.TextEdit();
+            this.AxisXMaxEdit = new DevExpress.XtraEditors.TextEdit();
             this.OptionsPathLabel = new DevExpress.XtraEditors.LabelControl();
-            this.OptionsPathEdit = new DevExpress.XtraEditors.TextEdit();
+            this.AxisYMinEdit = new DevExpress.XtraEditors.TextEdit();
             this.OptionsToggleLabel = new DevExpress.XtraEditors.LabelControl();
-            this.OptionsPrefixEdit = new DevExpress.XtraEditors.TextEdit();
-            this.OptionsBrowseButton = new DevExpress.XtraEditors.SimpleButton();
-            this.TableTotalsCheck = new DevExpress.XtraEditors.CheckEdit();
-            this.TableFilterEdit = new DevExpress.XtraEditors.TextEdit();
+            this.AxisYMaxEdit = new DevExpress.XtraEditors.TextEdit();
+            this.ApplyRangesButton = new DevExpress.XtraEditors.SimpleButton();
+            this.AxisLimitCheck = new DevExpress.XtraEditors.CheckEdit();
+            this.AxisLimitEdit = new DevExpress.XtraEditors.TextEdit();
             this.labelControl59 = new DevExpress.XtraEditors.LabelControl();
             this.TableGroupCombo = new DevExpress.XtraEditors.ComboBoxEdit();
             this.labelControl60 = new DevExpress.XtraEditors.LabelControl();
@@ -515,36 +515,36 @@ namespace Reports
             // InfoScroll
             // 
             this.InfoScroll.Controls.Add(this.labelControl21);
-            this.InfoScroll.Controls.Add(this.SearchEdit);
+            this.InfoScroll.Controls.Add(this.FolderPathEdit);
             this.InfoScroll.Controls.Add(this.simpleButton1);
             this.InfoScroll.Controls.Add(this.labelControl22);
-            this.InfoScroll.Controls.Add(this.FilterEdit);
+            this.InfoScroll.Controls.Add(this.FileNameEdit);
             this.InfoScroll.Controls.Add(this.ExportButton);
             this.InfoScroll.Controls.Add(this.labelControl23);
-            this.InfoScroll.Controls.Add(this.TaxEdit);
+            this.InfoScroll.Controls.Add(this.TestTimeEdit);
             this.InfoScroll.Controls.Add(this.labelControl24);
-            this.InfoScroll.Controls.Add(this.GrandTotalEdit);
+            this.InfoScroll.Controls.Add(this.StationCountEdit);
             this.InfoScroll.Controls.Add(this.labelControl25);
-            this.InfoScroll.Controls.Add(this.QuantityEdit);
+            this.InfoScroll.Controls.Add(this.DropCountEdit);
             this.InfoScroll.Controls.Add(this.labelControl26);
-            this.InfoScroll.Controls.Add(this.TotalEdit);
+            this.InfoScroll.Controls.Add(this.ChannelCountEdit);
             this.InfoScroll.Controls.Add(this.LoadProgress);
-            this.InfoScroll.Controls.Add(this.QuantityLabel);
+            this.InfoScroll.Controls.Add(this.ProgressLabel);
             this.InfoScroll.Controls.Add(this.InfoScrollBar);
             this.InfoScroll.Controls.Add(this.labelControl27);
-            this.InfoScroll.Controls.Add(this.InfoLinkEdit);
+            this.InfoScroll.Controls.Add(this.StationEdit);
             this.InfoScroll.Controls.Add(this.labelControl28);
-            this.InfoScroll.Controls.Add(this.InfoNoteEdit);
+            this.InfoScroll.Controls.Add(this.RecordCountEdit);
             this.InfoScroll.Controls.Add(this.labelControl29);
             this.InfoScroll.Controls.Add(this.InfoRegionCombo);
             this.InfoScroll.Controls.Add(this.labelControl30);
             this.InfoScroll.Controls.Add(this.InfoTypeCombo);
             this.InfoScroll.Controls.Add(this.labelControl31);
-            this.InfoScroll.Controls.Add(this.InfoTotalEdit);
+            this.InfoScroll.Controls.Add(this.StationNumEdit);
             this.InfoScroll.Controls.Add(this.labelControl32);
-            this.InfoScroll.Controls.Add(this.InfoFieldOneEdit);
+            this.InfoScroll.Controls.Add(this.HintArgumentEdit);
             this.InfoScroll.Controls.Add(this.labelControl33);
-            this.InfoScroll.Controls.Add(this.InfoFieldTwoEdit);
+            this.InfoScroll.Controls.Add(this.HintValueEdit);
             this.InfoScroll.Dock = System.Windows.Forms.DockStyle.Top;
             this.InfoScroll.Name = "InfoScroll";
             this.InfoScroll.Size = new System.Drawing.Size(260, 400);
@@ -556,12 +556,12 @@ namespace Reports
             this.labelControl21.Size = new System.Drawing.Size(58, 16);
             this.labelControl21.Text = "Folder";
             // 
-            // SearchEdit
+            // FolderPathEdit
             // 
-            this.SearchEdit.Location = new System.Drawing.Point(70, 8);
-            this.SearchEdit.Name = "SearchEdit";
-            this.SearchEdit.Size = new System.Drawing.Size(120, 20);
-            this.SearchEdit.Click += new System.EventHandler(this.OnPlaceholderClick);
+            this.FolderPathEdit.Location = new System.Drawing.Point(70, 8);
+            this.FolderPathEdit.Name = "SearchEdit";
+            this.FolderPathEdit.Size = new System.Drawing.Size(120, 20);
+            this.FolderPathEdit.Click += new System.EventHandler(this.OnPlaceholderClick);
             // 
             // simpleButton1
             // 
@@ -578,11 +578,11 @@ namespace Reports
             this.labelControl22.Size = new System.Drawing.Size(58, 16);
             this.labelControl22.Text = "File";
             // 
-            // FilterEdit
+            // FileNameEdit
             // 
-            this.FilterEdit.Location = new System.Drawing.Point(70, 34);
-            this.FilterEdit.Name = "FilterEdit";
-            this.FilterEdit.Size = new System.Drawing.Size(120, 20);
+            this.FileNameEdit.Location = new System.Drawing.Point(70, 34);
+            this.FileNameEdit.Name = "FilterEdit";
+            this.FileNameEdit.Size = new System.Drawing.Size(120, 20);
             // 
             // ExportButton
             // 
@@ -599,11 +599,11 @@ namespace Reports
             this.labelControl23.Size = new System.Drawing.Size(58, 16);
             this.labelControl23.Text = "Time";
             // 
-            // TaxEdit
+            // TestTimeEdit
             // 
-            this.TaxEdit.Location = new System.Drawing.Point(70, 60);
-            this.TaxEdit.Name = "TaxEdit";
-            this.TaxEdit.Size = new System.Drawing.Size(120, 20);
+            this.TestTimeEdit.Location = new System.Drawing.Point(70, 60);
+            this.TestTimeEdit.Name = "TaxEdit";
+            this.TestTimeEdit.Size = new System.Drawing.Size(120, 20);
             // 
             // labelControl24
             // 
@@ -612,11 +612,11 @@ namespace Reports
             this.labelControl24.Size = new System.Drawing.Size(58, 16);
             this.labelControl24.Text = "Stations";
             // 
-            // GrandTotalEdit
+            // StationCountEdit
             // 
-            this.GrandTotalEdit.Location = new System.Drawing.Point(70, 86);
-            this.GrandTotalEdit.Name = "GrandTotalEdit";
-            this.GrandTotalEdit.Size = new System.Drawing.Size(120, 20);
+            this.StationCountEdit.Location = new System.Drawing.Point(70, 86);
+            this.StationCountEdit.Name = "GrandTotalEdit";
+            this.StationCountEdit.Size = new System.Drawing.Size(120, 20);
             // 
             // labelControl25
             // 
@@ -625,11 +625,11 @@ namespace Reports
             this.labelControl25.Size = new System.Drawing.Size(58, 16);
             this.labelControl25.Text = "Drops";
             // 
-            // QuantityEdit
+            // DropCountEdit
             // 
-            this.QuantityEdit.Location = new System.Drawing.Point(70, 112);
-            this.QuantityEdit.Name = "QuantityEdit";
-            this.QuantityEdit.Size = new System.Drawing.Size(120, 20);
+            this.DropCountEdit.Location = new System.Drawing.Point(70, 112);
+            this.DropCountEdit.Name = "QuantityEdit";
+            this.DropCountEdit.Size = new System.Drawing.Size(120, 20);
             // 
             // labelControl26
             // 
@@ -638,11 +638,11 @@ namespace Reports
             this.labelControl26.Size = new System.Drawing.Size(58, 16);
             this.labelControl26.Text = "Sensors";
             // 
-            // TotalEdit
+            // ChannelCountEdit
             // 
-            this.TotalEdit.Location = new System.Drawing.Point(70, 138);
-            this.TotalEdit.Name = "TotalEdit";
-            this.TotalEdit.Size = new System.Drawing.Size(120, 20);
+            this.ChannelCountEdit.Location = new System.Drawing.Point(70, 138);
+            this.ChannelCountEdit.Name = "TotalEdit";
+            this.ChannelCountEdit.Size = new System.Drawing.Size(120, 20);
             // 
             // LoadProgress
             // 
@@ -650,13 +650,13 @@ namespace Reports
             this.LoadProgress.Name = "LoadProgress";
             this.LoadProgress.Size = new System.Drawing.Size(230, 16);
             // 
-            // QuantityLabel
+            // ProgressLabel
             // 
-            this.QuantityLabel.Location = new System.Drawing.Point(8, 188);
-            this.QuantityLabel.Name = "QuantityLabel";
-            this.QuantityLabel.Size = new System.Drawing.Size(230, 16);
-            this.QuantityLabel.Text = "";
-            this.QuantityLabel.Visible = false;
+            this.ProgressLabel.Location = new System.Drawing.Point(8, 188);
+            this.ProgressLabel.Name = "QuantityLabel";
+            this.ProgressLabel.Size = new System.Drawing.Size(230, 16);
+            this.ProgressLabel.Text = "";
+            this.ProgressLabel.Visible = false;
             // 
             // InfoScrollBar
             // 
@@ -673,11 +673,11 @@ namespace Reports
             this.labelControl27.Size = new System.Drawing.Size(58, 16);
             this.labelControl27.Text = "Record";
             // 
-            // InfoLinkEdit
+            // StationEdit
             // 
-            this.InfoLinkEdit.Location = new System.Drawing.Point(70, 236);
-            this.InfoLinkEdit.Name = "InfoLinkEdit";
-            this.InfoLinkEdit.Size = new System.Drawing.Size(60, 20);
+            this.StationEdit.Location = new System.Drawing.Point(70, 236);
+            this.StationEdit.Name = "InfoLinkEdit";
+            this.StationEdit.Size = new System.Drawing.Size(60, 20);
             // 
             // labelControl28
             // 
@@ -686,11 +686,11 @@ namespace Reports
             this.labelControl28.Size = new System.Drawing.Size(20, 16);
             this.labelControl28.Text = "of";
             // 
-            // InfoNoteEdit
+            // RecordCountEdit
             // 
-            this.InfoNoteEdit.Location = new System.Drawing.Point(160, 236);
-            this.InfoNoteEdit.Name = "InfoNoteEdit";
-            this.InfoNoteEdit.Size = new System.Drawing.Size(60, 20);
+            this.RecordCountEdit.Location = new System.Drawing.Point(160, 236);
+            this.RecordCountEdit.Name = "InfoNoteEdit";
+            this.RecordCountEdit.Size = new System.Drawing.Size(60, 20);
             // 
             // labelControl29
             // 
@@ -727,11 +727,11 @@ namespace Reports
             this.labelControl31.Size = new System.Drawing.Size(58, 16);
             this.labelControl31.Text = "Position";
             // 
-            // InfoTotalEdit
+            // StationNumEdit
             // 
-            this.InfoTotalEdit.Location = new System.Drawing.Point(70, 314);
-            this.InfoTotalEdit.Name = "InfoTotalEdit";
-            this.InfoTotalEdit.Size = new System.Drawing.Size(120, 20);
+            this.StationNumEdit.Location = new System.Drawing.Point(70, 314);
+            this.StationNumEdit.Name = "InfoTotalEdit";
+            this.StationNumEdit.Size = new System.Drawing.Size(120, 20);
             // 
             // labelControl32
             // 
@@ -740,11 +740,11 @@ namespace Reports
             this.labelControl32.Size = new System.Drawing.Size(58, 16);
             this.labelControl32.Text = "Point";
             // 
-            // InfoFieldOneEdit
+            // HintArgumentEdit
             // 
-            this.InfoFieldOneEdit.Location = new System.Drawing.Point(70, 340);
-            this.InfoFieldOneEdit.Name = "InfoFieldOneEdit";
-            this.InfoFieldOneEdit.Size = new System.Drawing.Size(120, 20);
+            this.HintArgumentEdit.Location = new System.Drawing.Point(70, 340);
+            this.HintArgumentEdit.Name = "InfoFieldOneEdit";
+            this.HintArgumentEdit.Size = new System.Drawing.Size(120, 20);
             // 
             // labelControl33
             // 
@@ -753,11 +753,11 @@ namespace Reports
             this.labelControl33.Size = new System.Drawing.Size(58, 16);
             this.labelControl33.Text = "Value";
             // 
-            // InfoFieldTwoEdit
+            // HintValueEdit
             // 
-            this.InfoFieldTwoEdit.Location = new System.Drawing.Point(70, 366);
-            this.InfoFieldTwoEdit.Name = "InfoFieldTwoEdit";
-            this.InfoFieldTwoEdit.Size = new System.Drawing.Size(120, 20);
+            this.HintValueEdit.Location = new System.Drawing.Point(70, 366);
+            this.HintValueEdit.Name = "InfoFieldTwoEdit";
+            this.HintValueEdit.Size = new System.Drawing.Size(120, 20);
             // 
             // OptionCheckOne
             // 
@@ -1455,8 +1455,8 @@ namespace Reports
             // 
             // groupControl3
             // 
-            this.groupControl3.Controls.Add(this.TableTotalsCheck);
-            this.groupControl3.Controls.Add(this.TableFilterEdit);
+            this.groupControl3.Controls.Add(this.AxisLimitCheck);
+            this.groupControl3.Controls.Add(this.AxisLimitEdit);
             this.groupControl3.Controls.Add(this.labelControl59);
             this.groupControl3.Controls.Add(this.TableGroupCombo);
             this.groupControl3.Controls.Add(this.labelControl60);
@@ -1467,16 +1467,16 @@ namespace Reports
             // 
             // SettingsGroup
             // 
-            this.SettingsGroup.Controls.Add(this.OptionsToggle);
+            this.SettingsGroup.Controls.Add(this.RangeToggle);
             this.SettingsGroup.Controls.Add(this.OptionsWidthLabel);
-            this.SettingsGroup.Controls.Add(this.OptionsWidthEdit);
+            this.SettingsGroup.Controls.Add(this.AxisXMinEdit);
             this.SettingsGroup.Controls.Add(this.OptionsHeightLabel);
-            this.SettingsGroup.Controls.Add(this.OptionsHeightEdit);
+            this.SettingsGroup.Controls.Add(this.AxisXMaxEdit);
             this.SettingsGroup.Controls.Add(this.OptionsPathLabel);
-            this.SettingsGroup.Controls.Add(this.OptionsPathEdit);
+            this.SettingsGroup.Controls.Add(this.AxisYMinEdit);
             this.SettingsGroup.Controls.Add(this.OptionsToggleLabel);
-            this.SettingsGroup.Controls.Add(this.OptionsPrefixEdit);
-            this.SettingsGroup.Controls.Add(this.OptionsBrowseButton);
+            this.SettingsGroup.Controls.Add(this.AxisYMaxEdit);
+            this.SettingsGroup.Controls.Add(this.ApplyRangesButton);
             this.SettingsGroup.Dock = System.Windows.Forms.DockStyle.Left;
             this.SettingsGroup.Name = "SettingsGroup";
             this.SettingsGroup.Size = new System.Drawing.Size(270, 120);
@@ -1485,14 +1485,14 @@ namespace Reports
             // groupControl2
             // 
             this.groupControl2.Controls.Add(this.labelControl56);
-            this.groupControl2.Controls.Add(this.DiscountEdit);
+            this.groupControl2.Controls.Add(this.PlateRadiusEdit);
             this.groupControl2.Controls.Add(this.labelControl57);
-            this.groupControl2.Controls.Add(this.ChartSeriesEdit);
+            this.groupControl2.Controls.Add(this.PoissonRatioEdit);
             this.groupControl2.Controls.Add(this.labelControl58);
-            this.groupControl2.Controls.Add(this.TrendEdit);
-            this.groupControl2.Controls.Add(this.TrendLabel);
-            this.groupControl2.Controls.Add(this.TableToggle);
-            this.groupControl2.Controls.Add(this.TrendCheck);
+            this.groupControl2.Controls.Add(this.ConversionValueEdit);
+            this.groupControl2.Controls.Add(this.ConversionUnitLabel);
+            this.groupControl2.Controls.Add(this.ConversionToggle);
+            this.groupControl2.Controls.Add(this.NormaliseCheck);
             this.groupControl2.Dock = System.Windows.Forms.DockStyle.Left;
             this.groupControl2.Name = "groupControl2";
             this.groupControl2.Size = new System.Drawing.Size(230, 120);
@@ -1505,14 +1505,14 @@ namespace Reports
             this.labelControl56.Size = new System.Drawing.Size(58, 16);
             this.labelControl56.Text = "Radius";
             // 
-            // DiscountEdit
+            // PlateRadiusEdit
             // 
-            this.DiscountEdit.Location = new System.Drawing.Point(70, 22);
-            this.DiscountEdit.Name = "DiscountEdit";
-            this.DiscountEdit.Size = new System.Drawing.Size(60, 20);
-            this.DiscountEdit.BackColor = System.Drawing.Color.FromArgb(64, 64, 64);
-            this.DiscountEdit.ForeColor = System.Drawing.Color.FromArgb(235, 235, 235);
-            this.DiscountEdit.TextChanged += new System.EventHandler(this.ResetTextColor);
+            this.PlateRadiusEdit.Location = new System.Drawing.Point(70, 22);
+            this.PlateRadiusEdit.Name = "DiscountEdit";
+            this.PlateRadiusEdit.Size = new System.Drawing.Size(60, 20);
+            this.PlateRadiusEdit.BackColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.PlateRadiusEdit.ForeColor = System.Drawing.Color.FromArgb(235, 235, 235);
+            this.PlateRadiusEdit.TextChanged += new System.EventHandler(this.ResetTextColor);
             // 
             // labelControl57
             // 
@@ -1521,12 +1521,12 @@ namespace Reports
             this.labelControl57.Size = new System.Drawing.Size(58, 16);
             this.labelControl57.Text = "Poisson";
             // 
-            // ChartSeriesEdit
+            // PoissonRatioEdit
             // 
-            this.ChartSeriesEdit.Location = new System.Drawing.Point(70, 48);
-            this.ChartSeriesEdit.Name = "ChartSeriesEdit";
-            this.ChartSeriesEdit.Size = new System.Drawing.Size(60, 20);
-            this.ChartSeriesEdit.Text = "0.35";
+            this.PoissonRatioEdit.Location = new System.Drawing.Point(70, 48);
+            this.PoissonRatioEdit.Name = "ChartSeriesEdit";
+            this.PoissonRatioEdit.Size = new System.Drawing.Size(60, 20);
+            this.PoissonRatioEdit.Text = "0.35";
             // 
             // labelControl58
             // 
@@ -1535,40 +1535,40 @@ namespace Reports
             this.labelControl58.Size = new System.Drawing.Size(58, 16);
             this.labelControl58.Text = "Value";
             // 
-            // TrendEdit
+            // ConversionValueEdit
             // 
-            this.TrendEdit.Location = new System.Drawing.Point(70, 74);
-            this.TrendEdit.Name = "TrendEdit";
-            this.TrendEdit.Size = new System.Drawing.Size(60, 20);
+            this.ConversionValueEdit.Location = new System.Drawing.Point(70, 74);
+            this.ConversionValueEdit.Name = "TrendEdit";
+            this.ConversionValueEdit.Size = new System.Drawing.Size(60, 20);
             // 
-            // TrendLabel
+            // ConversionUnitLabel
             // 
-            this.TrendLabel.Location = new System.Drawing.Point(134, 77);
-            this.TrendLabel.Name = "TrendLabel";
-            this.TrendLabel.Size = new System.Drawing.Size(30, 16);
-            this.TrendLabel.Text = "";
+            this.ConversionUnitLabel.Location = new System.Drawing.Point(134, 77);
+            this.ConversionUnitLabel.Name = "TrendLabel";
+            this.ConversionUnitLabel.Size = new System.Drawing.Size(30, 16);
+            this.ConversionUnitLabel.Text = "";
             // 
-            // TableToggle
+            // ConversionToggle
             // 
-            this.TableToggle.Location = new System.Drawing.Point(150, 20);
-            this.TableToggle.Name = "TableToggle";
-            this.TableToggle.Size = new System.Drawing.Size(70, 24);
-            this.TableToggle.Toggled += new System.EventHandler(this.CalculateConversion);
+            this.ConversionToggle.Location = new System.Drawing.Point(150, 20);
+            this.ConversionToggle.Name = "TableToggle";
+            this.ConversionToggle.Size = new System.Drawing.Size(70, 24);
+            this.ConversionToggle.Toggled += new System.EventHandler(this.CalculateConversion);
             // 
-            // TrendCheck
+            // NormaliseCheck
             // 
-            this.TrendCheck.Location = new System.Drawing.Point(150, 50);
-            this.TrendCheck.Name = "TrendCheck";
-            this.TrendCheck.Properties.Caption = "Normalise";
-            this.TrendCheck.Size = new System.Drawing.Size(76, 19);
-            this.TrendCheck.CheckedChanged += new System.EventHandler(this.EnableApplyOnSwitch);
+            this.NormaliseCheck.Location = new System.Drawing.Point(150, 50);
+            this.NormaliseCheck.Name = "TrendCheck";
+            this.NormaliseCheck.Properties.Caption = "Normalise";
+            this.NormaliseCheck.Size = new System.Drawing.Size(76, 19);
+            this.NormaliseCheck.CheckedChanged += new System.EventHandler(this.EnableApplyOnSwitch);
             // 
-            // OptionsToggle
+            // RangeToggle
             // 
-            this.OptionsToggle.Location = new System.Drawing.Point(8, 20);
-            this.OptionsToggle.Name = "OptionsToggle";
-            this.OptionsToggle.Size = new System.Drawing.Size(60, 24);
-            this.OptionsToggle.Toggled += new System.EventHandler(this.ToggleRangeInputs);
+            this.RangeToggle.Location = new System.Drawing.Point(8, 20);
+            this.RangeToggle.Name = "OptionsToggle";
+            this.RangeToggle.Size = new System.Drawing.Size(60, 24);
+            this.RangeToggle.Toggled += new System.EventHandler(this.ToggleRangeInputs);
             // 
             // OptionsWidthLabel
             // 
@@ -1578,13 +1578,13 @@ namespace Reports
             this.OptionsWidthLabel.Text = "X min";
             this.OptionsWidthLabel.Enabled = false;
             // 
-            // OptionsWidthEdit
+            // AxisXMinEdit
             // 
-            this.OptionsWidthEdit.Location = new System.Drawing.Point(110, 22);
-            this.OptionsWidthEdit.Name = "OptionsWidthEdit";
-            this.OptionsWidthEdit.Size = new System.Drawing.Size(54, 20);
-            this.OptionsWidthEdit.Enabled = false;
-            this.OptionsWidthEdit.TextChanged += new System.EventHandler(this.EnableApplyOnEditChanged);
+            this.AxisXMinEdit.Location = new System.Drawing.Point(110, 22);
+            this.AxisXMinEdit.Name = "OptionsWidthEdit";
+            this.AxisXMinEdit.Size = new System.Drawing.Size(54, 20);
+            this.AxisXMinEdit.Enabled = false;
+            this.AxisXMinEdit.TextChanged += new System.EventHandler(this.EnableApplyOnEditChanged);
             // 
             // OptionsHeightLabel
             // 
@@ -1594,13 +1594,13 @@ namespace Reports
             this.OptionsHeightLabel.Text = "X max";
             this.OptionsHeightLabel.Enabled = false;
             // 
-            // OptionsHeightEdit
+            // AxisXMaxEdit
             // 
-            this.OptionsHeightEdit.Location = new System.Drawing.Point(210, 22);
-            this.OptionsHeightEdit.Name = "OptionsHeightEdit";
-            this.OptionsHeightEdit.Size = new System.Drawing.Size(54, 20);
-            this.OptionsHeightEdit.Enabled = false;
-            this.OptionsHeightEdit.TextChanged += new System.EventHandler(this.EnableApplyOnEditChanged);
+            this.AxisXMaxEdit.Location = new System.Drawing.Point(210, 22);
+            this.AxisXMaxEdit.Name = "OptionsHeightEdit";
+            this.AxisXMaxEdit.Size = new System.Drawing.Size(54, 20);
+            this.AxisXMaxEdit.Enabled = false;
+            this.AxisXMaxEdit.TextChanged += new System.EventHandler(this.EnableApplyOnEditChanged);
             // 
             // OptionsPathLabel
             // 
@@ -1610,13 +1610,13 @@ namespace Reports
             this.OptionsPathLabel.Text = "Y min";
             this.OptionsPathLabel.Enabled = false;
             // 
-            // OptionsPathEdit
+            // AxisYMinEdit
             // 
-            this.OptionsPathEdit.Location = new System.Drawing.Point(110, 50);
-            this.OptionsPathEdit.Name = "OptionsPathEdit";
-            this.OptionsPathEdit.Size = new System.Drawing.Size(54, 20);
-            this.OptionsPathEdit.Enabled = false;
-            this.OptionsPathEdit.TextChanged += new System.EventHandler(this.EnableApplyOnEditChanged);
+            this.AxisYMinEdit.Location = new System.Drawing.Point(110, 50);
+            this.AxisYMinEdit.Name = "OptionsPathEdit";
+            this.AxisYMinEdit.Size = new System.Drawing.Size(54, 20);
+            this.AxisYMinEdit.Enabled = false;
+            this.AxisYMinEdit.TextChanged += new System.EventHandler(this.EnableApplyOnEditChanged);
             // 
             // OptionsToggleLabel
             // 
@@ -1626,38 +1626,38 @@ namespace Reports
             this.OptionsToggleLabel.Text = "Y max";
             this.OptionsToggleLabel.Enabled = false;
             // 
-            // OptionsPrefixEdit
+            // AxisYMaxEdit
             // 
-            this.OptionsPrefixEdit.Location = new System.Drawing.Point(210, 50);
-            this.OptionsPrefixEdit.Name = "OptionsPrefixEdit";
-            this.OptionsPrefixEdit.Size = new System.Drawing.Size(54, 20);
-            this.OptionsPrefixEdit.Enabled = false;
-            this.OptionsPrefixEdit.TextChanged += new System.EventHandler(this.EnableApplyOnEditChanged);
+            this.AxisYMaxEdit.Location = new System.Drawing.Point(210, 50);
+            this.AxisYMaxEdit.Name = "OptionsPrefixEdit";
+            this.AxisYMaxEdit.Size = new System.Drawing.Size(54, 20);
+            this.AxisYMaxEdit.Enabled = false;
+            this.AxisYMaxEdit.TextChanged += new System.EventHandler(this.EnableApplyOnEditChanged);
             // 
-            // OptionsBrowseButton
+            // ApplyRangesButton
             // 
-            this.OptionsBrowseButton.Location = new System.Drawing.Point(116, 80);
-            this.OptionsBrowseButton.Name = "OptionsBrowseButton";
-            this.OptionsBrowseButton.Size = new System.Drawing.Size(80, 24);
-            this.OptionsBrowseButton.Text = "Apply";
-            this.OptionsBrowseButton.Enabled = false;
-            this.OptionsBrowseButton.Click += new System.EventHandler(this.ApplyRanges);
+            this.ApplyRangesButton.Location = new System.Drawing.Point(116, 80);
+            this.ApplyRangesButton.Name = "OptionsBrowseButton";
+            this.ApplyRangesButton.Size = new System.Drawing.Size(80, 24);
+            this.ApplyRangesButton.Text = "Apply";
+            this.ApplyRangesButton.Enabled = false;
+            this.ApplyRangesButton.Click += new System.EventHandler(this.ApplyRanges);
             // 
-            // TableTotalsCheck
+            // AxisLimitCheck
             // 
-            this.TableTotalsCheck.Location = new System.Drawing.Point(8, 22);
-            this.TableTotalsCheck.Name = "TableTotalsCheck";
-            this.TableTotalsCheck.Properties.Caption = "Y limit";
-            this.TableTotalsCheck.Size = new System.Drawing.Size(66, 19);
-            this.TableTotalsCheck.CheckedChanged += new System.EventHandler(this.OnCheckedChanged);
+            this.AxisLimitCheck.Location = new System.Drawing.Point(8, 22);
+            this.AxisLimitCheck.Name = "TableTotalsCheck";
+            this.AxisLimitCheck.Properties.Caption = "Y limit";
+            this.AxisLimitCheck.Size = new System.Drawing.Size(66, 19);
+            this.AxisLimitCheck.CheckedChanged += new System.EventHandler(this.OnCheckedChanged);
             // 
-            // TableFilterEdit
+            // AxisLimitEdit
             // 
-            this.TableFilterEdit.Location = new System.Drawing.Point(76, 21);
-            this.TableFilterEdit.Name = "TableFilterEdit";
-            this.TableFilterEdit.Size = new System.Drawing.Size(60, 20);
-            this.TableFilterEdit.Text = "1000";
-            this.TableFilterEdit.TextChanged += new System.EventHandler(this.OnMaxValueChanged);
+            this.AxisLimitEdit.Location = new System.Drawing.Point(76, 21);
+            this.AxisLimitEdit.Name = "TableFilterEdit";
+            this.AxisLimitEdit.Size = new System.Drawing.Size(60, 20);
+            this.AxisLimitEdit.Text = "1000";
+            this.AxisLimitEdit.TextChanged += new System.EventHandler(this.OnMaxValueChanged);
             // 
             // labelControl59
             // 

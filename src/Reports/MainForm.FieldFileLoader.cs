@@ -41,9 +41,9 @@ namespace Reports
                 try
                 {
 
-                    // A name left in FilterEdit means a file is already loaded, so the form is
+                    // A name left in FileNameEdit means a file is already loaded, so the form is
                     // reset before the new file's rows are added.
-                    if (FilterEdit.Text.Length > 0) ResetForm(0);
+                    if (FileNameEdit.Text.Length > 0) ResetForm(0);
 
                     InfoScrollBar.Enabled = true;
                     // The reader is disposed in the finally block, so a parse failure or an early
@@ -53,10 +53,10 @@ namespace Reports
                     DataFolder = DataFile.Directory;
 
 
-                    SearchEdit.Text = DataFile.DirectoryName;
-                    FilterEdit.Text = DataFile.Name;
+                    FolderPathEdit.Text = DataFile.DirectoryName;
+                    FileNameEdit.Text = DataFile.Name;
                     DataFileName = DataFile.Name;
-                    QuantityLabel.Visible = true;
+                    ProgressLabel.Visible = true;
 
                     long dsize = reader.BaseStream.Length;
                     LoadProgress.Properties.Step = 1;
@@ -131,7 +131,7 @@ namespace Reports
                             // ddMMyyHHmmss order, or ParseExact throws. For example, "150324" +
                             // "0930" + "15" gives 15 Mar 2024 09:30:15, shown as 09:30:15.
                             DateTime dateValue = DateTime.ParseExact(mydate + mytime + mybproc, @"ddMMyyHHmmss", Culture);
-                                TaxEdit.Text = dateValue.ToString("HH:mm:ss");
+                                TestTimeEdit.Text = dateValue.ToString("HH:mm:ss");
 
                         }
 
@@ -158,7 +158,7 @@ namespace Reports
                         else if (words[0].ToString() == "PT")
                             {
 
-                                DiscountEdit.Text = words[1].Trim();
+                                PlateRadiusEdit.Text = words[1].Trim();
                                 int count = 0;
 
                                 // The three arrays run in parallel, one entry for each of 14
@@ -186,7 +186,7 @@ namespace Reports
                                     }
                                     else
                                     {
-                                        // Tokens 0 and 1 are the tag and the DiscountEdit value,
+                                        // Tokens 0 and 1 are the tag and the PlateRadiusEdit value,
                                         // so pressure values start at index 2.
                                         if(j>1)
                                         {
@@ -218,7 +218,7 @@ namespace Reports
 
                              }
 
-                            TotalEdit.Text = System.Convert.ToString(count);
+                            ChannelCountEdit.Text = System.Convert.ToString(count);
                             // The match is exact on "1.90". A value written as "1.9" is not found,
                             // and the load stops with a warning.
                             FirstColumn = Array.IndexOf(firstNames, "1.90");
@@ -336,12 +336,12 @@ namespace Reports
                             {
                                 if (j == 1)
                                 {
-                                    GrandTotalEdit.Text = words[j].Trim();
+                                    StationCountEdit.Text = words[j].Trim();
 
                                 }
                                 else if (j == 2)
                                 {
-                                    QuantityEdit.Text = words[j].Trim();
+                                    DropCountEdit.Text = words[j].Trim();
 
                                 }
 
@@ -380,20 +380,20 @@ namespace Reports
 
                             
                                 
-                            // The first RNG only updates TaxEdit. Later ones also write time,
+                            // The first RNG only updates TestTimeEdit. Later ones also write time,
                             // calibration temperature and temperature into the newest PageTable
                             // row, so an RI line must come before them, or records - 1 is -1.
                             if (isFirstLoad)
                             {
                                
 
-                                TaxEdit.Text = dateValue1.ToString("HH:mm:ss");
+                                TestTimeEdit.Text = dateValue1.ToString("HH:mm:ss");
                                 isFirstLoad = false;
                             }
                              else
                             {
 
-                                TaxEdit.Text = dateValue1.ToString("HH:mm:ss");
+                                TestTimeEdit.Text = dateValue1.ToString("HH:mm:ss");
                                 PageTable.Rows[records - 1]["Time"] = dateValue1.ToString("HH:mm:ss");
                                 PageTable.Rows[records - 1]["Calibtemp"] = words[5].Trim();
                                 PageTable.Rows[records - 1][@"Temp"]= words[8].TrimEnd();
@@ -505,29 +505,29 @@ namespace Reports
                                 detailTable.Rows[station]["Force"] = words[1];
 
                                 Force = Convert.ToDouble(words[1]);
-                                // DiscountEdit is filled from the PT line, so PT must come before
+                                // PlateRadiusEdit is filled from the PT line, so PT must come before
                                 // the first drop line. Its value is divided by 1000 before use.
-                                PlateRadius = Convert.ToDouble(DiscountEdit.Text) / 1000.0;
-                                // The value is π·r². For DiscountEdit = 150, r = 0.15 and the
+                                PlateRadius = Convert.ToDouble(PlateRadiusEdit.Text) / 1000.0;
+                                // The value is π·r². For PlateRadiusEdit = 150, r = 0.15 and the
                                 // result is 0.0707.
                                 PlateArea = Math.PI * (PlateRadius * PlateRadius);
                                 // Stress is the force times that area. A force of 50 gives 50 ×
                                 // 0.0707 = 3.53 after rounding.
                                 Stress = Force * PlateArea;
                                 detailTable.Rows[station]["Stress"] = Math.Round(Stress,2);
-                                PoissonRatio = Convert.ToDouble(ChartSeriesEdit.Text);
+                                PoissonRatio = Convert.ToDouble(PoissonRatioEdit.Text);
                                 CenterDeflection = Convert.ToDouble(words[2].Trim());
                                 // Modulus = 2·(1 − v²)·r·F / d × 1000, where v comes from
-                                // ChartSeriesEdit and d from token 2. For v = 0.35, r = 0.15, F =
+                                // PoissonRatioEdit and d from token 2. For v = 0.35, r = 0.15, F =
                                 // 50 and d = 200: 1.755 × 0.15 × 50 / 200 × 1000 = 65.8, rounded
                                 // to 66. If d is zero the result is infinity.
                                 Modulus = (2) * (1 - PoissonRatio * PoissonRatio) * PlateRadius * Force / CenterDeflection * 1000;
                                 detailTable.Rows[station]["Modulus"] = Math.Round(Modulus,0);
 
-                            // TotalEdit holds the number of pressures stored from the PT line. It
+                            // ChannelCountEdit holds the number of pressures stored from the PT line. It
                             // decides how many deflection tokens are copied, from Def1 at token 2
                             // up to Def10 at token 11. Any other count copies none.
-                            if  (Convert.ToInt16(TotalEdit.Text) == 6)
+                            if  (Convert.ToInt16(ChannelCountEdit.Text) == 6)
                             {
 
                                 detailTable.Rows[station]["Def1"] = words[2];
@@ -537,7 +537,7 @@ namespace Reports
                                 detailTable.Rows[station]["Def5"] = words[6];
                                 detailTable.Rows[station]["Def6"] = words[7];
                             }
-                            else if (Convert.ToInt16(TotalEdit.Text) == 7)                            
+                            else if (Convert.ToInt16(ChannelCountEdit.Text) == 7)                            
                             {
                                 detailTable.Rows[station]["Def1"] = words[2];
                                 detailTable.Rows[station]["Def2"] = words[3];
@@ -547,7 +547,7 @@ namespace Reports
                                 detailTable.Rows[station]["Def6"] = words[7];
                                 detailTable.Rows[station]["Def7"] = words[8];
                             }
-                            else if (Convert.ToInt16(TotalEdit.Text) == 8)
+                            else if (Convert.ToInt16(ChannelCountEdit.Text) == 8)
                             {
                                 detailTable.Rows[station]["Def1"] = words[2];
                                 detailTable.Rows[station]["Def2"] = words[3];
@@ -558,7 +558,7 @@ namespace Reports
                                 detailTable.Rows[station]["Def7"] = words[8];
                                 detailTable.Rows[station]["Def8"] = words[9];
                             }
-                            else if (Convert.ToInt16(TotalEdit.Text) == 9)
+                            else if (Convert.ToInt16(ChannelCountEdit.Text) == 9)
                             {
                                 detailTable.Rows[station]["Def1"] = words[2];
                                 detailTable.Rows[station]["Def2"] = words[3];
@@ -570,7 +570,7 @@ namespace Reports
                                 detailTable.Rows[station]["Def8"] = words[9];
                                 detailTable.Rows[station]["Def9"] = words[10];
                             }
-                            else if (Convert.ToInt16(TotalEdit.Text) == 10)
+                            else if (Convert.ToInt16(ChannelCountEdit.Text) == 10)
                             {
                                 detailTable.Rows[station]["Def1"] = words[2];
                                 detailTable.Rows[station]["Def2"] = words[3];
@@ -605,7 +605,7 @@ namespace Reports
 
                     }
 
-                    QuantityLabel.Text = "100%";
+                    ProgressLabel.Text = "100%";
 
                     // The station count sets the scroll range, Count_d - 1, so an empty table
                     // gives a maximum of -1.
@@ -613,7 +613,7 @@ namespace Reports
                     InfoScrollBar.Value = 0;
                     InfoScrollBar.Maximum = Count_d - 1;
 
-                    InfoNoteEdit.Text = Count_d.ToString();
+                    RecordCountEdit.Text = Count_d.ToString();
                     // Row 0 must exist in PageTable. Its child rows through PageRelation fill
                     // the drop selectors.
                     CurrentRow = PageTable.Rows[0];
@@ -665,7 +665,7 @@ namespace Reports
                     SummaryGrid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
                     // Deflection columns beyond the sensor count are hidden, along with Force,
                     // Temp and one column whose name comes from the string table.
-                    if (Convert.ToInt16(TotalEdit.Text) == 6)
+                    if (Convert.ToInt16(ChannelCountEdit.Text) == 6)
                     {
                         SummaryGrid.Columns["Def7"].Visible = false;
                         SummaryGrid.Columns["Def8"].Visible = false;
@@ -677,7 +677,7 @@ namespace Reports
                         SummaryGrid.Columns[StringTable.ReadString(1102)].Visible = false;
 
                     }
-                        else if (Convert.ToInt16(TotalEdit.Text) == 7)
+                        else if (Convert.ToInt16(ChannelCountEdit.Text) == 7)
                         {
                         SummaryGrid.Columns["Def8"].Visible = false;
                         SummaryGrid.Columns["Def9"].Visible = false;
@@ -688,7 +688,7 @@ namespace Reports
                         SummaryGrid.Columns[StringTable.ReadString(1102)].Visible = false;
 
                 }
-                    else if (Convert.ToInt16(TotalEdit.Text) == 8)
+                    else if (Convert.ToInt16(ChannelCountEdit.Text) == 8)
                     {
                         SummaryGrid.Columns["Def9"].Visible = false;
                         SummaryGrid.Columns["Def10"].Visible = false;
@@ -698,7 +698,7 @@ namespace Reports
                         SummaryGrid.Columns[StringTable.ReadString(1102)].Visible = false;
 
                 }
-                    else if (Convert.ToInt16(TotalEdit.Text) == 9)
+                    else if (Convert.ToInt16(ChannelCountEdit.Text) == 9)
                     {
                         SummaryGrid.Columns["Def10"].Visible = false;
                         SummaryGrid.Columns["Def11"].Visible = false;
@@ -734,8 +734,8 @@ namespace Reports
             ShownMonth = 0;
             ShowRecordDetails(0,0);
 
-            GrandTotalEdit.Text = Convert.ToString(parentRows.Count);
-            QuantityEdit.Text = Convert.ToString(detailTable.Rows.Count);
+            StationCountEdit.Text = Convert.ToString(parentRows.Count);
+            DropCountEdit.Text = Convert.ToString(detailTable.Rows.Count);
             InfoRegionCombo.SelectedIndexChanged += new System.EventHandler(HandleSelectionChanged);
             InfoTypeCombo.SelectedIndexChanged += new System.EventHandler(HandleSelectionChanged);
 

@@ -28,12 +28,12 @@ namespace Reports
         {
             XtraFolderBrowserDialog folderBrowserDialog1 = new XtraFolderBrowserDialog();
 
-            folderBrowserDialog1.SelectedPath = this.SearchEdit.Text;
+            folderBrowserDialog1.SelectedPath = this.FolderPathEdit.Text;
             folderBrowserDialog1.DialogStyle = DevExpress.Utils.CommonDialogs.FolderBrowserDialogStyle.Wide;
 
-            // The chosen path goes into the search box when the user presses OK.
+            // The chosen path goes into the folder box when the user presses OK.
             DialogResult result = folderBrowserDialog1.ShowDialog();
-            if (result == DialogResult.OK) this.SearchEdit.Text = folderBrowserDialog1.SelectedPath;
+            if (result == DialogResult.OK) this.FolderPathEdit.Text = folderBrowserDialog1.SelectedPath;
             folderBrowserDialog1.Dispose();
         }
 
@@ -42,26 +42,26 @@ namespace Reports
             // An empty folder box, or a folder and file name that name no file, stops here with a
             // message; any other text goes on, and a file name ending in neither .pdf nor .txt (in
             // any case) opens nothing and shows no message.
-            if (this.SearchEdit.Text.Length == 0)
+            if (this.FolderPathEdit.Text.Length == 0)
             {
                 MessageBox.Show("Please input destination folder.", "Export Document", MessageBoxButtons.OK, MessageBoxIcon.Stop);
 
             }
-            else if (!File.Exists(Path.Combine(this.SearchEdit.Text, this.FilterEdit.Text)))
+            else if (!File.Exists(Path.Combine(this.FolderPathEdit.Text, this.FileNameEdit.Text)))
             {
-                MessageBox.Show("The file " + this.FilterEdit.Text + " was not found in " + this.SearchEdit.Text + ".", "Export Document", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                MessageBox.Show("The file " + this.FileNameEdit.Text + " was not found in " + this.FolderPathEdit.Text + ".", "Export Document", MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
             else
             {
-                if (this.FilterEdit.Text.EndsWith(".pdf", StringComparison.OrdinalIgnoreCase))
+                if (this.FileNameEdit.Text.EndsWith(".pdf", StringComparison.OrdinalIgnoreCase))
                 {
 
-                    var frm = new EditorForm(this.SearchEdit.Text, this.FilterEdit.Text);
+                    var frm = new EditorForm(this.FolderPathEdit.Text, this.FileNameEdit.Text);
 
                     // The process-wide current directory is switched to the chosen folder, so any
                     // later relative path in this process resolves against it until it is changed
                     // again.
-                    Directory.SetCurrentDirectory(this.SearchEdit.Text);
+                    Directory.SetCurrentDirectory(this.FolderPathEdit.Text);
 
                     frm.Show();
                     frm.TopMost = true;
@@ -72,25 +72,25 @@ namespace Reports
                     // The path is built by plain concatenation with a backslash, so a folder text
                     // that already ends in a backslash yields a doubled separator. PDFs are read
                     // as plain text into the second editor.
-                    frm.SecondEditor.LoadFile(this.SearchEdit.Text + "\\" + this.FilterEdit.Text, RichTextBoxStreamType.PlainText);
+                    frm.SecondEditor.LoadFile(this.FolderPathEdit.Text + "\\" + this.FileNameEdit.Text, RichTextBoxStreamType.PlainText);
 
                     bool res = frm.SecondEditor.Focus();
 
                 }
                 else
                 {
-                    if (this.FilterEdit.Text.EndsWith(".txt", StringComparison.OrdinalIgnoreCase))
+                    if (this.FileNameEdit.Text.EndsWith(".txt", StringComparison.OrdinalIgnoreCase))
                     {
 
-                        var frm = new EditorForm(this.SearchEdit.Text, this.FilterEdit.Text);
+                        var frm = new EditorForm(this.FolderPathEdit.Text, this.FileNameEdit.Text);
 
-                        Directory.SetCurrentDirectory(this.SearchEdit.Text);
+                        Directory.SetCurrentDirectory(this.FolderPathEdit.Text);
 
                         frm.Show();
                         frm.TopMost = true;
                         frm.SecondDockPanel.Visibility = DockVisibility.Hidden;
 
-                        frm.FirstEditor.LoadFile(this.SearchEdit.Text + "\\" + this.FilterEdit.Text, RichTextBoxStreamType.PlainText);
+                        frm.FirstEditor.LoadFile(this.FolderPathEdit.Text + "\\" + this.FileNameEdit.Text, RichTextBoxStreamType.PlainText);
 
                         frm.FirstEditor.Focus();
 
@@ -115,7 +115,7 @@ namespace Reports
 
             this.InfoScrollBar.Enabled = false;
 
-            this.TrendCheck.Enabled = false;
+            this.NormaliseCheck.Enabled = false;
     
 
             this.ApplyButton.Enabled = false;
@@ -290,7 +290,7 @@ namespace Reports
         private void ShowChartHint(object sender, DevExpress.XtraCharts.HotTrackEventArgs e)
         {
             DevExpress.XtraCharts.SeriesPoint p = e.AdditionalObject as DevExpress.XtraCharts.SeriesPoint;
-            // Hovering anything other than a series point hides the hint; the info fields keep the
+            // Hovering anything other than a series point hides the hint; the hint fields keep the
             // last point's label and value.
             if (p != null)
             {
@@ -306,8 +306,8 @@ namespace Reports
 
                 this.ToolTips.ShowHint(tip);
 
-                this.InfoFieldOneEdit.Text = toolTip;
-                this.InfoFieldTwoEdit.Text = a.ToString();
+                this.HintArgumentEdit.Text = toolTip;
+                this.HintValueEdit.Text = a.ToString();
             }
             else
             {

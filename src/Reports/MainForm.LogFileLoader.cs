@@ -26,7 +26,7 @@ namespace Reports
                 {
                     // A non-empty file name box means a file was loaded before. The form is reset
                     // so the old rows, combo items and parent rows do not mix with the new file.
-                    if (FilterEdit.Text.Length > 0)
+                    if (FileNameEdit.Text.Length > 0)
                     {
                         ResetForm(0);
                     }
@@ -36,10 +36,10 @@ namespace Reports
                     reader = new System.IO.StreamReader(openDialog.FileName);
                     DataFile = new System.IO.FileInfo(openDialog.FileName);
                     DataFolder = DataFile.Directory;
-                    SearchEdit.Text = DataFile.DirectoryName;
-                    FilterEdit.Text = DataFile.Name;
+                    FolderPathEdit.Text = DataFile.DirectoryName;
+                    FileNameEdit.Text = DataFile.Name;
                     DataFileName = DataFile.Name;
-                    QuantityLabel.Visible = true;
+                    ProgressLabel.Visible = true;
                     // The progress maximum is the byte length cast to int, so files larger than
                     // int.MaxValue bytes would overflow the range.
                     long streamLength = reader.BaseStream.Length;
@@ -72,7 +72,7 @@ namespace Reports
                             // yyyyMMdd date. For example "20230415..." parses to 15 April 2023,
                             // and the "y" format shows it as a year-month string.
                             DateTime mydt = DateTime.ParseExact(capturedDate, "yyyyMMdd", Culture);
-                            TaxEdit.Text = mydt.ToString("y");
+                            TestTimeEdit.Text = mydt.ToString("y");
                         }
                         else if (LineNumber == 1)
                         {
@@ -80,7 +80,7 @@ namespace Reports
                             string firstField = fields[0];
                             // Drops the last character of the first field. This text is
                             // overwritten later by the port count from line 2.
-                            TotalEdit.Text = fields[0].Remove(firstField.Length - 1, 1);
+                            ChannelCountEdit.Text = fields[0].Remove(firstField.Length - 1, 1);
                         }
                         else if (LineNumber == 2)
                         {
@@ -116,7 +116,7 @@ namespace Reports
                                     // "P1=12.5" gives "12.5", and a field with no digits gives "".
                                     firstNames[index] = System.Text.RegularExpressions.Regex.Match(fields[index], @"[+-]?([0-9]*[.])?[0-9]+").Value;
                                     // Index 0 has no control. Its value is the base number that is
-                                    // copied to DiscountEdit and later used in the flow
+                                    // copied to PlateRadiusEdit and later used in the flow
                                     // calculation.
                                     if (index > 0)
                                     {
@@ -143,8 +143,8 @@ namespace Reports
                             }
                             // Replaces the line 1 value. Later code uses Convert.ToInt16 on this
                             // text to choose how many Asc columns to fill.
-                            TotalEdit.Text = System.Convert.ToString(portCount);
-                            DiscountEdit.Text = firstNames[0];
+                            ChannelCountEdit.Text = System.Convert.ToString(portCount);
+                            PlateRadiusEdit.Text = firstNames[0];
                             // Searches firstNames for exact tag strings. Their positions are
                             // stored in FirstColumn, SecondColumn and ThirdColumn for use elsewhere. A
                             // missing tag shows a message and returns before any records load.
@@ -389,13 +389,13 @@ namespace Reports
                                 // example, base 50 gives r 0.05, area about 0.007854, and a
                                 // reading of 100 gives Calc_flow 0.79.
                                 Force = System.Convert.ToDouble(line.Substring(0, 6));
-                                PlateRadius = System.Convert.ToDouble(DiscountEdit.Text) / 1000;
+                                PlateRadius = System.Convert.ToDouble(PlateRadiusEdit.Text) / 1000;
                                 PlateArea = 3.141592653589793 * (PlateRadius * PlateRadius);
                                 Stress = Force * PlateArea;
                                 detailTable.Rows[detailIndex]["Calc_flow"] = System.Math.Round(Stress, 2);
                                 // Orifice calc
-                                PoissonRatio = System.Convert.ToDouble(ChartSeriesEdit.Text);
-                                // Orifice flow uses the ratio from ChartSeriesEdit as b:
+                                PoissonRatio = System.Convert.ToDouble(PoissonRatioEdit.Text);
+                                // Orifice flow uses the ratio from PoissonRatioEdit as b:
                                 // 2*(1-b^2)*r*reading/second field*1000, rounded to a whole
                                 // number. A second field of zero gives infinity, since this is
                                 // double division.
@@ -405,7 +405,7 @@ namespace Reports
                                 // Port columns are 6 characters wide and start at column 6, so Asc
                                 // n is read from 6*n. Only port counts 6 to 10 are filled; any
                                 // other count leaves all Asc columns empty.
-                                if (System.Convert.ToInt16(TotalEdit.Text) == 6)
+                                if (System.Convert.ToInt16(ChannelCountEdit.Text) == 6)
                                 {
                                     detailTable.Rows[detailIndex]["Asc1"] = line.Substring(6, 6);
                                     detailTable.Rows[detailIndex]["Asc2"] = line.Substring(12, 6);
@@ -414,7 +414,7 @@ namespace Reports
                                     detailTable.Rows[detailIndex]["Asc5"] = line.Substring(30, 6);
                                     detailTable.Rows[detailIndex]["Asc6"] = line.Substring(36, 6);
                                 }
-                                else if (System.Convert.ToInt16(TotalEdit.Text) == 7)
+                                else if (System.Convert.ToInt16(ChannelCountEdit.Text) == 7)
                                 {
                                     detailTable.Rows[detailIndex]["Asc1"] = line.Substring(6, 6);
                                     detailTable.Rows[detailIndex]["Asc2"] = line.Substring(12, 6);
@@ -424,7 +424,7 @@ namespace Reports
                                     detailTable.Rows[detailIndex]["Asc6"] = line.Substring(36, 6);
                                     detailTable.Rows[detailIndex]["Asc7"] = line.Substring(42, 6);
                                 }
-                                else if (System.Convert.ToInt16(TotalEdit.Text) == 8)
+                                else if (System.Convert.ToInt16(ChannelCountEdit.Text) == 8)
                                 {
                                     detailTable.Rows[detailIndex]["Asc1"] = line.Substring(6, 6);
                                     detailTable.Rows[detailIndex]["Asc2"] = line.Substring(12, 6);
@@ -435,7 +435,7 @@ namespace Reports
                                     detailTable.Rows[detailIndex]["Asc7"] = line.Substring(42, 6);
                                     detailTable.Rows[detailIndex]["Asc8"] = line.Substring(48, 6);
                                 }
-                                else if (System.Convert.ToInt16(TotalEdit.Text) == 9)
+                                else if (System.Convert.ToInt16(ChannelCountEdit.Text) == 9)
                                 {
                                     detailTable.Rows[detailIndex]["Asc1"] = line.Substring(6, 6);
                                     detailTable.Rows[detailIndex]["Asc2"] = line.Substring(12, 6);
@@ -447,7 +447,7 @@ namespace Reports
                                     detailTable.Rows[detailIndex]["Asc8"] = line.Substring(48, 6);
                                     detailTable.Rows[detailIndex]["Asc9"] = line.Substring(54, 6);
                                 }
-                                else if (System.Convert.ToInt16(TotalEdit.Text) == 10)
+                                else if (System.Convert.ToInt16(ChannelCountEdit.Text) == 10)
                                 {
                                     detailTable.Rows[detailIndex]["Asc1"] = line.Substring(6, 6);
                                     detailTable.Rows[detailIndex]["Asc2"] = line.Substring(12, 6);
@@ -472,14 +472,14 @@ namespace Reports
                         LoadProgress.Position = position;
                         LoadProgress.Update();
                     }
-                    QuantityLabel.Text = "RECORDS READ NOW IN MEMORY, PRESS ANALYSE BUTTON";
+                    ProgressLabel.Text = "RECORDS READ NOW IN MEMORY, PRESS ANALYSE BUTTON";
                     // Counts come from detailTable; its rows belong to the PageTable groups
                     // through PageRelation.
                     int recordCount = detailTable.Rows.Count;
                     InfoScrollBar.Value = 0;
                     // An empty file gives a maximum of -1.
                     InfoScrollBar.Maximum = recordCount - 1;
-                    InfoNoteEdit.Text = recordCount.ToString();
+                    RecordCountEdit.Text = recordCount.ToString();
 
                     // Only the children of the first group fill the item combos, so their item
                     // numbers describe group 1.
@@ -519,7 +519,7 @@ namespace Reports
                     PagesGrid.AutoResizeColumns(System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells);
                     SummaryGrid.AutoResizeColumns(System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells);
                     // Hides the Asc columns beyond the port count.
-                    if (System.Convert.ToInt16(TotalEdit.Text) == 6)
+                    if (System.Convert.ToInt16(ChannelCountEdit.Text) == 6)
                     {
                         SummaryGrid.Columns["Asc7"].Visible = false;
                         SummaryGrid.Columns["Asc8"].Visible = false;
@@ -531,7 +531,7 @@ namespace Reports
                         SummaryGrid.Columns["Asc14"].Visible = false;
 
                     }
-                    else if (System.Convert.ToInt16(TotalEdit.Text) == 7)
+                    else if (System.Convert.ToInt16(ChannelCountEdit.Text) == 7)
                     {
                         SummaryGrid.Columns["Asc8"].Visible = false;
                         SummaryGrid.Columns["Asc9"].Visible = false;
@@ -541,7 +541,7 @@ namespace Reports
                         SummaryGrid.Columns["Asc13"].Visible = false;
                         SummaryGrid.Columns["Asc14"].Visible = false;
                     }
-                    else if (System.Convert.ToInt16(TotalEdit.Text) == 8)
+                    else if (System.Convert.ToInt16(ChannelCountEdit.Text) == 8)
                     {
                         SummaryGrid.Columns["Asc9"].Visible = false;
                         SummaryGrid.Columns["Asc10"].Visible = false;
@@ -551,7 +551,7 @@ namespace Reports
                         SummaryGrid.Columns["Asc14"].Visible = false;
 
                     }
-                    else if (System.Convert.ToInt16(TotalEdit.Text) == 9)
+                    else if (System.Convert.ToInt16(ChannelCountEdit.Text) == 9)
                     {
                         SummaryGrid.Columns["Asc10"].Visible = false;
                         SummaryGrid.Columns["Asc11"].Visible = false;
@@ -559,7 +559,7 @@ namespace Reports
                         SummaryGrid.Columns["Asc13"].Visible = false;
                         SummaryGrid.Columns["Asc14"].Visible = false;
                     }
-                    else if (System.Convert.ToInt16(TotalEdit.Text) == 10)
+                    else if (System.Convert.ToInt16(ChannelCountEdit.Text) == 10)
                     {
                         SummaryGrid.Columns["Asc11"].Visible = false;
                         SummaryGrid.Columns["Asc12"].Visible = false;
@@ -594,8 +594,8 @@ namespace Reports
             // before reaching it.
             ShownMonth = 0;
             ShowRecordDetails(0, 0);
-            GrandTotalEdit.Text = Convert.ToString(parentRows.Count);
-            QuantityEdit.Text = Convert.ToString(detailTable.Rows.Count);
+            StationCountEdit.Text = Convert.ToString(parentRows.Count);
+            DropCountEdit.Text = Convert.ToString(detailTable.Rows.Count);
             InfoRegionCombo.SelectedIndexChanged += new System.EventHandler(HandleSelectionChanged);
             InfoTypeCombo.SelectedIndexChanged += new System.EventHandler(HandleSelectionChanged);
             // The map is drawn only when "PP:" lines gave coordinates. It centres on the middle

@@ -21,7 +21,7 @@ namespace Reports
                 InfoRegionCombo.SelectedIndexChanged -= new System.EventHandler(HandleSelectionChanged);
                 InfoTypeCombo.SelectedIndexChanged -= new System.EventHandler(HandleSelectionChanged);
                 int rowIndex = InfoScrollBar.Value;
-                InfoLinkEdit.Text = (rowIndex + 1).ToString();
+                StationEdit.Text = (rowIndex + 1).ToString();
                 var detailRow = detailTable.Rows[rowIndex];
                 monthText = detailRow["Num"].ToString();
                 dayText = detailRow["No_Read"].ToString();
@@ -79,7 +79,7 @@ namespace Reports
                         InfoScrollBar.ValueChanged -= new
                         System.EventHandler(HandleSelectionChanged);
                         InfoScrollBar.Value = Convert.ToInt16(childRow["Station"]);
-                        InfoLinkEdit.Text = (Convert.ToInt16(childRow["Station"]) + 1).ToString();
+                        StationEdit.Text = (Convert.ToInt16(childRow["Station"]) + 1).ToString();
                         ShowRecordDetails(monthIndex, firstItem);
                     }
                     int addedIndex = InfoTypeCombo.Properties.Items.Add(childRow["No_Read"]);
@@ -115,14 +115,14 @@ namespace Reports
                 // Unlike the month branch, this branch leaves the scroll bar handler attached, so
                 // setting Value here re-enters the handler with the scroll bar as sender.
                 InfoScrollBar.Value = Convert.ToInt16(SelectedRows[dayIndex]["Station"]);
-                InfoLinkEdit.Text = (Convert.ToInt16(SelectedRows[dayIndex]["Station"]) + 1).ToString();
+                StationEdit.Text = (Convert.ToInt16(SelectedRows[dayIndex]["Station"]) + 1).ToString();
                 ShowRecordDetails(monthIndex, Convert.ToInt16(SelectedRows[dayIndex]["Station"]));
                 FillColumnChart(SelectedRows, InfoTypeCombo.SelectedIndex + 1);
                 RefreshSeriesCharts(DropCount - 1);
             }
-            ((DevExpress.XtraCharts.XYDiagram)TrendChartPanel.Diagram).AxisX.ConstantLines.GetConstantLineByName("VerticalLine").AxisValue = Convert.ToDouble(InfoTotalEdit.Text);
-            ((DevExpress.XtraCharts.XYDiagram)OptionsChart.Diagram).AxisX.ConstantLines.GetConstantLineByName("VerticalLine").AxisValue = Convert.ToDouble(InfoTotalEdit.Text);
-            ((DevExpress.XtraCharts.XYDiagram)MapSummaryChart.Diagram).AxisX.ConstantLines.GetConstantLineByName("VerticalLine").AxisValue = Convert.ToDouble(InfoTotalEdit.Text);
+            ((DevExpress.XtraCharts.XYDiagram)TrendChartPanel.Diagram).AxisX.ConstantLines.GetConstantLineByName("VerticalLine").AxisValue = Convert.ToDouble(StationNumEdit.Text);
+            ((DevExpress.XtraCharts.XYDiagram)OptionsChart.Diagram).AxisX.ConstantLines.GetConstantLineByName("VerticalLine").AxisValue = Convert.ToDouble(StationNumEdit.Text);
+            ((DevExpress.XtraCharts.XYDiagram)MapSummaryChart.Diagram).AxisX.ConstantLines.GetConstantLineByName("VerticalLine").AxisValue = Convert.ToDouble(StationNumEdit.Text);
         }
         /// <summary>
         /// Plots one point per checked channel for the given one-based day; day 1 reads rows[0].
@@ -135,8 +135,8 @@ namespace Reports
             series.ValueScaleType = ScaleType.Numerical;
             series.Points.Clear();
             string[] checkNames = { "checkEdit1", "checkEdit2", "checkEdit3", "checkEdit4", "checkEdit5", "checkEdit6", "checkEdit7", "checkEdit8", "checkEdit9", "checkEdit10", "checkEdit11", "checkEdit12", "checkEdit13", "checkEdit14" };
-            // TotalEdit gives the channel count and must not exceed the fourteen check names.
-            for (var i = 0; i < Convert.ToInt32(TotalEdit.Text); i++)
+            // ChannelCountEdit gives the channel count and must not exceed the fourteen check names.
+            for (var i = 0; i < Convert.ToInt32(ChannelCountEdit.Text); i++)
             {
                 if ((FindControlByName(checkNames[i]) as DevExpress.XtraEditors.CheckEdit).Checked == true)
                 {
@@ -145,12 +145,12 @@ namespace Reports
                     rows[dayNumber - 1][6 + i]));
                 }
             }
-            // Copies the trend chart axis ranges into the option editors.
+            // Copies the trend chart axis ranges into the range editors.
             XYDiagram diagram = (XYDiagram)TrendChartPanel.Diagram;
-            OptionsWidthEdit.Text = diagram.AxisX.WholeRange.MinValue.ToString();
-            OptionsHeightEdit.Text = diagram.AxisX.WholeRange.MaxValue.ToString();
-            OptionsPathEdit.Text = diagram.AxisY.WholeRange.MinValue.ToString();
-            OptionsPrefixEdit.Text = diagram.AxisY.WholeRange.MaxValue.ToString();
+            AxisXMinEdit.Text = diagram.AxisX.WholeRange.MinValue.ToString();
+            AxisXMaxEdit.Text = diagram.AxisX.WholeRange.MaxValue.ToString();
+            AxisYMinEdit.Text = diagram.AxisY.WholeRange.MinValue.ToString();
+            AxisYMaxEdit.Text = diagram.AxisY.WholeRange.MaxValue.ToString();
         }
         private void HandleScrollValueChanged(object sender, EventArgs e)
         {
@@ -199,7 +199,7 @@ namespace Reports
             int childCount = 0;
             // Each channel gets two series on two charts: raw samples and cumulative deviation
             // from their average.
-            for (int channel = 0; channel < Convert.ToInt32(TotalEdit.Text); channel++)
+            for (int channel = 0; channel < Convert.ToInt32(ChannelCountEdit.Text); channel++)
             {
                 double sum = 0;
                 double average = 0;
@@ -283,12 +283,12 @@ namespace Reports
             SelectedRows = CurrentRow.GetChildRows(LocationRelation);
         }
         /// <summary>
-        /// Shows one record: both grids select and scroll to its group and row, and InfoTotalEdit
+        /// Shows one record: both grids select and scroll to its group and row, and StationNumEdit
         /// takes the group's number, which places the charts' vertical line.
         /// </summary>
         private void ShowRecordDetails(int groupIndex, int rowIndex)
         {
-            InfoTotalEdit.Text = Convert.ToString(PageTable.Rows[groupIndex]["Num"]);
+            StationNumEdit.Text = Convert.ToString(PageTable.Rows[groupIndex]["Num"]);
             PagesGrid.ClearSelection();
             PagesGrid.Rows[groupIndex].Selected = true;
             PagesGrid.FirstDisplayedScrollingRowIndex = groupIndex;

@@ -19,7 +19,7 @@ namespace Reports
             // DropCount − 1 is passed as the last row index. The option edits must contain numeric
             // text, so the report is not started while one of them does not.
             if (!RangeEditsHoldNumbers()) return;
-            var dialog = new FilterPanel(SelectedRows, DropCount - 1, Convert.ToInt16(TotalEdit.Text), firstNames, Path.GetFileNameWithoutExtension(StringTable.ReadString(5549) + DataFile.FullName), Convert.ToDouble(OptionsWidthEdit.Text), Convert.ToDouble(OptionsHeightEdit.Text), Convert.ToDouble(OptionsPathEdit.Text), Convert.ToDouble(OptionsPrefixEdit.Text), ColumnShift);
+            var dialog = new FilterPanel(SelectedRows, DropCount - 1, Convert.ToInt16(ChannelCountEdit.Text), firstNames, Path.GetFileNameWithoutExtension(StringTable.ReadString(5549) + DataFile.FullName), Convert.ToDouble(AxisXMinEdit.Text), Convert.ToDouble(AxisXMaxEdit.Text), Convert.ToDouble(AxisYMinEdit.Text), Convert.ToDouble(AxisYMaxEdit.Text), ColumnShift);
             if (DevExpress.XtraEditors.XtraDialog.Show(dialog, StringTable.ReadString(5552), System.Windows.Forms.MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.OK)
             {
                 try
@@ -30,8 +30,8 @@ namespace Reports
                     if (dialog.checkOptionA.Checked)
                     {
                         Recalculate = true;
-                        TrendCheck.Checked = true;
-                        TrendEdit.Text = dialog.textPattern.Text;
+                        NormaliseCheck.Checked = true;
+                        ConversionValueEdit.Text = dialog.textPattern.Text;
                     }
                     else
                     {
@@ -49,7 +49,7 @@ namespace Reports
                     }
                     // The chart report reads the option edits as doubles; any non-numeric text
                     // throws and goes to the error dialog.
-                    profitChartReport = new ProfitChartReport(PageTable, detailTable, dialog.comboSource.SelectedIndex, parentRows, LocationRelation, FirstColumn, SecondColumn, ThirdColumn, Recalculate, Convert.ToInt16(dialog.textPattern.Text), thirdNames, PlateArea, Convert.ToDouble(OptionsWidthEdit.Text), Convert.ToDouble(OptionsHeightEdit.Text), Convert.ToDouble(OptionsPathEdit.Text), Convert.ToDouble(OptionsPrefixEdit.Text), UseFixedRanges, ColumnShift);
+                    profitChartReport = new ProfitChartReport(PageTable, detailTable, dialog.comboSource.SelectedIndex, parentRows, LocationRelation, FirstColumn, SecondColumn, ThirdColumn, Recalculate, Convert.ToInt16(dialog.textPattern.Text), thirdNames, PlateArea, Convert.ToDouble(AxisXMinEdit.Text), Convert.ToDouble(AxisXMaxEdit.Text), Convert.ToDouble(AxisYMinEdit.Text), Convert.ToDouble(AxisYMaxEdit.Text), UseFixedRanges, ColumnShift);
                     // ReportMode gets the same value on both branches; only UseMode depends on the
                     // check box.
                     if (dialog.checkUseMode.Checked)
@@ -113,8 +113,8 @@ namespace Reports
                         }
                     }
 
-                    profitChartReport.amountHeaderLabel.Text = TaxEdit.Text;
-                    comparisonReport.dateLabel.Text = TaxEdit.Text;
+                    profitChartReport.amountHeaderLabel.Text = TestTimeEdit.Text;
+                    comparisonReport.dateLabel.Text = TestTimeEdit.Text;
                     profitChartReport.titleLabel.Text = dialog.memoNotes.Text;
                     comparisonReport.titleLabel.Text = dialog.memoNotes.Text;
                     
@@ -126,9 +126,9 @@ namespace Reports
                     
                     if (dialog.checkOptionF.Checked)
                     {
-                        performanceChartReport = new PerformanceChartReport(PageTable, detailTable, dialog.comboSource.SelectedIndex, parentRows, LocationRelation, FirstColumn, SecondColumn, ThirdColumn, Recalculate, Convert.ToInt16(dialog.textPattern.Text), thirdNames, PlateArea, Convert.ToDouble(OptionsWidthEdit.Text), Convert.ToDouble(OptionsHeightEdit.Text), Convert.ToDouble(OptionsPathEdit.Text), Convert.ToDouble(OptionsPrefixEdit.Text), UseFixedRanges, ColumnShift);
+                        performanceChartReport = new PerformanceChartReport(PageTable, detailTable, dialog.comboSource.SelectedIndex, parentRows, LocationRelation, FirstColumn, SecondColumn, ThirdColumn, Recalculate, Convert.ToInt16(dialog.textPattern.Text), thirdNames, PlateArea, Convert.ToDouble(AxisXMinEdit.Text), Convert.ToDouble(AxisXMaxEdit.Text), Convert.ToDouble(AxisYMinEdit.Text), Convert.ToDouble(AxisYMaxEdit.Text), UseFixedRanges, ColumnShift);
                         
-                        performanceChartReport.FooterValueLabel.Text = TaxEdit.Text;
+                        performanceChartReport.FooterValueLabel.Text = TestTimeEdit.Text;
                         performanceChartReport.SubtitleLabel.Text = dialog.memoNotes.Text;
                         
                         if (TorvaNor.Properties.Settings.Default.staffName != "")
@@ -157,7 +157,7 @@ namespace Reports
                     if (dialog.checkOptionB.Checked)
                     {
                         summaryReport = new SummaryReport();
-                        summaryReport.amountLabel.Text = TaxEdit.Text;
+                        summaryReport.amountLabel.Text = TestTimeEdit.Text;
                         
                         if (TorvaNor.Properties.Settings.Default.staffName != "")
                         {
@@ -235,7 +235,7 @@ namespace Reports
                         LoadingSplash.CloseWaitForm();
                     }
                     // The full exception text goes to the details box of the error dialog.
-                    App.Data.SaveTextControl errorForm = new App.Data.SaveTextControl(FilterEdit.Text);
+                    App.Data.SaveTextControl errorForm = new App.Data.SaveTextControl(FileNameEdit.Text);
                     errorForm.MemoContent.Text = ex.ToString();
                     DevExpress.XtraEditors.XtraDialog.Show(errorForm, StringTable.ReadString(5617), System.Windows.Forms.MessageBoxButtons.OKCancel);
                 }
@@ -246,9 +246,9 @@ namespace Reports
         [System.Diagnostics.DebuggerStepThrough]
         private void ExportMapImage(DevExpress.XtraMap.MapControl map, string fileName)
         {
-            // The folder text and file name are joined with no separator, so SearchEdit must end
+            // The folder text and file name are joined with no separator, so FolderPathEdit must end
             // with a path separator for the file to land inside that folder.
-            MapImagePath = SearchEdit.Text + fileName;
+            MapImagePath = FolderPathEdit.Text + fileName;
             // Overwrites any existing file at this path.
             map.ExportToImage(MapImagePath, System.Drawing.Imaging.ImageFormat.Jpeg);
         }
@@ -257,8 +257,8 @@ namespace Reports
         [System.Diagnostics.DebuggerStepThrough]
         private void OnCheckedChanged(object sender, EventArgs e)
         {
-            // Recalculation runs only while table totals are enabled.
-            if (TableTotalsCheck.Checked)
+            // The Y limit is applied again only while its box is checked.
+            if (AxisLimitCheck.Checked)
             {
                 OnMaxValueChanged(sender, e);
             }
@@ -270,8 +270,8 @@ namespace Reports
         {
             // The diameter is parsed as a 16-bit integer and the value as a double; either throws
             // on non-numeric text.
-            int diameter = Convert.ToInt16(DiscountEdit.Text);
-            double value = Convert.ToDouble(TrendEdit.Text);
+            int diameter = Convert.ToInt16(PlateRadiusEdit.Text);
+            double value = Convert.ToDouble(ConversionValueEdit.Text);
             // Divisor used by both conversion directions. For diameter 300: π × 300² / 1,000,000 ≈
             // 0.2827. A value of 50 then becomes round(50 × 0.2827) = 14 with the toggle on, or
             // round(50 / 0.2827) = 177 with it off.
@@ -280,32 +280,32 @@ namespace Reports
             // A zero diameter makes the area zero, and dividing by it would give infinity, so zero
             // is refused here. Convert.ToInt16 throws on non-numeric text or values outside
             // −32768..32767.
-            if (Convert.ToInt16(DiscountEdit.Text) != 0)
+            if (Convert.ToInt16(PlateRadiusEdit.Text) != 0)
             {
                 // Math.Round with 0 digits rounds midpoints to the even integer, so 2.5 gives 2
                 // and 3.5 gives 4.
-                if (TableToggle.IsOn)
+                if (ConversionToggle.IsOn)
                 {
-                    TrendEdit.Text = Convert.ToString(Math.Round(value * pipeArea, 0));
-                    TrendLabel.Text = StringTable.ReadString(5670);
+                    ConversionValueEdit.Text = Convert.ToString(Math.Round(value * pipeArea, 0));
+                    ConversionUnitLabel.Text = StringTable.ReadString(5670);
                 }
                 else
                 {
-                    TrendEdit.Text = Convert.ToString(Math.Round(value / pipeArea, 0));
-                    TrendLabel.Text = StringTable.ReadString(5675);
+                    ConversionValueEdit.Text = Convert.ToString(Math.Round(value / pipeArea, 0));
+                    ConversionUnitLabel.Text = StringTable.ReadString(5675);
                 }
             }
             else
             {
                 // The returned result is not examined; the dialog only informs the user.
                 DialogResult result = System.Windows.Forms.MessageBox.Show(StringTable.ReadString(5682), StringTable.ReadString(5803), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
-                DiscountEdit.ForeColor = System.Drawing.Color.Red;
+                PlateRadiusEdit.ForeColor = System.Drawing.Color.Red;
                 BottomDockPanel.Show();
                 // With a zero diameter the toggle is switched off; its handler is detached
                 // meanwhile so the refusal is not shown twice.
-                TableToggle.Toggled -= CalculateConversion;
-                TableToggle.IsOn = false;
-                TableToggle.Toggled += CalculateConversion;
+                ConversionToggle.Toggled -= CalculateConversion;
+                ConversionToggle.IsOn = false;
+                ConversionToggle.Toggled += CalculateConversion;
             }
         }
 
@@ -313,7 +313,7 @@ namespace Reports
         [System.Diagnostics.DebuggerStepThrough]
         private void ResetTextColor(object sender, EventArgs e)
         {
-            DiscountEdit.ForeColor = System.Drawing.Color.FromArgb(235, 235, 235);
+            PlateRadiusEdit.ForeColor = System.Drawing.Color.FromArgb(235, 235, 235);
         }
 
         [System.Diagnostics.DebuggerNonUserCode]

@@ -136,7 +136,7 @@ namespace Reports
 				this.ChildColumn = this.dataSet.Tables[StringTable.ReadString(522)].Columns[StringTable.ReadString(560)];
 				this.PageRelation = new System.Data.DataRelation(StringTable.ReadString(2040), this.ParentColumn, this.ChildColumn);
 				this.dataSet.Tables[StringTable.ReadString(522)].ParentRelations.Add(this.PageRelation);
-				this.TrendCheck.Checked = false;
+				this.NormaliseCheck.Checked = false;
 				this.TotalRows = 0;
 				this.FileLoaded = 0;
 				this.TableDock.Visibility = DevExpress.XtraBars.Docking.DockVisibility.Hidden;

@@ -35,8 +35,8 @@ namespace Reports
         /// </summary>
         private void OnSourceComboChanged(object sender, EventArgs e)
         {
-            int SelInd = TableSortCombo.SelectedIndex;
-            InfoTypeCombo.SelectedIndex = TableSortCombo.SelectedIndex;
+            int SelInd = ChartDropCombo.SelectedIndex;
+            DropCombo.SelectedIndex = ChartDropCombo.SelectedIndex;
             PopulateChartSeries(SelInd);
             RefreshSeriesCharts(SelInd);
             this.OptionsChart.RefreshData();
@@ -119,7 +119,7 @@ namespace Reports
         {
             // Index 0 picks one series name and every other index picks the second; the chart must
             // hold at least three series.
-            ActiveTab = TableGroupCombo.SelectedIndex;
+            ActiveTab = SeriesNameCombo.SelectedIndex;
             if(ActiveTab==0)
             TrendChartPanel.Series[2].Name = StringTable.ReadString(5296);
             else

@@ -146,9 +146,9 @@ namespace Reports
             this.labelControl28 = new DevExpress.XtraEditors.LabelControl();
             this.RecordCountEdit = new DevExpress.XtraEditors.TextEdit();
             this.labelControl29 = new DevExpress.XtraEditors.LabelControl();
-            this.InfoRegionCombo = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.StationCombo = new DevExpress.XtraEditors.ComboBoxEdit();
             this.labelControl30 = new DevExpress.XtraEditors.LabelControl();
-            this.InfoTypeCombo = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.DropCombo = new DevExpress.XtraEditors.ComboBoxEdit();
             this.labelControl31 = new DevExpress.XtraEditors.LabelControl();
             this.StationNumEdit = new DevExpress.XtraEditors.TextEdit();
             this.labelControl32 = new DevExpress.XtraEditors.LabelControl();
@@ -272,9 +272,9 @@ namespace Reports
             this.AxisLimitCheck = new DevExpress.XtraEditors.CheckEdit();
             this.AxisLimitEdit = new DevExpress.XtraEditors.TextEdit();
             this.labelControl59 = new DevExpress.XtraEditors.LabelControl();
-            this.TableGroupCombo = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.SeriesNameCombo = new DevExpress.XtraEditors.ComboBoxEdit();
             this.labelControl60 = new DevExpress.XtraEditors.LabelControl();
-            this.TableSortCombo = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.ChartDropCombo = new DevExpress.XtraEditors.ComboBoxEdit();
             this.OptionsHelpLink = new DevExpress.XtraEditors.HyperlinkLabelControl();
             this.OptionsSiteLink = new DevExpress.XtraEditors.HyperlinkLabelControl();
             this.hyperlinkLabelControl1 = new DevExpress.XtraEditors.HyperlinkLabelControl();
@@ -536,9 +536,9 @@ namespace Reports
             this.InfoScroll.Controls.Add(this.labelControl28);
             this.InfoScroll.Controls.Add(this.RecordCountEdit);
             this.InfoScroll.Controls.Add(this.labelControl29);
-            this.InfoScroll.Controls.Add(this.InfoRegionCombo);
+            this.InfoScroll.Controls.Add(this.StationCombo);
             this.InfoScroll.Controls.Add(this.labelControl30);
-            this.InfoScroll.Controls.Add(this.InfoTypeCombo);
+            this.InfoScroll.Controls.Add(this.DropCombo);
             this.InfoScroll.Controls.Add(this.labelControl31);
             this.InfoScroll.Controls.Add(this.StationNumEdit);
             this.InfoScroll.Controls.Add(this.labelControl32);
@@ -699,12 +699,12 @@ namespace Reports
             this.labelControl29.Size = new System.Drawing.Size(58, 16);
             this.labelControl29.Text = "Station";
             // 
-            // InfoRegionCombo
+            // StationCombo
             // 
-            this.InfoRegionCombo.Location = new System.Drawing.Point(70, 262);
-            this.InfoRegionCombo.Name = "InfoRegionCombo";
-            this.InfoRegionCombo.Size = new System.Drawing.Size(120, 20);
-            this.InfoRegionCombo.SelectedIndexChanged += new System.EventHandler(this.HandleSelectionChanged);
+            this.StationCombo.Location = new System.Drawing.Point(70, 262);
+            this.StationCombo.Name = "InfoRegionCombo";
+            this.StationCombo.Size = new System.Drawing.Size(120, 20);
+            this.StationCombo.SelectedIndexChanged += new System.EventHandler(this.HandleSelectionChanged);
             // 
             // labelControl30
             // 
@@ -713,12 +713,12 @@ namespace Reports
             this.labelControl30.Size = new System.Drawing.Size(58, 16);
             this.labelControl30.Text = "Drop";
             // 
-            // InfoTypeCombo
+            // DropCombo
             // 
-            this.InfoTypeCombo.Location = new System.Drawing.Point(70, 288);
-            this.InfoTypeCombo.Name = "InfoTypeCombo";
-            this.InfoTypeCombo.Size = new System.Drawing.Size(120, 20);
-            this.InfoTypeCombo.SelectedIndexChanged += new System.EventHandler(this.HandleSelectionChanged);
+            this.DropCombo.Location = new System.Drawing.Point(70, 288);
+            this.DropCombo.Name = "InfoTypeCombo";
+            this.DropCombo.Size = new System.Drawing.Size(120, 20);
+            this.DropCombo.SelectedIndexChanged += new System.EventHandler(this.HandleSelectionChanged);
             // 
             // labelControl31
             // 
@@ -1458,9 +1458,9 @@ namespace Reports
             this.groupControl3.Controls.Add(this.AxisLimitCheck);
             this.groupControl3.Controls.Add(this.AxisLimitEdit);
             this.groupControl3.Controls.Add(this.labelControl59);
-            this.groupControl3.Controls.Add(this.TableGroupCombo);
+            this.groupControl3.Controls.Add(this.SeriesNameCombo);
             this.groupControl3.Controls.Add(this.labelControl60);
-            this.groupControl3.Controls.Add(this.TableSortCombo);
+            this.groupControl3.Controls.Add(this.ChartDropCombo);
             this.groupControl3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.groupControl3.Name = "groupControl3";
             this.groupControl3.Text = "Axis";
@@ -1666,15 +1666,15 @@ namespace Reports
             this.labelControl59.Size = new System.Drawing.Size(48, 16);
             this.labelControl59.Text = "Sensor";
             // 
-            // TableGroupCombo
+            // SeriesNameCombo
             // 
-            this.TableGroupCombo.Location = new System.Drawing.Point(60, 48);
-            this.TableGroupCombo.Name = "TableGroupCombo";
-            this.TableGroupCombo.Size = new System.Drawing.Size(76, 20);
-            this.TableGroupCombo.Properties.Items.AddRange(new object[] {
+            this.SeriesNameCombo.Location = new System.Drawing.Point(60, 48);
+            this.SeriesNameCombo.Name = "TableGroupCombo";
+            this.SeriesNameCombo.Size = new System.Drawing.Size(76, 20);
+            this.SeriesNameCombo.Properties.Items.AddRange(new object[] {
                         "Sensor 1",
                         "Sensor F"});
-            this.TableGroupCombo.SelectedIndexChanged += new System.EventHandler(this.OnSeriesComboChanged);
+            this.SeriesNameCombo.SelectedIndexChanged += new System.EventHandler(this.OnSeriesComboChanged);
             // 
             // labelControl60
             // 
@@ -1683,12 +1683,12 @@ namespace Reports
             this.labelControl60.Size = new System.Drawing.Size(48, 16);
             this.labelControl60.Text = "Drop";
             // 
-            // TableSortCombo
+            // ChartDropCombo
             // 
-            this.TableSortCombo.Location = new System.Drawing.Point(60, 74);
-            this.TableSortCombo.Name = "TableSortCombo";
-            this.TableSortCombo.Size = new System.Drawing.Size(76, 20);
-            this.TableSortCombo.SelectedIndexChanged += new System.EventHandler(this.OnSourceComboChanged);
+            this.ChartDropCombo.Location = new System.Drawing.Point(60, 74);
+            this.ChartDropCombo.Name = "TableSortCombo";
+            this.ChartDropCombo.Size = new System.Drawing.Size(76, 20);
+            this.ChartDropCombo.SelectedIndexChanged += new System.EventHandler(this.OnSourceComboChanged);
             // 
             // OptionsHelpLink
             // 

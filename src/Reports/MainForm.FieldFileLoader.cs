@@ -239,7 +239,7 @@ namespace Reports
                             }
 
                             // The search tries "Sensor 1" first and falls back to "SensorF". The
-                            // fallback switches TableGroupCombo to index 1.
+                            // fallback switches SeriesNameCombo to index 1.
                             ThirdColumn = Array.IndexOf(firstNames, "Sensor 1");
 
 
@@ -247,7 +247,7 @@ namespace Reports
                             if (ThirdColumn == -1)
                             {
                                 ThirdColumn = Array.IndexOf(firstNames, "SensorF");
-                                TableGroupCombo.SelectedIndex = 1;
+                                SeriesNameCombo.SelectedIndex = 1;
 
                                 if (ThirdColumn == -1)
                                 {
@@ -429,10 +429,10 @@ namespace Reports
 
                                 dr1["id_no"] = records;
 
-                                // Each station number goes to InfoRegionCombo and parentRows in
+                                // Each station number goes to StationCombo and parentRows in
                                 // the same order as PageTable. The map later takes its centre row
                                 // from the parentRows count.
-                                int idx1 = InfoRegionCombo.Properties.Items.Add(records);
+                                int idx1 = StationCombo.Properties.Items.Add(records);
 
                                 int idx5 = parentRows.Add(Convert.ToInt16(records));
 
@@ -625,36 +625,36 @@ namespace Reports
 
                     foreach (DataRow dr in SelectedRows)
                     { 
-                        InfoTypeCombo.Properties.Items.Add(dr["No_Read"]);
-                        int idx2 = TableSortCombo.Properties.Items.Add(dr["No_Read"]);
+                        DropCombo.Properties.Items.Add(dr["No_Read"]);
+                        int idx2 = ChartDropCombo.Properties.Items.Add(dr["No_Read"]);
                     }
 
                     // The handlers are detached so that setting the indices below does not run
                     // HandleSelectionChanged on a half-built form. They are attached again after
                     // the details are shown.
-                    InfoRegionCombo.SelectedIndexChanged -= new System.EventHandler(HandleSelectionChanged);
-                    InfoTypeCombo.SelectedIndexChanged -= new System.EventHandler(HandleSelectionChanged);
+                    StationCombo.SelectedIndexChanged -= new System.EventHandler(HandleSelectionChanged);
+                    DropCombo.SelectedIndexChanged -= new System.EventHandler(HandleSelectionChanged);
 
 
-                    InfoRegionCombo.SelectedIndex = 0;
+                    StationCombo.SelectedIndex = 0;
 
                     // If no station has drop rows, the file holds only GPS data. The selection
                     // then moves to the second station.
-                    if (InfoTypeCombo.Properties.Items.Count == 0)
+                    if (DropCombo.Properties.Items.Count == 0)
                     { 
                         DialogResult result8 = System.Windows.Forms.MessageBox.Show("File has no Processing Data at all - GPS only - No Processing", "Warning ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
-                        InfoRegionCombo.SelectedIndex = 1;
+                        StationCombo.SelectedIndex = 1;
 
 
                 }
                     else
                    {
-                        InfoTypeCombo.SelectedIndex = 0;
+                        DropCombo.SelectedIndex = 0;
                         // DropCount is the number of drops of the first station, and the selectors
                         // start on its last drop.
-                        DropCount = TableSortCombo.Properties.Items.Count;
-                        TableSortCombo.SelectedIndex = DropCount - 1;
+                        DropCount = ChartDropCombo.Properties.Items.Count;
+                        ChartDropCombo.SelectedIndex = DropCount - 1;
 
 
                    }
@@ -731,13 +731,13 @@ namespace Reports
 
             }
 
-            ShownMonth = 0;
+            ShownStation = 0;
             ShowRecordDetails(0,0);
 
             StationCountEdit.Text = Convert.ToString(parentRows.Count);
             DropCountEdit.Text = Convert.ToString(detailTable.Rows.Count);
-            InfoRegionCombo.SelectedIndexChanged += new System.EventHandler(HandleSelectionChanged);
-            InfoTypeCombo.SelectedIndexChanged += new System.EventHandler(HandleSelectionChanged);
+            StationCombo.SelectedIndexChanged += new System.EventHandler(HandleSelectionChanged);
+            DropCombo.SelectedIndexChanged += new System.EventHandler(HandleSelectionChanged);
 
 
 

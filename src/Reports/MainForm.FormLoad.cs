@@ -121,7 +121,7 @@ namespace Reports
             this.ApplyButton.Enabled = false;
             this.CancelButton.Enabled = false;
 
-            this.TableGroupCombo.SelectedIndex = 0;
+            this.SeriesNameCombo.SelectedIndex = 0;
 
             // MinWidth is raised by one on every load; no other use of it appears in this file.
             MinWidth++;

@@ -175,7 +175,7 @@ namespace Reports
                                 // index 1. The combo is switched before the fallback is checked,
                                 // so it stays switched even when both tags are missing.
                                 ThirdColumn = System.Array.IndexOf<string>(firstNames, "PULSE/FT3=");
-                                TableGroupCombo.SelectedIndex = 1;
+                                SeriesNameCombo.SelectedIndex = 1;
                                 if (ThirdColumn == -1)
                                 {
                                     System.Windows.Forms.MessageBox.Show("Missing EITHER PULSE/L= or PULSE/FT3= in file", "Lorratra",
@@ -292,7 +292,7 @@ namespace Reports
                                 newRow["WiFi"] = pageIndex;
                                 newRow["No"] = pageIndex;
                                 PageTable.Rows.Add(newRow);
-                                InfoRegionCombo.Properties.Items.Add(pageIndex);
+                                StationCombo.Properties.Items.Add(pageIndex);
                                 parentRows.Add(System.Convert.ToInt16(pageIndex));
                                 // Fixed-width columns for longitude (8,11), latitude (19,12), date
                                 // (31,6), site (37,3) and route (40,4). They are stored as text
@@ -321,7 +321,7 @@ namespace Reports
                                     newRow["WiFi"] = pageIndex;
                                     newRow["No"] = pageIndex;
                                     PageTable.Rows.Add(newRow);
-                                    InfoRegionCombo.Properties.Items.Add(pageIndex);
+                                    StationCombo.Properties.Items.Add(pageIndex);
                                     parentRows.Add(System.Convert.ToInt16(pageIndex));
                                     PageTable.Rows[pageIndex - 1]["Position"] = Convert.ToDouble(line.Substring(1, 8));
                                     PageTable.Rows[pageIndex - 1]["WAAS"] = line.Substring(9, 4);
@@ -489,32 +489,32 @@ namespace Reports
 
                     foreach (System.Data.DataRow childRow in SelectedRows)
                     {
-                        InfoTypeCombo.Properties.Items.Add(childRow["ItemNo"]);
-                        TableSortCombo.Properties.Items.Add(childRow["ItemNo"]);
+                        DropCombo.Properties.Items.Add(childRow["ItemNo"]);
+                        ChartDropCombo.Properties.Items.Add(childRow["ItemNo"]);
                     }
                     // The handlers are detached so setting the selected indexes below does not
                     // fire HandleSelectionChanged before the load finishes. They are attached
                     // again near the end of the method, and an early return before that leaves
                     // them detached.
-                    InfoRegionCombo.SelectedIndexChanged -= new System.EventHandler(HandleSelectionChanged);
-                    InfoTypeCombo.SelectedIndexChanged -= new System.EventHandler(HandleSelectionChanged);
-                    InfoRegionCombo.SelectedIndex = 0;
+                    StationCombo.SelectedIndexChanged -= new System.EventHandler(HandleSelectionChanged);
+                    DropCombo.SelectedIndexChanged -= new System.EventHandler(HandleSelectionChanged);
+                    StationCombo.SelectedIndex = 0;
                     // No readings under the first group is taken to mean an unsupported file
                     // format.
-                    if (InfoTypeCombo.Properties.Items.Count == 0)
+                    if (DropCombo.Properties.Items.Count == 0)
                     {
                         System.Windows.Forms.MessageBox.Show("This version of the Analyser is not compatible with this log file (FWDG003), donload the latest version to read this file.", "Lorratra",
                          System.Windows.Forms.MessageBoxButtons.OK,
                          System.Windows.Forms.MessageBoxIcon.Asterisk);
-                        InfoRegionCombo.SelectedIndex = 1;
+                        StationCombo.SelectedIndex = 1;
                     }
                     else
                     {
-                        InfoTypeCombo.SelectedIndex = 0;
+                        DropCombo.SelectedIndex = 0;
                         // DropCount is the number of readings in group 1. The charts below are drawn
                         // for the last of them, at DropCount-1.
-                        DropCount = TableSortCombo.Properties.Items.Count;
-                        TableSortCombo.SelectedIndex = DropCount - 1;
+                        DropCount = ChartDropCombo.Properties.Items.Count;
+                        ChartDropCombo.SelectedIndex = DropCount - 1;
                     }
                     PagesGrid.AutoResizeColumns(System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells);
                     SummaryGrid.AutoResizeColumns(System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells);
@@ -592,12 +592,12 @@ namespace Reports
             }
             // The code from here on runs only after a successful load; every failure path returns
             // before reaching it.
-            ShownMonth = 0;
+            ShownStation = 0;
             ShowRecordDetails(0, 0);
             StationCountEdit.Text = Convert.ToString(parentRows.Count);
             DropCountEdit.Text = Convert.ToString(detailTable.Rows.Count);
-            InfoRegionCombo.SelectedIndexChanged += new System.EventHandler(HandleSelectionChanged);
-            InfoTypeCombo.SelectedIndexChanged += new System.EventHandler(HandleSelectionChanged);
+            StationCombo.SelectedIndexChanged += new System.EventHandler(HandleSelectionChanged);
+            DropCombo.SelectedIndexChanged += new System.EventHandler(HandleSelectionChanged);
             // The map is drawn only when "PP:" lines gave coordinates. It centres on the middle
             // group, for example group index 5 of 10.
             if (MapDataFound == 1)

@@ -11,113 +11,112 @@ namespace Reports
     {
         private void HandleSelectionChanged(object sender, EventArgs e)
         {
-            string monthText;
-            string dayText;
+            string stationText;
+            string dropText;
             if (sender == InfoScrollBar)
             {
                 // The combos are detached while they are set from the scroll position, so their
                 // own SelectedIndexChanged does not re-enter this handler; they are reattached
                 // before leaving this branch.
-                InfoRegionCombo.SelectedIndexChanged -= new System.EventHandler(HandleSelectionChanged);
-                InfoTypeCombo.SelectedIndexChanged -= new System.EventHandler(HandleSelectionChanged);
+                StationCombo.SelectedIndexChanged -= new System.EventHandler(HandleSelectionChanged);
+                DropCombo.SelectedIndexChanged -= new System.EventHandler(HandleSelectionChanged);
                 int rowIndex = InfoScrollBar.Value;
                 StationEdit.Text = (rowIndex + 1).ToString();
                 var detailRow = detailTable.Rows[rowIndex];
-                monthText = detailRow["Num"].ToString();
-                dayText = detailRow["No_Read"].ToString();
-                string itemsInOrder = detailRow["Station"].ToString();
-                // The day list and the summary series are rebuilt only when the record belongs to
-                // a different month than last time; ShownMonth holds the one-based month shown.
-                if (Convert.ToInt16(monthText) != ShownMonth)
+                stationText = detailRow["Num"].ToString();
+                dropText = detailRow["No_Read"].ToString();
+                // The drop list and the summary series are rebuilt only when the record belongs to
+                // a different station than last time; ShownStation holds the one-based station shown.
+                if (Convert.ToInt16(stationText) != ShownStation)
                 {
-                    CurrentRow = PageTable.Rows[Convert.ToInt16(monthText) - 1];
+                    CurrentRow = PageTable.Rows[Convert.ToInt16(stationText) - 1];
                     LocationRelation = PageRelation;
                     SelectedRows = CurrentRow.GetChildRows(LocationRelation);
-                    InfoTypeCombo.Properties.Items.Clear();
+                    DropCombo.Properties.Items.Clear();
                     foreach (var childRow in SelectedRows)
                     {
-                        InfoTypeCombo.Properties.Items.Add(childRow["No_Read"]);
+                        DropCombo.Properties.Items.Add(childRow["No_Read"]);
                     }
                     FillSummarySeries(SelectedRows, dataSet);
                 }
-                // Month text is one-based while the combo index is zero-based.
-                InfoRegionCombo.SelectedIndex = Convert.ToInt16(monthText) - 1;
-                int dayIndex = 0;
-                // If the day is not in the list, the first day stays selected.
-                for (int i = 0; i < InfoTypeCombo.Properties.Items.Count; i++)
+                // Station text is one-based while the combo index is zero-based.
+                StationCombo.SelectedIndex = Convert.ToInt16(stationText) - 1;
+                int dropIndex = 0;
+                // If the drop is not in the list, the first drop stays selected.
+                for (int i = 0; i < DropCombo.Properties.Items.Count; i++)
                 {
-                    if (InfoTypeCombo.Properties.Items[i].ToString() == dayText)
+                    if (DropCombo.Properties.Items[i].ToString() == dropText)
                     {
-                        dayIndex = i;
+                        dropIndex = i;
                     }
                 }
-                InfoTypeCombo.SelectedIndex = Convert.ToInt16(dayIndex);
-                ShowRecordDetails(Convert.ToInt16(monthText) - 1, rowIndex);
-                FillColumnChart(SelectedRows, dayIndex + 1);
+                DropCombo.SelectedIndex = Convert.ToInt16(dropIndex);
+                ShowRecordDetails(Convert.ToInt16(stationText) - 1, rowIndex);
+                FillColumnChart(SelectedRows, dropIndex + 1);
                 RefreshSeriesCharts(DropCount - 1);
-                InfoRegionCombo.SelectedIndexChanged += new System.EventHandler(HandleSelectionChanged);
-                InfoTypeCombo.SelectedIndexChanged += new System.EventHandler(HandleSelectionChanged);
-                // Stored last so the next scroll can compare against the month just shown.
-                ShownMonth = Convert.ToInt16(monthText);
+                StationCombo.SelectedIndexChanged += new System.EventHandler(HandleSelectionChanged);
+                DropCombo.SelectedIndexChanged += new System.EventHandler(HandleSelectionChanged);
+                // Stored last so the next scroll can compare against the station just shown.
+                ShownStation = Convert.ToInt16(stationText);
             }
-            else if (sender == InfoRegionCombo)
+            else if (sender == StationCombo)
             {
-                int monthIndex = InfoRegionCombo.SelectedIndex;
-                // The day list is rebuilt for this month below, so the scroll branch compares
+                int stationIndex = StationCombo.SelectedIndex;
+                // The drop list is rebuilt for this station below, so the scroll branch compares
                 // against it from now on.
-                ShownMonth = monthIndex + 1;
-                CurrentRow = PageTable.Rows[monthIndex];
+                ShownStation = stationIndex + 1;
+                CurrentRow = PageTable.Rows[stationIndex];
                 SelectedRows = CurrentRow.GetChildRows(LocationRelation);
-                InfoTypeCombo.Properties.Items.Clear();
+                DropCombo.Properties.Items.Clear();
                 foreach (var childRow in SelectedRows)
                 {
-                    // Only the first day of the month moves the scroll bar and the detail view;
+                    // Only the first drop of the station moves the scroll bar and the detail view;
                     // the scroll bar handler is detached first so this does not recurse.
-                    if (InfoTypeCombo.Properties.Items.Count == 0)
+                    if (DropCombo.Properties.Items.Count == 0)
                     {
                         int firstItem = Convert.ToInt16(childRow["Station"]);
                         InfoScrollBar.ValueChanged -= new
                         System.EventHandler(HandleSelectionChanged);
                         InfoScrollBar.Value = Convert.ToInt16(childRow["Station"]);
                         StationEdit.Text = (Convert.ToInt16(childRow["Station"]) + 1).ToString();
-                        ShowRecordDetails(monthIndex, firstItem);
+                        ShowRecordDetails(stationIndex, firstItem);
                     }
-                    int addedIndex = InfoTypeCombo.Properties.Items.Add(childRow["No_Read"]);
-                    InfoTypeCombo.SelectedIndex = 0;
+                    int addedIndex = DropCombo.Properties.Items.Add(childRow["No_Read"]);
+                    DropCombo.SelectedIndex = 0;
                 }
-                // A month without days shows a message and advances to the next month, which
-                // raises this handler again for that month.
-                if (InfoTypeCombo.Properties.Items.Count == 0)
+                // A station without drops shows a message and advances to the next station, which
+                // raises this handler again for that station.
+                if (DropCombo.Properties.Items.Count == 0)
                 {
                     DialogResult result = MessageBox.Show($"No data", $"Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    int currentIndex = InfoRegionCombo.SelectedIndex;
-                    InfoRegionCombo.SelectedIndex = currentIndex + 1;
+                    int currentIndex = StationCombo.SelectedIndex;
+                    StationCombo.SelectedIndex = currentIndex + 1;
                 }
                 else
                 {
-                    InfoTypeCombo.SelectedIndex = 0;
+                    DropCombo.SelectedIndex = 0;
                 }
-                FillColumnChart(SelectedRows, InfoTypeCombo.SelectedIndex + 1);
+                FillColumnChart(SelectedRows, DropCombo.SelectedIndex + 1);
                 FillSummarySeries(SelectedRows, dataSet);
                 RefreshSeriesCharts(DropCount - 1);
                 // Reattaches the scroll bar handler detached inside the loop, detaching it first
-                // so that a month without days does not leave it attached twice.
+                // so that a station without drops does not leave it attached twice.
                 InfoScrollBar.ValueChanged -= new System.EventHandler(HandleSelectionChanged);
                 InfoScrollBar.ValueChanged += new System.
                EventHandler(HandleSelectionChanged);
             }
             else
             {
-                int dayIndex = InfoTypeCombo.SelectedIndex;
-                int monthIndex = InfoRegionCombo.SelectedIndex;
-                CurrentRow = PageTable.Rows[monthIndex];
+                int dropIndex = DropCombo.SelectedIndex;
+                int stationIndex = StationCombo.SelectedIndex;
+                CurrentRow = PageTable.Rows[stationIndex];
                 SelectedRows = CurrentRow.GetChildRows(LocationRelation);
-                // Unlike the month branch, this branch leaves the scroll bar handler attached, so
+                // Unlike the station branch, this branch leaves the scroll bar handler attached, so
                 // setting Value here re-enters the handler with the scroll bar as sender.
-                InfoScrollBar.Value = Convert.ToInt16(SelectedRows[dayIndex]["Station"]);
-                StationEdit.Text = (Convert.ToInt16(SelectedRows[dayIndex]["Station"]) + 1).ToString();
-                ShowRecordDetails(monthIndex, Convert.ToInt16(SelectedRows[dayIndex]["Station"]));
-                FillColumnChart(SelectedRows, InfoTypeCombo.SelectedIndex + 1);
+                InfoScrollBar.Value = Convert.ToInt16(SelectedRows[dropIndex]["Station"]);
+                StationEdit.Text = (Convert.ToInt16(SelectedRows[dropIndex]["Station"]) + 1).ToString();
+                ShowRecordDetails(stationIndex, Convert.ToInt16(SelectedRows[dropIndex]["Station"]));
+                FillColumnChart(SelectedRows, DropCombo.SelectedIndex + 1);
                 RefreshSeriesCharts(DropCount - 1);
             }
             ((DevExpress.XtraCharts.XYDiagram)TrendChartPanel.Diagram).AxisX.ConstantLines.GetConstantLineByName("VerticalLine").AxisValue = Convert.ToDouble(StationNumEdit.Text);
@@ -125,9 +124,9 @@ namespace Reports
             ((DevExpress.XtraCharts.XYDiagram)MapSummaryChart.Diagram).AxisX.ConstantLines.GetConstantLineByName("VerticalLine").AxisValue = Convert.ToDouble(StationNumEdit.Text);
         }
         /// <summary>
-        /// Plots one point per checked channel for the given one-based day; day 1 reads rows[0].
+        /// Plots one point per checked channel for the given one-based drop; drop 1 reads rows[0].
         /// </summary>
-        private void FillColumnChart(DataRow[] rows, int dayNumber)
+        private void FillColumnChart(DataRow[] rows, int dropNumber)
         {
             var series = primaryChart.Series["SelectedMonthMeasurements"];
             series.DataSource = detailTable;
@@ -142,7 +141,7 @@ namespace Reports
                 {
                     int pointIndex = series.Points.Add(new SeriesPoint(
                      Convert.ToDouble(firstNames[i + 1 - ColumnShift]),
-                    rows[dayNumber - 1][6 + i]));
+                    rows[dropNumber - 1][6 + i]));
                 }
             }
             // Copies the trend chart axis ranges into the range editors.
@@ -187,7 +186,7 @@ namespace Reports
             }
         }
         /// <summary>
-        /// rowLimit is a zero-based day index; each month contributes the value of that day, for
+        /// rowLimit is a zero-based drop index; each station contributes the value of that drop, for
         /// every checked channel.
         /// </summary>
         private void RefreshSeriesCharts(int rowLimit)
@@ -214,12 +213,12 @@ namespace Reports
                         CurrentRow = PageTable.Rows[i];
                         SelectedRows = CurrentRow.GetChildRows(LocationRelation);
                         childCount = SelectedRows.Count();
-                        // A month without days has no sample and gets no point.
+                        // A station without drops has no sample and gets no point.
                         if (childCount == 0) continue;
                         if (childCount - 1 < rowLimit)
                         {
-                            // When the month has fewer days than the limit, its last day stands
-                            // in, so every other month contributes exactly one sample per channel.
+                            // When the station has fewer drops than the limit, its last drop stands
+                            // in, so every other station contributes exactly one sample per channel.
                             sampleValue = Convert.ToDouble(SelectedRows[childCount - 1][6 + channel]);
                             sum = sampleValue + sum;
                         }
@@ -232,7 +231,7 @@ namespace Reports
                                 new SeriesPoint(PageTable.Rows[i]["Num"], sampleValue));
                         AverageSeries.Visible = true;
                     }
-                    // Divides by the number of months with days; for samples 4, 6 and 8 the average
+                    // Divides by the number of stations with drops; for samples 4, 6 and 8 the average
                     // is 6, so the cumulative curve reads 0, 0, 2.
                     average = sum / AverageSeries.Points.Count;
                     CumulativeSeries = MapSummaryChart.Series[averageNames[channel]];
@@ -246,7 +245,7 @@ namespace Reports
                         if (childCount == 0) continue;
                         if (i == 0)
                         {
-                            // The first month is the baseline and always plots zero; later months
+                            // The first station is the baseline and always plots zero; later stations
                             // add their deviation from the average to the running total.
                             cumulative = 0;
                         }
@@ -276,10 +275,10 @@ namespace Reports
                     CumulativeSeries.Visible = false;
                 }
             }
-            // The month loops above overwrite CurrentRow and SelectedRows; these lines restore
-            // them to the month selected in the combo.
-            int selectedMonth = InfoRegionCombo.SelectedIndex;
-            CurrentRow = PageTable.Rows[selectedMonth];
+            // The station loops above overwrite CurrentRow and SelectedRows; these lines restore
+            // them to the station selected in the combo.
+            int selectedStation = StationCombo.SelectedIndex;
+            CurrentRow = PageTable.Rows[selectedStation];
             SelectedRows = CurrentRow.GetChildRows(LocationRelation);
         }
         /// <summary>
@@ -299,7 +298,7 @@ namespace Reports
         /// <summary>
         /// Fills the trend chart's three series with one point per group, against its number:
         /// the channel at FirstColumn, that channel less the one at SecondColumn, and the channel at
-        /// ThirdColumn. rowLimit is a zero-based day index; a group with fewer days gives its last.
+        /// ThirdColumn. rowLimit is a zero-based drop index; a group with fewer drops gives its last.
         /// </summary>
         private void PopulateChartSeries(int rowLimit)
         {
@@ -312,10 +311,10 @@ namespace Reports
             }
             for (var i = 0; i < parentRows.Count; i++)
             {
-                DataRow[] days = PageTable.Rows[i].GetChildRows(LocationRelation);
-                // A group without days has no value and gets no point.
-                if (days.Length == 0) continue;
-                DataRow row = days[Math.Min(rowLimit, days.Length - 1)];
+                DataRow[] drops = PageTable.Rows[i].GetChildRows(LocationRelation);
+                // A group without drops has no value and gets no point.
+                if (drops.Length == 0) continue;
+                DataRow row = drops[Math.Min(rowLimit, drops.Length - 1)];
                 // Channel n, an index into firstNames, sits in column 5 + n + ColumnShift, as
                 // in FillColumnChart.
                 double[] values = channels.Select(channel => Convert.ToDouble(row[5 + channel + ColumnShift])).ToArray();

@@ -140,9 +140,9 @@ namespace Reports
 				this.TotalRows = 0;
 				this.FileLoaded = 0;
 				this.TableDock.Visibility = DevExpress.XtraBars.Docking.DockVisibility.Hidden;
-				this.TableSortCombo.Properties.Items.Clear();
-				this.InfoTypeCombo.Properties.Items.Clear();
-				this.InfoRegionCombo.Properties.Items.Clear();
+				this.ChartDropCombo.Properties.Items.Clear();
+				this.DropCombo.Properties.Items.Clear();
+				this.StationCombo.Properties.Items.Clear();
 				return;
 			}
 		}

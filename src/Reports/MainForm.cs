@@ -123,7 +123,7 @@ namespace Reports
         /// Used as an index into chart points, so it must stay between zero and the point count
         /// minus one.
         /// </summary>
-        private int ShownMonth;
+        private int ShownStation;
 
         /// <summary>
         /// This is a public const, so the compiler copies the string into every assembly that
@@ -263,9 +263,9 @@ namespace Reports
         private LabelControl labelControl27;
         private LabelControl labelControl28;
         private LabelControl labelControl29;
-        private ComboBoxEdit InfoRegionCombo;
-        private ComboBoxEdit InfoTypeCombo;
-        private ComboBoxEdit TableSortCombo;
+        private ComboBoxEdit StationCombo;
+        private ComboBoxEdit DropCombo;
+        private ComboBoxEdit ChartDropCombo;
         private DockPanel dockPanel7;
         private DockPanel dockPanel8;
         private ControlContainer dockPanel8_Container;
@@ -281,7 +281,7 @@ namespace Reports
         private LabelControl labelControl32;
         private LabelControl labelControl33;
         private LabelControl labelControl34;
-        private ComboBoxEdit TableGroupCombo;
+        private ComboBoxEdit SeriesNameCombo;
         private LabelControl labelControl35;
         private ComboBoxEdit ThemeCombo;
         private LabelControl labelControl36;

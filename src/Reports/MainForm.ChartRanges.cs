@@ -127,12 +127,12 @@ namespace Reports
         {
         }
 
-        private void OpenFirstLink(object sender, EventArgs e)
+        private void OpenHelpLink(object sender, EventArgs e)
         {
             OptionsHelpLink.LinkVisited = true;
             Process process = Process.Start(StringTable.ReadString(6659));
         }
-        private void OpenSecondLink(object sender, EventArgs e)
+        private void OpenSiteLink(object sender, EventArgs e)
         {
             OptionsSiteLink.LinkVisited = true;
             Process process = Process.Start(StringTable.ReadString(6722));

@@ -106,7 +106,7 @@ namespace Reports
             this.ribbonPageGroup1 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.barButtonItem1 = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem2 = new DevExpress.XtraBars.BarButtonItem();
-            this.ApplyButton = new DevExpress.XtraBars.BarButtonItem();
+            this.ReportButton = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem4 = new DevExpress.XtraBars.BarButtonItem();
             this.ribbonPage2 = new DevExpress.XtraBars.Ribbon.RibbonPage();
             this.ribbonPageGroup2 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
@@ -362,7 +362,7 @@ namespace Reports
             this.ribbonPageGroup1.Text = "File";
             this.ribbonPageGroup1.ItemLinks.Add(this.barButtonItem1);
             this.ribbonPageGroup1.ItemLinks.Add(this.barButtonItem2);
-            this.ribbonPageGroup1.ItemLinks.Add(this.ApplyButton);
+            this.ribbonPageGroup1.ItemLinks.Add(this.ReportButton);
             this.ribbonPageGroup1.ItemLinks.Add(this.barButtonItem4);
             // 
             // barButtonItem1
@@ -375,10 +375,10 @@ namespace Reports
             this.barButtonItem2.Caption = "Open log file";
             this.barButtonItem2.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.HandleOpenFileClick);
             // 
-            // ApplyButton
+            // ReportButton
             // 
-            this.ApplyButton.Caption = "Report";
-            this.ApplyButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.GenerateReport);
+            this.ReportButton.Caption = "Report";
+            this.ReportButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.GenerateReport);
             // 
             // barButtonItem4
             // 
@@ -436,7 +436,7 @@ namespace Reports
             // RefreshButton
             // 
             this.RefreshButton.Caption = "Check for updates";
-            this.RefreshButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnResetClick);
+            this.RefreshButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.CheckForUpdatesClick);
             // 
             // barButtonItem10
             // 
@@ -664,7 +664,7 @@ namespace Reports
             this.InfoScrollBar.Name = "InfoScrollBar";
             this.InfoScrollBar.Size = new System.Drawing.Size(230, 18);
             this.InfoScrollBar.ValueChanged += new System.EventHandler(this.HandleSelectionChanged);
-            this.InfoScrollBar.Scroll += new System.Windows.Forms.ScrollEventHandler(this.HandleScrollValueChanged);
+            this.InfoScrollBar.Scroll += new System.Windows.Forms.ScrollEventHandler(this.HandleScroll);
             // 
             // labelControl27
             // 
@@ -1696,7 +1696,7 @@ namespace Reports
             this.OptionsHelpLink.Name = "OptionsHelpLink";
             this.OptionsHelpLink.Size = new System.Drawing.Size(100, 16);
             this.OptionsHelpLink.Text = "Help";
-            this.OptionsHelpLink.Click += new System.EventHandler(this.OpenFirstLink);
+            this.OptionsHelpLink.Click += new System.EventHandler(this.OpenHelpLink);
             // 
             // OptionsSiteLink
             // 
@@ -1704,7 +1704,7 @@ namespace Reports
             this.OptionsSiteLink.Name = "OptionsSiteLink";
             this.OptionsSiteLink.Size = new System.Drawing.Size(100, 16);
             this.OptionsSiteLink.Text = "Web site";
-            this.OptionsSiteLink.Click += new System.EventHandler(this.OpenSecondLink);
+            this.OptionsSiteLink.Click += new System.EventHandler(this.OpenSiteLink);
             // 
             // hyperlinkLabelControl1
             // 
@@ -1712,7 +1712,7 @@ namespace Reports
             this.hyperlinkLabelControl1.Name = "hyperlinkLabelControl1";
             this.hyperlinkLabelControl1.Size = new System.Drawing.Size(100, 16);
             this.hyperlinkLabelControl1.Text = "Updates";
-            this.hyperlinkLabelControl1.Click += new System.EventHandler(this.OnRefreshClick);
+            this.hyperlinkLabelControl1.Click += new System.EventHandler(this.UpdateLinkClick);
             // 
             // dockPanel9
             // 

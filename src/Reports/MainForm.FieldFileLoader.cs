@@ -65,7 +65,7 @@ namespace Reports
                     LoadProgress.Properties.Maximum = (int)dsize;
                     LoadProgress.Properties.Minimum = 0;
                     this.Text = StringTable.ReadString(2168) + DataFile.Name;
-                    ApplyButton.Enabled = true;
+                    ReportButton.Enabled = true;
 
 
 

@@ -118,7 +118,7 @@ namespace Reports
             this.NormaliseCheck.Enabled = false;
     
 
-            this.ApplyButton.Enabled = false;
+            this.ReportButton.Enabled = false;
             this.CancelButton.Enabled = false;
 
             this.SeriesNameCombo.SelectedIndex = 0;

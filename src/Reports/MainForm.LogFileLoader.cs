@@ -48,7 +48,7 @@ namespace Reports
                     LoadProgress.Properties.Maximum = (int)streamLength;
                     LoadProgress.Properties.Minimum = 0;
                     this.Text = "                          2.0 - " + DataFile.Name;
-                    ApplyButton.Enabled = true;
+                    ReportButton.Enabled = true;
                     string line;
                     // Every split in this method uses a single tab as the field separator.
                     char[] charArray = "\t".ToCharArray();

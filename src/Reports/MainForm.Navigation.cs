@@ -151,7 +151,7 @@ namespace Reports
             AxisYMinEdit.Text = diagram.AxisY.WholeRange.MinValue.ToString();
             AxisYMaxEdit.Text = diagram.AxisY.WholeRange.MaxValue.ToString();
         }
-        private void HandleScrollValueChanged(object sender, EventArgs e)
+        private void HandleScroll(object sender, EventArgs e)
         {
             // Forwards with the scroll bar as sender so the scroll branch runs.
             HandleSelectionChanged(InfoScrollBar, e);

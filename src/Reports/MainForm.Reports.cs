@@ -391,17 +391,17 @@ namespace Reports
 
         [System.Diagnostics.DebuggerNonUserCode]
         [System.Diagnostics.DebuggerStepThrough]
-        private void OnRefreshClick(object sender, EventArgs e)
+        private void UpdateLinkClick(object sender, EventArgs e)
         {
             CheckForUpdates();
         }
 
         [System.Diagnostics.DebuggerNonUserCode]
         [System.Diagnostics.DebuggerStepThrough]
-        private void OnResetClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void CheckForUpdatesClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // Asks for the result to be shown even when this is the latest version, then runs the
-            // same check as the refresh button.
+            // same check as the update link.
             ReportLatestVersion = 1;
             CheckForUpdates();
         }

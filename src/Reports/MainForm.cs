@@ -242,7 +242,7 @@ namespace Reports
         private LabelControl labelControl25;
         private TextEdit PoissonRatioEdit;
         private LabelControl labelControl26;
-        private BarButtonItem ApplyButton;
+        private BarButtonItem ReportButton;
         private BarButtonItem barButtonItem4;
         private RibbonPage ribbonPage2;
         private RibbonPageGroup ribbonPageGroup2;

@@ -40,11 +40,11 @@ namespace Reports
                     // The names are cleared first, so only checked entries hold a name, and
                     // thirdNames needs at least as many slots as the list has items.
                     Array.Clear(thirdNames, 0, thirdNames.Length);
-                    for (int i = 0; i <= ((DevExpress.XtraEditors.Controls.ListBoxItemCollection)((DevExpress.XtraEditors.BaseCheckedListBoxControl)dialog.listItems).Items).Count - 1; i++)
+                    for (int i = 0; i <= dialog.listItems.Items.Count - 1; i++)
                     {
-                        if (((DevExpress.XtraEditors.BaseCheckedListBoxControl)dialog.listItems).GetItemChecked(i))
+                        if (dialog.listItems.GetItemChecked(i))
                         {
-                            thirdNames[i] = ((object)((DevExpress.XtraEditors.BaseCheckedListBoxControl)dialog.listItems).Items[i]).ToString();
+                            thirdNames[i] = dialog.listItems.Items[i].ToString();
                         }
                     }
                     // The chart report reads the option edits as doubles; any non-numeric text

@@ -136,7 +136,7 @@ namespace Reports
             {
                 while (enumerator.MoveNext())
                 {
-                    DataRow c = (DataRow)enumerator.Current;
+                    DataRow row = (DataRow)enumerator.Current;
                     for (int column = 0;
                     column < columnList.Count; column++)
                     {
@@ -145,21 +145,21 @@ namespace Reports
                         {
                             if (hasDifferenceColumn)
                             {
-                                c[6 + channel] = Convert.ToDouble(c[minuendIndex + 6]) - 
-                                Convert.ToDouble(c[subtrahendIndex + 6]);
+                                row[6 + channel] = Convert.ToDouble(row[minuendIndex + 6]) - 
+                                Convert.ToDouble(row[subtrahendIndex + 6]);
                             }
                             else
                             {
-                                c[6 + channel] = Math.Round(Convert.ToDouble(c[6 + channel]) / 
-                                Convert.ToDouble(c[3]) * Convert.ToDouble(baseValue), 0);
+                                row[6 + channel] = Math.Round(Convert.ToDouble(row[6 + channel]) / 
+                                Convert.ToDouble(row[3]) * Convert.ToDouble(baseValue), 0);
                             }
                             continue;
                         }
-                        c[6 + channel] = Math.Round(Convert.ToDouble(c[6 + channel]) / 
-                        Convert.ToDouble(c[3]) * Convert.ToDouble(baseValue), 0);
+                        row[6 + channel] = Math.Round(Convert.ToDouble(row[6 + channel]) / 
+                        Convert.ToDouble(row[3]) * Convert.ToDouble(baseValue), 0);
                     }
-                    c[3] = Convert.ToDouble(baseValue);
-                    c[4] = Math.Round(Convert.ToDouble(baseValue) * 
+                    row[3] = Convert.ToDouble(baseValue);
+                    row[4] = Math.Round(Convert.ToDouble(baseValue) * 
                     scaleFactor, 0);
                 }
             }
@@ -177,11 +177,11 @@ namespace Reports
         [System.Diagnostics.DebuggerStepThrough()]
         void FillChart(int selectedPoint)
         {
-            double a;
-            double c;
-            double d;
-            double e = 0;
-            double f = 0;
+            double firstValue;
+            double secondValue;
+            double thirdValue;
+            double sum = 0;
+            double average = 0;
             // The detail band can be printed more than once, so each fill starts from empty lists
             // and zero totals.
             firstValues.Clear();
@@ -189,33 +189,33 @@ namespace Reports
             thirdValues.Clear();
             indexes.Clear();
             firstTotal = secondTotal = thirdTotal = 0;
-            Series g = PerformanceChart.Series[
+            Series firstSeries = PerformanceChart.Series[
             StringTable.ReadString(5038)];
-            g.DataSource = parentTable;
-            g.ArgumentScaleType = ScaleType.Numerical;
-            g.Points.Clear();
-            int h = 0;
-            Series i;
+            firstSeries.DataSource = parentTable;
+            firstSeries.ArgumentScaleType = ScaleType.Numerical;
+            firstSeries.Points.Clear();
+            int childCount = 0;
+            Series secondSeries;
             for (int k = 0; k < groups.Count; k++)
             {
                 currentRow = parentTable.Rows[k];
                 childRows = currentRow.GetChildRows(
                 childRelation);
-                h = childRows.Length;
-                if (h - 1 < selectedPoint)
+                childCount = childRows.Length;
+                if (childCount - 1 < selectedPoint)
                 {
-                    a = Convert.ToDouble(childRows[h - 1][5 + firstColumn + columnOffset]);
-                    e += a;
+                    firstValue = Convert.ToDouble(childRows[childCount - 1][5 + firstColumn + columnOffset]);
+                    sum += firstValue;
                 }
                 else
                 {
-                    a = Convert.ToDouble(childRows[selectedPoint][5 + firstColumn + columnOffset]);
-                    e += a;
+                    firstValue = Convert.ToDouble(childRows[selectedPoint][5 + firstColumn + columnOffset]);
+                    sum += firstValue;
                 }
                 indexes.Add(k);
-                var aa = firstValues.Add(a);
+                firstValues.Add(firstValue);
             }
-            f = e / indexes.Count;
+            average = sum / indexes.Count;
             for (int l = 0; l < firstValues.Count; l++)
             {
                 if (l == 0)
@@ -225,48 +225,48 @@ namespace Reports
                 }
                 else
                 {
-                    deviation = Convert.ToDouble(firstValues[l]) - f;
+                    deviation = Convert.ToDouble(firstValues[l]) - average;
                     firstTotal += deviation;
                 }
-                var am = g.Points.Add(new SeriesPoint(
+                firstSeries.Points.Add(new SeriesPoint(
                 parentTable.Rows[l][
                 StringTable.ReadString(611)]
                 , firstTotal));
             }
-            i = PerformanceChart.Series[
+            secondSeries = PerformanceChart.Series[
             StringTable.ReadString(5043)];
-            i.DataSource = parentTable;
-            i.ArgumentScaleType = ScaleType.Numerical;
-            i.Points.Clear();
-            e = 0;
+            secondSeries.DataSource = parentTable;
+            secondSeries.ArgumentScaleType = ScaleType.Numerical;
+            secondSeries.Points.Clear();
+            sum = 0;
             indexes.Clear();
             for (int m = 0; m < groups.Count; m++)
             {
                 currentRow = parentTable.Rows[m];
                 childRows = currentRow.GetChildRows(childRelation);
-                h = childRows.Length;
-                if (h - 1 < selectedPoint)
+                childCount = childRows.Length;
+                if (childCount - 1 < selectedPoint)
                 {
-                    a = Convert.ToDouble(childRows[h - 1][5 +
+                    firstValue = Convert.ToDouble(childRows[childCount - 1][5 +
                     firstColumn + columnOffset]);
-                    c = Convert.ToDouble(childRows[h - 1][5 +
+                    secondValue = Convert.ToDouble(childRows[childCount - 1][5 +
                     secondColumn + columnOffset]);
-                    e += a - c;
+                    sum += firstValue - secondValue;
                 }
                 else
                 {
-                    a = Convert.ToDouble(childRows[
+                    firstValue = Convert.ToDouble(childRows[
                     selectedPoint][5 + firstColumn + 
                     columnOffset]);
-                    c = Convert.ToDouble(childRows[
+                    secondValue = Convert.ToDouble(childRows[
                     selectedPoint][5 + secondColumn + 
                     columnOffset]);
-                    e += a - c;
+                    sum += firstValue - secondValue;
                 }
                 indexes.Add(m);
-                var bb = differenceValues.Add(a - c);
+                differenceValues.Add(firstValue - secondValue);
             }
-            f = e / indexes.Count;
+            average = sum / indexes.Count;
             for (int n = 0; n < differenceValues.Count; n++)
             {
                 if (n == 0)
@@ -276,41 +276,41 @@ namespace Reports
                 }
                 else
                 {
-                    deviation = Convert.ToDouble(differenceValues[n]) - f;
+                    deviation = Convert.ToDouble(differenceValues[n]) - average;
                     secondTotal += deviation;
                 }
-                var bn = i.Points.Add(new SeriesPoint(parentTable.Rows[n][
+                secondSeries.Points.Add(new SeriesPoint(parentTable.Rows[n][
                 StringTable.ReadString(611)]
                 , secondTotal));
             }
-            Series j = PerformanceChart.Series[2];
-            j.DataSource = parentTable;
-            j.ArgumentScaleType = ScaleType.Numerical;
-            j.Points.Clear();
-            e = 0;
+            Series thirdSeries = PerformanceChart.Series[2];
+            thirdSeries.DataSource = parentTable;
+            thirdSeries.ArgumentScaleType = ScaleType.Numerical;
+            thirdSeries.Points.Clear();
+            sum = 0;
             indexes.Clear();
             for (int o = 0; o < groups.Count; o++)
             {
                 currentRow = parentTable.Rows[o];
                 childRows = currentRow.GetChildRows(
                 childRelation);
-                h = childRows.Length;
-                if (h - 1 < selectedPoint)
+                childCount = childRows.Length;
+                if (childCount - 1 < selectedPoint)
                 {
-                    d = Convert.ToDouble(childRows[h - 1][5 + thirdColumn 
+                    thirdValue = Convert.ToDouble(childRows[childCount - 1][5 + thirdColumn 
                     + columnOffset]);
-                    e += d;
+                    sum += thirdValue;
                 }
                 else
                 {
-                    d = Convert.ToDouble(childRows[selectedPoint][5 + 
+                    thirdValue = Convert.ToDouble(childRows[selectedPoint][5 + 
                     thirdColumn + columnOffset]);
-                    e += d;
+                    sum += thirdValue;
                 }
                 indexes.Add(o);
-                thirdValues.Add(d);
+                thirdValues.Add(thirdValue);
             }
-            f = e / indexes.Count;
+            average = sum / indexes.Count;
             for (int p = 0; p < thirdValues.Count; p++)
             {
                 if (p == 0)
@@ -320,10 +320,10 @@ namespace Reports
                 }
                 else
                 {
-                    deviation = Convert.ToDouble(thirdValues[p]) - f;
+                    deviation = Convert.ToDouble(thirdValues[p]) - average;
                     thirdTotal += deviation;
                 }
-                var cg = j.Points.Add(new SeriesPoint(parentTable.Rows[p][
+                thirdSeries.Points.Add(new SeriesPoint(parentTable.Rows[p][
                 StringTable.ReadString(611)]
                 , thirdTotal));
             }
@@ -336,25 +336,25 @@ namespace Reports
             FillChart(pointIndex);
             if (fixedRanges)
             {
-                XYDiagram c = (XYDiagram)PerformanceChart.Diagram;
-                c.AxisX.VisualRange.Auto = false;
-                c.AxisX.WholeRange.Auto = false;
-                c.AxisX.VisualRange.MinValue = axisXMin;
-                c.AxisX.VisualRange.MaxValue = axisXMax;
-                c.AxisX.WholeRange.MinValue = axisXMin;
-                c.AxisX.WholeRange.MaxValue = axisXMax;
-                c.AxisY.VisualRange.Auto = false;
-                c.AxisY.WholeRange.Auto = false;
-                c.AxisY.VisualRange.AutoSideMargins = false;
-                c.AxisY.VisualRange.EndSideMargin = 0;
-                c.AxisY.VisualRange.StartSideMargin = 0;
-                c.AxisY.WholeRange.AutoSideMargins = false;
-                c.AxisY.WholeRange.EndSideMargin = 0;
-                c.AxisY.WholeRange.StartSideMargin = 0;
-                c.AxisY.VisualRange.MinValue = axisYMin;
-                c.AxisY.VisualRange.MaxValue = axisYMax;
-                c.AxisY.WholeRange.MinValue = axisYMin;
-                c.AxisY.WholeRange.MaxValue = axisYMax;
+                XYDiagram diagram = (XYDiagram)PerformanceChart.Diagram;
+                diagram.AxisX.VisualRange.Auto = false;
+                diagram.AxisX.WholeRange.Auto = false;
+                diagram.AxisX.VisualRange.MinValue = axisXMin;
+                diagram.AxisX.VisualRange.MaxValue = axisXMax;
+                diagram.AxisX.WholeRange.MinValue = axisXMin;
+                diagram.AxisX.WholeRange.MaxValue = axisXMax;
+                diagram.AxisY.VisualRange.Auto = false;
+                diagram.AxisY.WholeRange.Auto = false;
+                diagram.AxisY.VisualRange.AutoSideMargins = false;
+                diagram.AxisY.VisualRange.EndSideMargin = 0;
+                diagram.AxisY.VisualRange.StartSideMargin = 0;
+                diagram.AxisY.WholeRange.AutoSideMargins = false;
+                diagram.AxisY.WholeRange.EndSideMargin = 0;
+                diagram.AxisY.WholeRange.StartSideMargin = 0;
+                diagram.AxisY.VisualRange.MinValue = axisYMin;
+                diagram.AxisY.VisualRange.MaxValue = axisYMax;
+                diagram.AxisY.WholeRange.MinValue = axisYMin;
+                diagram.AxisY.WholeRange.MaxValue = axisYMax;
             }
         }
 

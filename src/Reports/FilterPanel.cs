@@ -10,57 +10,57 @@ namespace Reports
 {
     public class FilterPanel : UserControl
     {
-        private DataRow[] settingRows;
-        private int defaultSite;
-        private string[] siteList;
-        private int indexOffset;
+        private DataRow[] dropRows;
+        private int defaultDrop;
+        private string[] channelNames;
+        private int columnShift;
 
-        public FilterPanel(DataRow[] dataRow, int defaultSite, int cnt, string[] siteList, string note, double lower1, double upper1, double lower2, double upper2, int indexOffset)
+        public FilterPanel(DataRow[] drops, int defaultDrop, int channelCount, string[] channelNames, string note, double axisXMin, double axisXMax, double axisYMin, double axisYMax, int columnShift)
         {
             InitializeComponent();
 
-            settingRows = dataRow;
-            this.defaultSite = defaultSite;
-            this.siteList = siteList;
+            dropRows = drops;
+            this.defaultDrop = defaultDrop;
+            this.channelNames = channelNames;
             // The four limits are shown with default double formatting, which follows the current
             // culture.
-            textLower1.Text = lower1.ToString();
-            textUpper1.Text = upper1.ToString();
-            textLower2.Text = lower2.ToString();
-            textUpper2.Text = upper2.ToString();
+            textLower1.Text = axisXMin.ToString();
+            textUpper1.Text = axisXMax.ToString();
+            textLower2.Text = axisYMin.ToString();
+            textUpper2.Text = axisYMax.ToString();
 
             memoNotes.Text = note;
 
-            this.indexOffset = indexOffset;
+            this.columnShift = columnShift;
 
-            foreach (DataRow row in settingRows)
+            foreach (DataRow row in dropRows)
             {
-                // Combo entries are added in settingRows order, so a combo index is also an index
-                // into settingRows.
+                // Combo entries are added in dropRows order, so a combo index is also an index
+                // into dropRows.
                 comboSource.Properties.Items.Add(row[StringTable.ReadString(951)]);
             }
 
-            // defaultSite is an index into the entries just added, so it must be less than
-            // settingRows.Length.
-            comboSource.SelectedIndex = this.defaultSite;
+            // defaultDrop is an index into the entries just added, so it must be less than
+            // dropRows.Length.
+            comboSource.SelectedIndex = this.defaultDrop;
 
-            if (cnt > 0)
+            if (channelCount > 0)
             {
-                for (int i = 0; i < cnt; i++)
+                for (int i = 0; i < channelCount; i++)
                 {
-                    // Maps list position i to siteList[(i + 1) - indexOffset]. With indexOffset 1,
-                    // item 0 takes siteList[0]; with indexOffset 0, it takes siteList[1]. siteList
-                    // therefore needs at least cnt + 1 - indexOffset entries.
+                    // Maps list position i to channelNames[(i + 1) - columnShift]. With columnShift 1,
+                    // item 0 takes channelNames[0]; with columnShift 0, it takes channelNames[1]. channelNames
+                    // therefore needs at least channelCount + 1 - columnShift entries.
                     var item = new DevExpress.XtraEditors.Controls.CheckedListBoxItem
                     {
-                        Description = this.siteList[(i + 1) - this.indexOffset],
+                        Description = this.channelNames[(i + 1) - this.columnShift],
                         CheckState = CheckState.Checked
                     };
                     listItems.Items.Add(item);
                 }
 
-                // One extra entry follows the cnt site entries and starts checked, so the list
-                // holds cnt + 1 items.
+                // One extra entry follows the channelCount channel entries and starts checked, so the list
+                // holds channelCount + 1 items.
                 DevExpress.XtraEditors.Controls.CheckedListBoxItem checkedListBoxItem2
                     = new DevExpress.XtraEditors.Controls.CheckedListBoxItem
                       {
@@ -70,7 +70,7 @@ namespace Reports
             }
             else
             {
-                // With no sites the list stays empty, so the select/deselect button is disabled.
+                // With no channels the list stays empty, so the select/deselect button is disabled.
                 buttonToggleItems.Enabled = false;
             }
         }

@@ -4,8 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 
-using Question = System.Windows.Forms.MessageBox;
-
 using DevExpress.Data;
 using DevExpress.XtraEditors;
 
@@ -39,9 +37,9 @@ namespace Reports
             sourceTable = dtGridView;
 
             // Show data 
-            PotentialTransfer.DataSource = sourceTable;
+            sourceGrid.DataSource = sourceTable;
             // Sizing to every cell measures all rows, which can be slow on a large table.
-            PotentialTransfer.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
+            sourceGrid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
         }
 
         /// <summary>
@@ -75,7 +73,7 @@ namespace Reports
                 // becomes two columns.
                 foreach (string value in itm.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
                 {
-                    var x = table.Columns.Add(value.Trim());
+                    table.Columns.Add(value.Trim());
                 }
             }
 
@@ -135,7 +133,7 @@ namespace Reports
                     importedTable = ParseCsvFile(selectedFile.FullName);
 
                     // Show data 
-                     TestLibraryResult.DataSource = importedTable;
+                     importedGrid.DataSource = importedTable;
                     // Save stays disabled until a file parses, so btnUpload_Click never runs with
                     // importedTable unset.
                     btnSave.Enabled = true;
@@ -144,7 +142,7 @@ namespace Reports
                 {
                     // Any read or parse failure, including a locked file or a row wider than the
                     // header, ends up in this single message.
-                    Question.Show(AppMessage.accesserror, AppMessage.header, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(AppMessage.accesserror, AppMessage.header, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
 
             }
@@ -181,11 +179,11 @@ namespace Reports
                 }
                 // Success is reported after the loop finishes; the changes are written only to the
                 // DataTable passed in, so persisting them is left to the caller.
-                DialogResult dr = Question.Show(AppMessage.savesuccess, AppMessage.header, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(AppMessage.savesuccess, AppMessage.header, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             catch
             {
-                Question.Show(AppMessage.expcoldiff, AppMessage.header, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(AppMessage.expcoldiff, AppMessage.header, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
         #endregion
@@ -194,8 +192,8 @@ namespace Reports
 
         private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraEditors.SplitContainerControl splitContainer;
-        private System.Windows.Forms.DataGridView PotentialTransfer;
-        private System.Windows.Forms.DataGridView TestLibraryResult;
+        private System.Windows.Forms.DataGridView sourceGrid;
+        private System.Windows.Forms.DataGridView importedGrid;
         private DevExpress.XtraEditors.SimpleButton btnCancel;
         private DevExpress.XtraEditors.SimpleButton btnBrowse;
         private DevExpress.XtraEditors.SimpleButton btnSave;
@@ -214,8 +212,8 @@ namespace Reports
             System.Windows.Forms.DataGridViewCellStyle sourceCellStyle = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle importedCellStyle = new System.Windows.Forms.DataGridViewCellStyle();
             this.splitContainer = new DevExpress.XtraEditors.SplitContainerControl();
-            this.PotentialTransfer = new System.Windows.Forms.DataGridView();
-            this.TestLibraryResult = new System.Windows.Forms.DataGridView();
+            this.sourceGrid = new System.Windows.Forms.DataGridView();
+            this.importedGrid = new System.Windows.Forms.DataGridView();
             this.btnCancel = new DevExpress.XtraEditors.SimpleButton();
             this.btnBrowse = new DevExpress.XtraEditors.SimpleButton();
             this.btnSave = new DevExpress.XtraEditors.SimpleButton();
@@ -225,8 +223,8 @@ namespace Reports
             ((System.ComponentModel.ISupportInitialize)(this.splitContainer.Panel2)).BeginInit();
             this.splitContainer.Panel2.SuspendLayout();
             this.splitContainer.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.PotentialTransfer)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.TestLibraryResult)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sourceGrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.importedGrid)).BeginInit();
             this.SuspendLayout();
             // 
             // splitContainer
@@ -235,37 +233,37 @@ namespace Reports
             this.splitContainer.Horizontal = false;
             this.splitContainer.Location = new System.Drawing.Point(2, 48);
             this.splitContainer.Name = StringTable.ReadString(27649);
-            this.splitContainer.Panel1.Controls.Add(this.PotentialTransfer);
+            this.splitContainer.Panel1.Controls.Add(this.sourceGrid);
             this.splitContainer.Panel1.Text = StringTable.ReadString(27694);
-            this.splitContainer.Panel2.Controls.Add(this.TestLibraryResult);
+            this.splitContainer.Panel2.Controls.Add(this.importedGrid);
             this.splitContainer.Panel2.Text = StringTable.ReadString(27707);
             this.splitContainer.Size = new System.Drawing.Size(834, 462);
             this.splitContainer.SplitterPosition = 226;
             this.splitContainer.TabIndex = 0;
             // 
-            // PotentialTransfer
+            // sourceGrid
             // 
-            this.PotentialTransfer.BackgroundColor = System.Drawing.SystemColors.ButtonHighlight;
-            this.PotentialTransfer.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.PotentialTransfer.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.PotentialTransfer.Location = new System.Drawing.Point(0, 0);
-            this.PotentialTransfer.Name = StringTable.ReadString(10745);
+            this.sourceGrid.BackgroundColor = System.Drawing.SystemColors.ButtonHighlight;
+            this.sourceGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.sourceGrid.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.sourceGrid.Location = new System.Drawing.Point(0, 0);
+            this.sourceGrid.Name = StringTable.ReadString(10745);
             sourceCellStyle.ForeColor = System.Drawing.Color.Black;
-            this.PotentialTransfer.RowsDefaultCellStyle = sourceCellStyle;
-            this.PotentialTransfer.Size = new System.Drawing.Size(830, 226);
-            this.PotentialTransfer.TabIndex = 0;
+            this.sourceGrid.RowsDefaultCellStyle = sourceCellStyle;
+            this.sourceGrid.Size = new System.Drawing.Size(830, 226);
+            this.sourceGrid.TabIndex = 0;
             // 
-            // TestLibraryResult
+            // importedGrid
             // 
-            this.TestLibraryResult.BackgroundColor = System.Drawing.SystemColors.ButtonHighlight;
-            this.TestLibraryResult.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.TestLibraryResult.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.TestLibraryResult.Location = new System.Drawing.Point(0, 0);
-            this.TestLibraryResult.Name = StringTable.ReadString(10899);
+            this.importedGrid.BackgroundColor = System.Drawing.SystemColors.ButtonHighlight;
+            this.importedGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.importedGrid.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.importedGrid.Location = new System.Drawing.Point(0, 0);
+            this.importedGrid.Name = StringTable.ReadString(10899);
             importedCellStyle.ForeColor = System.Drawing.Color.Black;
-            this.TestLibraryResult.RowsDefaultCellStyle = importedCellStyle;
-            this.TestLibraryResult.Size = new System.Drawing.Size(830, 227);
-            this.TestLibraryResult.TabIndex = 0;
+            this.importedGrid.RowsDefaultCellStyle = importedCellStyle;
+            this.importedGrid.Size = new System.Drawing.Size(830, 227);
+            this.importedGrid.TabIndex = 0;
             // 
             // btnCancel
             // 
@@ -314,8 +312,8 @@ namespace Reports
             this.splitContainer.Panel2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainer)).EndInit();
             this.splitContainer.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.PotentialTransfer)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.TestLibraryResult)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sourceGrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.importedGrid)).EndInit();
             this.ResumeLayout(false);
         }
 

@@ -13,9 +13,9 @@ namespace Reports {
 
         private int dropNumber;
 
-        private bool recalculate;
+        private bool normalize;
 
-        private int unitCount;
+        private int normalizeBase;
 
         private System.ComponentModel.IContainer components;
 
@@ -55,7 +55,7 @@ namespace Reports {
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough()]
         [System.Diagnostics.DebuggerNonUserCode()]
-        public ComparisonReport(System.Data.DataTable detailTable, System.Data.DataTable parentTable, string[] columnNames, int dropNumber, bool recalculate, int unitCount, double rateFactor, bool useMode, int mode, int columnShift) {
+        public ComparisonReport(System.Data.DataTable detailTable, System.Data.DataTable parentTable, string[] columnNames, int dropNumber, bool normalize, int normalizeBase, double plateArea, bool useMode, int mode, int columnShift) {
 
             this.InitializeComponent();
 
@@ -67,13 +67,13 @@ namespace Reports {
 
             this.dropNumber = dropNumber;
 
-            this.recalculate = recalculate;
+            this.normalize = normalize;
 
-            this.unitCount = unitCount;
+            this.normalizeBase = normalizeBase;
 
-            if (this.recalculate) {
+            if (this.normalize) {
 
-                this.subtitleLabel.Text = ("Drop " + dropNumber.ToString() + ", normalised to load " + unitCount.ToString());
+                this.subtitleLabel.Text = ("Drop " + dropNumber.ToString() + ", normalised to load " + normalizeBase.ToString());
 
             } else {
 
@@ -134,9 +134,9 @@ namespace Reports {
 
                     double deflection = System.Convert.ToDouble(reading[6 + i]);
 
-                    if (this.recalculate) {
+                    if (this.normalize) {
 
-                        deflection = System.Math.Round(deflection / System.Convert.ToDouble(reading[3]) * System.Convert.ToDouble(this.unitCount), 0);
+                        deflection = System.Math.Round(deflection / System.Convert.ToDouble(reading[3]) * System.Convert.ToDouble(this.normalizeBase), 0);
                     }
 
                     series.Points.Add(new DevExpress.XtraCharts.SeriesPoint(position, deflection));

@@ -113,7 +113,7 @@ namespace Reports
                         }
                     }
 
-                    profitChartReport.amountHeaderLabel.Text = TestTimeEdit.Text;
+                    profitChartReport.timeHeaderLabel.Text = TestTimeEdit.Text;
                     comparisonReport.dateLabel.Text = TestTimeEdit.Text;
                     profitChartReport.titleLabel.Text = dialog.memoNotes.Text;
                     comparisonReport.titleLabel.Text = dialog.memoNotes.Text;
@@ -157,7 +157,7 @@ namespace Reports
                     if (dialog.checkOptionB.Checked)
                     {
                         summaryReport = new SummaryReport();
-                        summaryReport.amountLabel.Text = TestTimeEdit.Text;
+                        summaryReport.timeLabel.Text = TestTimeEdit.Text;
                         
                         if (TorvaNor.Properties.Settings.Default.staffName != "")
                         {

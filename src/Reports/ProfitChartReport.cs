@@ -23,7 +23,7 @@ namespace Reports {
 
         private System.Data.DataRelation relation;
 
-        private double rateFactor;
+        private double plateArea;
 
         private int firstColumn;
 
@@ -33,9 +33,9 @@ namespace Reports {
 
         private int pointIndex;
 
-        private bool recalculate;
+        private bool normalize;
 
-        private int unitCount;
+        private int normalizeBase;
 
         private string[] columnNames;
 
@@ -91,13 +91,13 @@ namespace Reports {
 
         public DevExpress.XtraReports.UI.XRLabel secondNoteLabel;
 
-        public DevExpress.XtraReports.UI.XRLabel amountHeaderLabel;
+        public DevExpress.XtraReports.UI.XRLabel timeHeaderLabel;
 
         public DevExpress.XtraReports.UI.XRLabel dateHeaderLabel;
 
         [System.Diagnostics.DebuggerStepThrough()]
         [System.Diagnostics.DebuggerNonUserCode()]
-        public ProfitChartReport(System.Data.DataTable parentTable, System.Data.DataTable detailTable, int pointIndex, System.Collections.ArrayList items, System.Data.DataRelation relation, int firstColumn, int secondColumn, int thirdColumn, bool recalculate, int unitCount, string[] columnNames, double rateFactor, double axisXMin, double axisXMax, double axisYMin, double axisYMax, bool fixedRange, int columnShift) {
+        public ProfitChartReport(System.Data.DataTable parentTable, System.Data.DataTable detailTable, int pointIndex, System.Collections.ArrayList items, System.Data.DataRelation relation, int firstColumn, int secondColumn, int thirdColumn, bool normalize, int normalizeBase, string[] columnNames, double plateArea, double axisXMin, double axisXMax, double axisYMin, double axisYMax, bool fixedRange, int columnShift) {
 
             this.InitializeComponent();
 
@@ -111,7 +111,7 @@ namespace Reports {
             // row.
             this.currentRow = this.parentTable.Rows[0];
 
-            this.rateFactor = rateFactor;
+            this.plateArea = plateArea;
 
             this.relation = relation;
 
@@ -125,9 +125,9 @@ namespace Reports {
 
             this.pointIndex = pointIndex;
 
-            this.recalculate = recalculate;
+            this.normalize = normalize;
 
-            this.unitCount = unitCount;
+            this.normalizeBase = normalizeBase;
 
             this.columnNames = columnNames;
 
@@ -169,11 +169,11 @@ namespace Reports {
 
             // Rescaling changes detailTable itself. The caller's rows keep the new values after
             // the report is built.
-            if (this.recalculate) {
+            if (this.normalize) {
 
-                this.RecalculateForUnits(this.detailTable, this.unitCount);
+                this.ScaleRows(this.detailTable, this.normalizeBase);
 
-                this.subtitleLabel.Text = (StringTable.ReadString(28573) + (unitCount.ToString() + StringTable.ReadString(28642)));
+                this.subtitleLabel.Text = (StringTable.ReadString(28573) + (normalizeBase.ToString() + StringTable.ReadString(28642)));
 
             } else {
 
@@ -183,11 +183,11 @@ namespace Reports {
 
         [System.Diagnostics.DebuggerNonUserCode()]
         [System.Diagnostics.DebuggerStepThrough()]
-        private void RecalculateForUnits(System.Data.DataTable table, int units) {
+        private void ScaleRows(System.Data.DataTable table, int baseValue) {
 
             // Rescales each row of the table in place. Columns of interest start at index 6, and
             // column 3 holds the count the figures are divided by. Example: value 250, column 3 =
-            // 50, units = 10 gives 250 / 50 * 10 = 50. If column 3 is zero, the double division
+            // 50, baseValue = 10 gives 250 / 50 * 10 = 50. If column 3 is zero, the double division
             // gives Infinity or NaN rather than throwing.
             System.Collections.IEnumerator enumerator = table.Rows.GetEnumerator();
 
@@ -219,12 +219,12 @@ namespace Reports {
 
                                 // Math.Round with no mode uses banker's rounding, so 2.5 becomes 2
                                 // and 3.5 becomes 4.
-                                row[6 + channel] = System.Math.Round(System.Convert.ToDouble(row[6 + channel]) / System.Convert.ToDouble(row[3]) * System.Convert.ToDouble(units), 0);
+                                row[6 + channel] = System.Math.Round(System.Convert.ToDouble(row[6 + channel]) / System.Convert.ToDouble(row[3]) * System.Convert.ToDouble(baseValue), 0);
                             }
 
                         } else {
 
-                            row[6 + channel] = System.Math.Round(System.Convert.ToDouble(row[6 + channel]) / System.Convert.ToDouble(row[3]) * System.Convert.ToDouble(units), 0);
+                            row[6 + channel] = System.Math.Round(System.Convert.ToDouble(row[6 + channel]) / System.Convert.ToDouble(row[3]) * System.Convert.ToDouble(baseValue), 0);
                         }
 
                         column++;
@@ -232,11 +232,11 @@ namespace Reports {
 
                     // Column 3 is overwritten only after every column has been divided by its old
                     // value. Moving this line above the loop would make every later division use
-                    // units instead.
-                    row[3] = System.Convert.ToDouble(units);
+                    // baseValue instead.
+                    row[3] = System.Convert.ToDouble(baseValue);
 
-                    // Example: units = 10 and rateFactor = 1.5 give 15.
-                    row[4] = System.Math.Round((System.Convert.ToDouble(units) * this.rateFactor), 0);
+                    // Example: baseValue = 10 and plateArea = 1.5 give 15.
+                    row[4] = System.Math.Round((System.Convert.ToDouble(baseValue) * this.plateArea), 0);
                 }
 
             } finally {
@@ -476,7 +476,7 @@ namespace Reports {
 
             this.bottomMarginBand = new DevExpress.XtraReports.UI.BottomMarginBand();
 
-            this.amountHeaderLabel = new DevExpress.XtraReports.UI.XRLabel();
+            this.timeHeaderLabel = new DevExpress.XtraReports.UI.XRLabel();
 
             this.dateHeaderLabel = new DevExpress.XtraReports.UI.XRLabel();
 
@@ -677,7 +677,7 @@ namespace Reports {
             this.topDescriptionLabel.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
 
             this.bottomMarginBand.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
-                        this.amountHeaderLabel,
+                        this.timeHeaderLabel,
                         this.dateHeaderLabel,
                         this.firstNoteLabel,
                         this.footerLogo,
@@ -691,25 +691,25 @@ namespace Reports {
 
             this.bottomMarginBand.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 
-            this.amountHeaderLabel.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.timeHeaderLabel.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
 
-            this.amountHeaderLabel.Font = new DevExpress.Drawing.DXFont(StringTable.ReadString(28007), 9.75F);
+            this.timeHeaderLabel.Font = new DevExpress.Drawing.DXFont(StringTable.ReadString(28007), 9.75F);
 
-            this.amountHeaderLabel.LocationFloat = new DevExpress.Utils.PointFloat(811.0057F, 0F);
+            this.timeHeaderLabel.LocationFloat = new DevExpress.Utils.PointFloat(811.0057F, 0F);
 
-            this.amountHeaderLabel.Name = StringTable.ReadString(28068);
+            this.timeHeaderLabel.Name = StringTable.ReadString(28068);
 
-            this.amountHeaderLabel.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.timeHeaderLabel.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
 
-            this.amountHeaderLabel.SizeF = new System.Drawing.SizeF(157.9943F, 22.99999F);
+            this.timeHeaderLabel.SizeF = new System.Drawing.SizeF(157.9943F, 22.99999F);
 
-            this.amountHeaderLabel.StylePriority.UseBorders = false;
+            this.timeHeaderLabel.StylePriority.UseBorders = false;
 
-            this.amountHeaderLabel.StylePriority.UseFont = false;
+            this.timeHeaderLabel.StylePriority.UseFont = false;
 
-            this.amountHeaderLabel.StylePriority.UseTextAlignment = false;
+            this.timeHeaderLabel.StylePriority.UseTextAlignment = false;
 
-            this.amountHeaderLabel.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.timeHeaderLabel.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 
             this.dateHeaderLabel.Font = new DevExpress.Drawing.DXFont(StringTable.ReadString(28007), 9.75F, DevExpress.Drawing.DXFontStyle.Bold, DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
                             new DevExpress.Drawing.DXFontAdditionalProperty(StringTable.ReadString(18281), ((byte)(0)))});

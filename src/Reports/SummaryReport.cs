@@ -25,7 +25,7 @@ namespace Reports
         /// </summary>
         public XRPageInfo pageInfo;
         private XRLabel confidentialLabel;
-        public XRLabel amountLabel;
+        public XRLabel timeLabel;
         public XRLabel dateLabel;
         public XRPictureBox logoPictureBox;
         public XRLabel addressLabel;
@@ -74,7 +74,7 @@ namespace Reports
             this.nameLabel = new DevExpress.XtraReports.UI.XRLabel();
             this.pageInfo = new DevExpress.XtraReports.UI.XRPageInfo();
             this.confidentialLabel = new DevExpress.XtraReports.UI.XRLabel();
-            this.amountLabel = new DevExpress.XtraReports.UI.XRLabel();
+            this.timeLabel = new DevExpress.XtraReports.UI.XRLabel();
             this.dateLabel = new DevExpress.XtraReports.UI.XRLabel();
             this.detailBand = new DevExpress.XtraReports.UI.DetailBand();
             this.level4LinkLabel = new DevExpress.XtraReports.UI.XRLabel();
@@ -121,7 +121,7 @@ namespace Reports
             this.nameLabel,
             this.pageInfo,
             this.confidentialLabel,
-            this.amountLabel,
+            this.timeLabel,
             this.dateLabel});
             this.bottomMarginBand.Name = "bottomMarginBand";
             // 
@@ -180,18 +180,18 @@ namespace Reports
             this.confidentialLabel.Text = "Company Confidential";
             this.confidentialLabel.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
-            // amountLabel
+            // timeLabel
             // 
-            this.amountLabel.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.amountLabel.Font = new DevExpress.Drawing.DXFont("Arial", 9.75F);
-            this.amountLabel.LocationFloat = new DevExpress.Utils.PointFloat(811.0058F, 0F);
-            this.amountLabel.Name = "amountLabel";
-            this.amountLabel.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.amountLabel.SizeF = new System.Drawing.SizeF(157.9943F, 22.99999F);
-            this.amountLabel.StylePriority.UseBorders = false;
-            this.amountLabel.StylePriority.UseFont = false;
-            this.amountLabel.StylePriority.UseTextAlignment = false;
-            this.amountLabel.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.timeLabel.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.timeLabel.Font = new DevExpress.Drawing.DXFont("Arial", 9.75F);
+            this.timeLabel.LocationFloat = new DevExpress.Utils.PointFloat(811.0058F, 0F);
+            this.timeLabel.Name = "amountLabel";
+            this.timeLabel.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.timeLabel.SizeF = new System.Drawing.SizeF(157.9943F, 22.99999F);
+            this.timeLabel.StylePriority.UseBorders = false;
+            this.timeLabel.StylePriority.UseFont = false;
+            this.timeLabel.StylePriority.UseTextAlignment = false;
+            this.timeLabel.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
             // dateLabel
             // 

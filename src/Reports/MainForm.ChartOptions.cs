@@ -39,7 +39,7 @@ namespace Reports
             DropCombo.SelectedIndex = ChartDropCombo.SelectedIndex;
             PopulateChartSeries(SelInd);
             RefreshSeriesCharts(SelInd);
-            this.OptionsChart.RefreshData();
+            this.AverageChart.RefreshData();
         }
 
         /// <summary>
@@ -110,7 +110,7 @@ namespace Reports
             int _maxAxOrd;
             if (!int.TryParse(AxisLimitEdit.Text, out _maxAxOrd)) return;
             XYDiagram XYDPosition = (XYDiagram)primaryChart.Diagram;
-            XYDiagram XYDInsolation = (XYDiagram)TrendChartPanel.Diagram;
+            XYDiagram XYDInsolation = (XYDiagram)TrendChart.Diagram;
             ApplyAxisLimits(AxisLimitCheck, _maxAxOrd, XYDPosition, XYDInsolation);
         }
 
@@ -121,9 +121,9 @@ namespace Reports
             // hold at least three series.
             ActiveTab = SeriesNameCombo.SelectedIndex;
             if(ActiveTab==0)
-            TrendChartPanel.Series[2].Name = StringTable.ReadString(5296);
+            TrendChart.Series[2].Name = StringTable.ReadString(5296);
             else
-            TrendChartPanel.Series[2].Name = StringTable.ReadString(5307);
+            TrendChart.Series[2].Name = StringTable.ReadString(5307);
 
         }
 

@@ -54,7 +54,7 @@ namespace Reports
             ApplyRangesButton.Enabled = false;
             // The cast assumes the chart's diagram is an XYDiagram; any other diagram type throws
             // InvalidCastException here.
-            XYDiagram xYDiagram = (XYDiagram)TrendChartPanel.Diagram;
+            XYDiagram xYDiagram = (XYDiagram)TrendChart.Diagram;
             xYDiagram.AxisX.VisualRange.Auto = true;
             xYDiagram.AxisX.WholeRange.Auto = true;
             xYDiagram.AxisY.VisualRange.Auto = true;
@@ -97,7 +97,7 @@ namespace Reports
         private void ApplyRanges(object sender, EventArgs e)
         {
             if (!RangeEditsHoldNumbers()) return;
-            XYDiagram xYDiagram = (XYDiagram)TrendChartPanel.Diagram;
+            XYDiagram xYDiagram = (XYDiagram)TrendChart.Diagram;
             xYDiagram.AxisX.VisualRange.MinValue = Convert.ToDouble(AxisXMinEdit.Text);
             xYDiagram.AxisX.VisualRange.MaxValue = Convert.ToDouble(AxisXMaxEdit.Text);
             xYDiagram.AxisX.WholeRange.MinValue = Convert.ToDouble(AxisXMinEdit.Text);
@@ -118,7 +118,7 @@ namespace Reports
             xYDiagram.AxisY.WholeRange.MaxValue = Convert.ToDouble(AxisYMaxEdit.Text);
             UseFixedRanges = true;
             // Refresh redraws the chart at once with the new ranges.
-            TrendChartPanel.Refresh();
+            TrendChart.Refresh();
         }
         private void HandleChartLoad(object sender, EventArgs e)
         {

@@ -300,10 +300,10 @@ namespace Reports
             this.openStreetMapDataProvider1 = new DevExpress.XtraMap.OpenStreetMapDataProvider();
             this.VectorLayer = new DevExpress.XtraMap.VectorItemsLayer();
             this.primaryChart = new DevExpress.XtraCharts.ChartControl();
-            this.ChartGroupChart = new DevExpress.XtraCharts.ChartControl();
-            this.TrendChartPanel = new DevExpress.XtraCharts.ChartControl();
-            this.MapSummaryChart = new DevExpress.XtraCharts.ChartControl();
-            this.OptionsChart = new DevExpress.XtraCharts.ChartControl();
+            this.ForceChart = new DevExpress.XtraCharts.ChartControl();
+            this.TrendChart = new DevExpress.XtraCharts.ChartControl();
+            this.CumulativeChart = new DevExpress.XtraCharts.ChartControl();
+            this.AverageChart = new DevExpress.XtraCharts.ChartControl();
             this.dockPanel3.SuspendLayout();
             this.dockPanel3_Container.SuspendLayout();
             this.xtraScrollableControl2.SuspendLayout();
@@ -333,10 +333,10 @@ namespace Reports
             this.dockPanel6.SuspendLayout();
             this.dockPanel6_Container.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.primaryChart)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ChartGroupChart)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.TrendChartPanel)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.MapSummaryChart)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.OptionsChart)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ForceChart)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TrendChart)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.CumulativeChart)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AverageChart)).BeginInit();
             this.SuspendLayout();
             // 
             // DockingManager
@@ -1786,7 +1786,7 @@ namespace Reports
             // 
             // dockPanel12_Container
             // 
-            this.dockPanel12_Container.Controls.Add(this.TrendChartPanel);
+            this.dockPanel12_Container.Controls.Add(this.TrendChart);
             this.dockPanel12_Container.Name = "dockPanel12_Container";
             // 
             // dockPanel2
@@ -1800,7 +1800,7 @@ namespace Reports
             // dockPanel2_Container
             // 
             this.dockPanel2_Container.Controls.Add(this.primaryChart);
-            this.dockPanel2_Container.Controls.Add(this.ChartGroupChart);
+            this.dockPanel2_Container.Controls.Add(this.ForceChart);
             this.dockPanel2_Container.Name = "dockPanel2_Container";
             // 
             // dockPanel15
@@ -1814,8 +1814,8 @@ namespace Reports
             // dockPanel15_Container
             // 
             this.dockPanel15_Container.Controls.Add(this.dockPanel6);
-            this.dockPanel15_Container.Controls.Add(this.MapSummaryChart);
-            this.dockPanel15_Container.Controls.Add(this.OptionsChart);
+            this.dockPanel15_Container.Controls.Add(this.CumulativeChart);
+            this.dockPanel15_Container.Controls.Add(this.AverageChart);
             this.dockPanel15_Container.Name = "dockPanel15_Container";
             // 
             // dockPanel6
@@ -1854,42 +1854,42 @@ namespace Reports
             this.primaryChart.Series.AddRange(new DevExpress.XtraCharts.Series[] {
                         series1});
             // 
-            // ChartGroupChart
+            // ForceChart
             // 
-            this.ChartGroupChart.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.ChartGroupChart.Size = new System.Drawing.Size(320, 100);
-            this.ChartGroupChart.Name = "ChartGroupChart";
-            this.ChartGroupChart.Diagram = xyDiagram2;
+            this.ForceChart.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.ForceChart.Size = new System.Drawing.Size(320, 100);
+            this.ForceChart.Name = "ChartGroupChart";
+            this.ForceChart.Diagram = xyDiagram2;
             series2.Name = "AllMeasuredDays";
-            this.ChartGroupChart.Series.AddRange(new DevExpress.XtraCharts.Series[] {
+            this.ForceChart.Series.AddRange(new DevExpress.XtraCharts.Series[] {
                         series2});
             // 
-            // TrendChartPanel
+            // TrendChart
             // 
-            this.TrendChartPanel.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.TrendChartPanel.Name = "TrendChartPanel";
+            this.TrendChart.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.TrendChart.Name = "TrendChartPanel";
             constantLine1.Name = "VerticalLine";
             xyDiagram3.AxisX.ConstantLines.Add(constantLine1);
-            this.TrendChartPanel.Diagram = xyDiagram3;
+            this.TrendChart.Diagram = xyDiagram3;
             series3.Name = "First";
             series4.Name = "First - second";
             series5.Name = "Third";
-            this.TrendChartPanel.Series.AddRange(new DevExpress.XtraCharts.Series[] {
+            this.TrendChart.Series.AddRange(new DevExpress.XtraCharts.Series[] {
                         series3,
                         series4,
                         series5});
-            this.TrendChartPanel.ObjectHotTracked += new DevExpress.XtraCharts.HotTrackEventHandler(this.ShowChartHint);
-            this.TrendChartPanel.Paint += new System.Windows.Forms.PaintEventHandler(this.OnChartPaint);
-            this.TrendChartPanel.HandleCreated += new System.EventHandler(this.HandleChartLoad);
+            this.TrendChart.ObjectHotTracked += new DevExpress.XtraCharts.HotTrackEventHandler(this.ShowChartHint);
+            this.TrendChart.Paint += new System.Windows.Forms.PaintEventHandler(this.OnChartPaint);
+            this.TrendChart.HandleCreated += new System.EventHandler(this.HandleChartLoad);
             // 
-            // MapSummaryChart
+            // CumulativeChart
             // 
-            this.MapSummaryChart.Dock = System.Windows.Forms.DockStyle.Left;
-            this.MapSummaryChart.Size = new System.Drawing.Size(220, 210);
-            this.MapSummaryChart.Name = "MapSummaryChart";
+            this.CumulativeChart.Dock = System.Windows.Forms.DockStyle.Left;
+            this.CumulativeChart.Size = new System.Drawing.Size(220, 210);
+            this.CumulativeChart.Name = "MapSummaryChart";
             constantLine2.Name = "VerticalLine";
             xyDiagram4.AxisX.ConstantLines.Add(constantLine2);
-            this.MapSummaryChart.Diagram = xyDiagram4;
+            this.CumulativeChart.Diagram = xyDiagram4;
             series6.Name = "AverageC1";
             series7.Name = "AverageC2";
             series8.Name = "AverageC3";
@@ -1904,7 +1904,7 @@ namespace Reports
             series17.Name = "AveragePoint11";
             series18.Name = "AveragePoint12";
             series19.Name = "AverageCalibration";
-            this.MapSummaryChart.Series.AddRange(new DevExpress.XtraCharts.Series[] {
+            this.CumulativeChart.Series.AddRange(new DevExpress.XtraCharts.Series[] {
                         series6,
                         series7,
                         series8,
@@ -1919,16 +1919,16 @@ namespace Reports
                         series17,
                         series18,
                         series19});
-            this.MapSummaryChart.ObjectHotTracked += new DevExpress.XtraCharts.HotTrackEventHandler(this.ShowChartHint);
+            this.CumulativeChart.ObjectHotTracked += new DevExpress.XtraCharts.HotTrackEventHandler(this.ShowChartHint);
             // 
-            // OptionsChart
+            // AverageChart
             // 
-            this.OptionsChart.Dock = System.Windows.Forms.DockStyle.Left;
-            this.OptionsChart.Size = new System.Drawing.Size(220, 210);
-            this.OptionsChart.Name = "OptionsChart";
+            this.AverageChart.Dock = System.Windows.Forms.DockStyle.Left;
+            this.AverageChart.Size = new System.Drawing.Size(220, 210);
+            this.AverageChart.Name = "OptionsChart";
             constantLine3.Name = "VerticalLine";
             xyDiagram5.AxisX.ConstantLines.Add(constantLine3);
-            this.OptionsChart.Diagram = xyDiagram5;
+            this.AverageChart.Diagram = xyDiagram5;
             series20.Name = "AverageC1";
             series21.Name = "AverageC2";
             series22.Name = "AverageC3";
@@ -1943,7 +1943,7 @@ namespace Reports
             series31.Name = "AveragePoint11";
             series32.Name = "AveragePoint12";
             series33.Name = "AverageCalibration";
-            this.OptionsChart.Series.AddRange(new DevExpress.XtraCharts.Series[] {
+            this.AverageChart.Series.AddRange(new DevExpress.XtraCharts.Series[] {
                         series20,
                         series21,
                         series22,
@@ -1958,8 +1958,8 @@ namespace Reports
                         series31,
                         series32,
                         series33});
-            this.OptionsChart.ObjectHotTracked += new DevExpress.XtraCharts.HotTrackEventHandler(this.ShowChartHint);
-            this.OptionsChart.Click += new System.EventHandler(this.OnSecondPlaceholder);
+            this.AverageChart.ObjectHotTracked += new DevExpress.XtraCharts.HotTrackEventHandler(this.ShowChartHint);
+            this.AverageChart.Click += new System.EventHandler(this.OnSecondPlaceholder);
             // 
             // MainForm
             // 
@@ -2007,10 +2007,10 @@ namespace Reports
             this.dockPanel6.ResumeLayout(false);
             this.dockPanel6_Container.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.primaryChart)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ChartGroupChart)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.TrendChartPanel)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.MapSummaryChart)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.OptionsChart)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ForceChart)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TrendChart)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.CumulativeChart)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AverageChart)).EndInit();
             this.ResumeLayout(false);
         }
     }

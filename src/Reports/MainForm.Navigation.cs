@@ -119,9 +119,9 @@ namespace Reports
                 FillColumnChart(SelectedRows, DropCombo.SelectedIndex + 1);
                 RefreshSeriesCharts(DropCount - 1);
             }
-            ((DevExpress.XtraCharts.XYDiagram)TrendChartPanel.Diagram).AxisX.ConstantLines.GetConstantLineByName("VerticalLine").AxisValue = Convert.ToDouble(StationNumEdit.Text);
-            ((DevExpress.XtraCharts.XYDiagram)OptionsChart.Diagram).AxisX.ConstantLines.GetConstantLineByName("VerticalLine").AxisValue = Convert.ToDouble(StationNumEdit.Text);
-            ((DevExpress.XtraCharts.XYDiagram)MapSummaryChart.Diagram).AxisX.ConstantLines.GetConstantLineByName("VerticalLine").AxisValue = Convert.ToDouble(StationNumEdit.Text);
+            ((DevExpress.XtraCharts.XYDiagram)TrendChart.Diagram).AxisX.ConstantLines.GetConstantLineByName("VerticalLine").AxisValue = Convert.ToDouble(StationNumEdit.Text);
+            ((DevExpress.XtraCharts.XYDiagram)AverageChart.Diagram).AxisX.ConstantLines.GetConstantLineByName("VerticalLine").AxisValue = Convert.ToDouble(StationNumEdit.Text);
+            ((DevExpress.XtraCharts.XYDiagram)CumulativeChart.Diagram).AxisX.ConstantLines.GetConstantLineByName("VerticalLine").AxisValue = Convert.ToDouble(StationNumEdit.Text);
         }
         /// <summary>
         /// Plots one point per checked channel for the given one-based drop; drop 1 reads rows[0].
@@ -145,7 +145,7 @@ namespace Reports
                 }
             }
             // Copies the trend chart axis ranges into the range editors.
-            XYDiagram diagram = (XYDiagram)TrendChartPanel.Diagram;
+            XYDiagram diagram = (XYDiagram)TrendChart.Diagram;
             AxisXMinEdit.Text = diagram.AxisX.WholeRange.MinValue.ToString();
             AxisXMaxEdit.Text = diagram.AxisX.WholeRange.MaxValue.ToString();
             AxisYMinEdit.Text = diagram.AxisY.WholeRange.MinValue.ToString();
@@ -171,7 +171,7 @@ namespace Reports
         }
         private void FillSummarySeries(DataRow[] rows, DataSet data)
         {
-            var series = ChartGroupChart.Series["AllMeasuredDays"];
+            var series = ForceChart.Series["AllMeasuredDays"];
             series.DataSource = ReportTable;
             series.ArgumentScaleType = ScaleType.Numerical;
             series.Points.Clear();
@@ -205,7 +205,7 @@ namespace Reports
                 double cumulative = 0;
                 if ((FindControlByName(checkNames[channel]) as DevExpress.XtraEditors.CheckEdit).Checked == true)
                 {
-                    AverageSeries = OptionsChart.Series[averageNames[channel]];
+                    AverageSeries = AverageChart.Series[averageNames[channel]];
                     AverageSeries.DataSource = ReportTable;
                     AverageSeries.Points.Clear();
                     for (var i = 0; i < parentRows.Count; i++)
@@ -234,7 +234,7 @@ namespace Reports
                     // Divides by the number of stations with drops; for samples 4, 6 and 8 the average
                     // is 6, so the cumulative curve reads 0, 0, 2.
                     average = sum / AverageSeries.Points.Count;
-                    CumulativeSeries = MapSummaryChart.Series[averageNames[channel]];
+                    CumulativeSeries = CumulativeChart.Series[averageNames[channel]];
                     CumulativeSeries.DataSource = ReportTable;
                     CumulativeSeries.Points.Clear();
                     for (var i = 0; i < parentRows.Count; i++)
@@ -269,9 +269,9 @@ namespace Reports
                 {
                     // Unchecked channels are hidden rather than cleared, so their old points stay
                     // until the next refresh.
-                    AverageSeries = OptionsChart.Series[averageNames[channel]];
+                    AverageSeries = AverageChart.Series[averageNames[channel]];
                     AverageSeries.Visible = false;
-                    CumulativeSeries = MapSummaryChart.Series[averageNames[channel]];
+                    CumulativeSeries = CumulativeChart.Series[averageNames[channel]];
                     CumulativeSeries.Visible = false;
                 }
             }
@@ -303,7 +303,7 @@ namespace Reports
         private void PopulateChartSeries(int rowLimit)
         {
             int[] channels = { FirstColumn, SecondColumn, ThirdColumn };
-            foreach (Series series in TrendChartPanel.Series)
+            foreach (Series series in TrendChart.Series)
             {
                 series.DataSource = PageTable;
                 series.ArgumentScaleType = ScaleType.Numerical;
@@ -319,11 +319,11 @@ namespace Reports
                 // in FillColumnChart.
                 double[] values = channels.Select(channel => Convert.ToDouble(row[5 + channel + ColumnShift])).ToArray();
                 object groupNumber = PageTable.Rows[i]["Num"];
-                TrendChartPanel.Series[0].Points.Add(new SeriesPoint(groupNumber, values[0]));
-                TrendChartPanel.Series[1].Points.Add(new SeriesPoint(groupNumber, values[0] - values[1]));
-                TrendChartPanel.Series[2].Points.Add(new SeriesPoint(groupNumber, values[2]));
+                TrendChart.Series[0].Points.Add(new SeriesPoint(groupNumber, values[0]));
+                TrendChart.Series[1].Points.Add(new SeriesPoint(groupNumber, values[0] - values[1]));
+                TrendChart.Series[2].Points.Add(new SeriesPoint(groupNumber, values[2]));
             }
-            TrendChartPanel.RefreshData();
+            TrendChart.RefreshData();
         }
     }
 }

@@ -116,8 +116,8 @@ namespace Reports
 				// so no view keeps showing rows from the previous load.
 				this.dataSet.Clear();
 				this.primaryChart.DataSource = null;
-				this.ChartGroupChart.DataSource = null;
-				this.TrendChartPanel.DataSource = null;
+				this.ForceChart.DataSource = null;
+				this.TrendChart.DataSource = null;
 				this.parentRows.Clear();
 				this.MapStyleCombo.Properties.Items.Clear();
 				this.MapLegendCombo.Properties.Items.Clear();

@@ -323,7 +323,7 @@ namespace Reports
         private HyperlinkLabelControl hyperlinkLabelControl1;
         private DockPanel dockPanel11;
         private ControlContainer dockPanel11_Container;
-        private ChartControl ChartGroupChart;
+        private ChartControl ForceChart;
         private BarButtonItem barButtonItem8;
         private TextEdit textEdit42;
         private LabelControl labelControl50;
@@ -335,7 +335,7 @@ namespace Reports
         private LabelControl labelControl54;
         private DockPanel TrendDock;
         private ControlContainer dockPanel12_Container;
-        private ChartControl TrendChartPanel;
+        private ChartControl TrendChart;
         private CheckEdit OptionCheckOne;
         private LabelControl labelControl55;
         private TextEdit textEdit45;
@@ -366,7 +366,7 @@ namespace Reports
         private CheckEdit AxisLimitCheck;
         private DockPanel dockPanel14;
         private ControlContainer dockPanel14_Container;
-        private ChartControl OptionsChart;
+        private ChartControl AverageChart;
         private GroupControl groupControl2;
         private BarButtonItem barButtonItem10;
         private new BarButtonItem CancelButton;
@@ -415,7 +415,7 @@ namespace Reports
         private LabelControl labelControl73;
         private DockPanel dockPanel15;
         private ControlContainer dockPanel15_Container;
-        private ChartControl MapSummaryChart;
+        private ChartControl CumulativeChart;
         private ChartControl chartControl6;
         private BarButtonItem barButtonItem13;
     }

@@ -130,12 +130,12 @@ namespace Reports
         private void OpenHelpLink(object sender, EventArgs e)
         {
             OptionsHelpLink.LinkVisited = true;
-            Process process = Process.Start(StringTable.ReadString(6659));
+            Process.Start(StringTable.ReadString(6659));
         }
         private void OpenSiteLink(object sender, EventArgs e)
         {
             OptionsSiteLink.LinkVisited = true;
-            Process process = Process.Start(StringTable.ReadString(6722));
+            Process.Start(StringTable.ReadString(6722));
         }
 
         private void LoadAndPrintRecords(object sender, ItemClickEventArgs e)

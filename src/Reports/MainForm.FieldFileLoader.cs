@@ -232,7 +232,7 @@ namespace Reports
                             SecondColumn = Array.IndexOf(firstNames, "7.00");
                             if (SecondColumn == -1)
                             {
-                                DialogResult result1 = System.Windows.Forms.MessageBox.Show("Warning - No 7 kPA Deflection point - 7 kPa", "Warning ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                System.Windows.Forms.MessageBox.Show("Warning - No 7 kPA Deflection point - 7 kPa", "Warning ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
 
                                 return;
@@ -251,7 +251,7 @@ namespace Reports
 
                                 if (ThirdColumn == -1)
                                 {
-                                    DialogResult result1 = System.Windows.Forms.MessageBox.Show("Warning - Cannot see sensorF information while picking up", "Warning ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    System.Windows.Forms.MessageBox.Show("Warning - Cannot see sensorF information while picking up", "Warning ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
 
                                     return;
@@ -432,9 +432,9 @@ namespace Reports
                                 // Each station number goes to StationCombo and parentRows in
                                 // the same order as PageTable. The map later takes its centre row
                                 // from the parentRows count.
-                                int idx1 = StationCombo.Properties.Items.Add(records);
+                                StationCombo.Properties.Items.Add(records);
 
-                                int idx5 = parentRows.Add(Convert.ToInt16(records));
+                                parentRows.Add(Convert.ToInt16(records));
 
 
 
@@ -626,7 +626,7 @@ namespace Reports
                     foreach (DataRow dr in SelectedRows)
                     { 
                         DropCombo.Properties.Items.Add(dr["No_Read"]);
-                        int idx2 = ChartDropCombo.Properties.Items.Add(dr["No_Read"]);
+                        ChartDropCombo.Properties.Items.Add(dr["No_Read"]);
                     }
 
                     // The handlers are detached so that setting the indices below does not run
@@ -642,7 +642,7 @@ namespace Reports
                     // then moves to the second station.
                     if (DropCombo.Properties.Items.Count == 0)
                     { 
-                        DialogResult result8 = System.Windows.Forms.MessageBox.Show("File has no Processing Data at all - GPS only - No Processing", "Warning ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        System.Windows.Forms.MessageBox.Show("File has no Processing Data at all - GPS only - No Processing", "Warning ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
                         StationCombo.SelectedIndex = 1;
 
@@ -707,7 +707,7 @@ namespace Reports
                         SummaryGrid.Columns[StringTable.ReadString(1102)].Visible = false;
                 }
 
-                    bool result2 = DockingManager.DockController.Activate(TrendDock);
+                    DockingManager.DockController.Activate(TrendDock);
                     SummaryGrid.Columns["No_Read"].Visible = false;
                     SummaryGrid.Columns["RowNo"].Visible = false;
 

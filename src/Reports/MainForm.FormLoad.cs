@@ -74,7 +74,7 @@ namespace Reports
                     // as plain text into the second editor.
                     frm.SecondEditor.LoadFile(this.FolderPathEdit.Text + "\\" + this.FileNameEdit.Text, RichTextBoxStreamType.PlainText);
 
-                    bool res = frm.SecondEditor.Focus();
+                    frm.SecondEditor.Focus();
 
                 }
                 else

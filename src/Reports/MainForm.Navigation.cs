@@ -81,14 +81,14 @@ namespace Reports
                         StationEdit.Text = (Convert.ToInt16(childRow["Station"]) + 1).ToString();
                         ShowRecordDetails(stationIndex, firstItem);
                     }
-                    int addedIndex = DropCombo.Properties.Items.Add(childRow["No_Read"]);
+                    DropCombo.Properties.Items.Add(childRow["No_Read"]);
                     DropCombo.SelectedIndex = 0;
                 }
                 // A station without drops shows a message and advances to the next station, which
                 // raises this handler again for that station.
                 if (DropCombo.Properties.Items.Count == 0)
                 {
-                    DialogResult result = MessageBox.Show($"No data", $"Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show("No data", "Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     int currentIndex = StationCombo.SelectedIndex;
                     StationCombo.SelectedIndex = currentIndex + 1;
                 }
@@ -139,7 +139,7 @@ namespace Reports
             {
                 if ((FindControlByName(checkNames[i]) as DevExpress.XtraEditors.CheckEdit).Checked == true)
                 {
-                    int pointIndex = series.Points.Add(new SeriesPoint(
+                    series.Points.Add(new SeriesPoint(
                      Convert.ToDouble(firstNames[i + 1 - ColumnShift]),
                     rows[dropNumber - 1][6 + i]));
                 }
@@ -179,7 +179,7 @@ namespace Reports
             foreach (var row in rows)
             {
                 series.ValueScaleType = ScaleType.Numerical;
-                int pointIndex = series.Points.Add(
+                series.Points.Add(
                     new SeriesPoint(row["No_Read"],
                     row["Force"]
                     ));
@@ -227,7 +227,7 @@ namespace Reports
                             sampleValue = Convert.ToDouble(SelectedRows[rowLimit][6 + channel]);
                             sum = sampleValue + sum;
                         }
-                        int pointIndex = AverageSeries.Points.Add(
+                        AverageSeries.Points.Add(
                                 new SeriesPoint(PageTable.Rows[i]["Num"], sampleValue));
                         AverageSeries.Visible = true;
                     }
@@ -261,7 +261,7 @@ namespace Reports
                             }
                             cumulative = deviation + cumulative;
                         }
-                        int pointIndex = CumulativeSeries.Points.Add(new SeriesPoint(PageTable.Rows[i]["Num"], cumulative));
+                        CumulativeSeries.Points.Add(new SeriesPoint(PageTable.Rows[i]["Num"], cumulative));
                         CumulativeSeries.Visible = true;
                     }
                 }

@@ -297,8 +297,8 @@ namespace Reports
             }
             else
             {
-                // The returned result is not examined; the dialog only informs the user.
-                DialogResult result = System.Windows.Forms.MessageBox.Show(StringTable.ReadString(5682), StringTable.ReadString(5803), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                // The dialog only informs the user.
+                System.Windows.Forms.MessageBox.Show(StringTable.ReadString(5682), StringTable.ReadString(5803), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                 PlateRadiusEdit.ForeColor = System.Drawing.Color.Red;
                 BottomDockPanel.Show();
                 // With a zero diameter the toggle is switched off; its handler is detached
@@ -356,7 +356,7 @@ namespace Reports
             // The viewer may edit PageTable, which is then read for coordinates after the dialog
             // closes.
             CsvViewerForm viewer = new CsvViewerForm(PageTable);
-            DialogResult result = viewer.ShowDialog();
+            viewer.ShowDialog();
             // Reads the first row, so PageTable needs at least one row. An empty coordinate
             // there means no map layer is built.
             if (Convert.ToString(PageTable.Rows[0][StringTable.ReadString(809)]) != "")
@@ -379,14 +379,14 @@ namespace Reports
         private void OpenCompanySettings(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             CompanySettingsForm settingsForm = new CompanySettingsForm();
-            DialogResult result = settingsForm.ShowDialog();
+            settingsForm.ShowDialog();
         }
 
         [System.Diagnostics.DebuggerNonUserCode]
         [System.Diagnostics.DebuggerStepThrough]
         private void OpenHelp(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            Process process = Process.Start(StringTable.ReadString(5832));
+            Process.Start(StringTable.ReadString(5832));
         }
 
         [System.Diagnostics.DebuggerNonUserCode]

@@ -98,7 +98,7 @@ namespace Reports
             {
                 if(ReportLatestVersion == 1)
                 {
-                    DialogResult dr = MessageBox.Show(  "You are using the latest version!", 
+                    MessageBox.Show(  "You are using the latest version!", 
                         "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 ReportLatestVersion = 0;

@@ -17,28 +17,28 @@ namespace Reports
         /// Returns a detached copy with the same schema and rows, so changes to the copy leave the
         /// source table unchanged.
         /// </summary>
-        private DataTable CopyTable(DataTable dataReader)
+        private DataTable CopyTable(DataTable source)
         {
             // Создать структуру DataTable с определенными столбцами
 
 
-            DataTable dataTable = dataReader.Clone();
+            DataTable dataTable = source.Clone();
 
-            foreach (DataRow dataRow in dataReader.Rows)
+            foreach (DataRow dataRow in source.Rows)
                 dataTable.ImportRow(dataRow);
             return dataTable;
         }
 
         /// <summary>
-        /// Keeps the info combo on the same index as the source combo, then rebuilds series before
+        /// Keeps the drop combo on the same index as the chart drop combo, then rebuilds series before
         /// refreshing charts for that index.
         /// </summary>
         private void OnSourceComboChanged(object sender, EventArgs e)
         {
-            int SelInd = ChartDropCombo.SelectedIndex;
+            int dropIndex = ChartDropCombo.SelectedIndex;
             DropCombo.SelectedIndex = ChartDropCombo.SelectedIndex;
-            PopulateChartSeries(SelInd);
-            RefreshSeriesCharts(SelInd);
+            PopulateChartSeries(dropIndex);
+            RefreshSeriesCharts(dropIndex);
             this.AverageChart.RefreshData();
         }
 
@@ -47,58 +47,58 @@ namespace Reports
         /// automatic ranges otherwise; the second diagram also has its end margin dropped to 0 so
         /// the cap is the visible top.
         /// </summary>
-        private void ApplyAxisLimits(DevExpress.XtraEditors.CheckEdit chkBound, int _maxAxOrd, XYDiagram XYDPosition, XYDiagram XYDInsolation)
+        private void ApplyAxisLimits(DevExpress.XtraEditors.CheckEdit limitCheck, int maximum, XYDiagram firstDiagram, XYDiagram secondDiagram)
         {
            
 
-            if (chkBound.Checked)
+            if (limitCheck.Checked)
             {
                 // WholeRange and VisualRange are both set, since capping only the whole range
                 // would leave the visible range free to extend past it.
-                XYDPosition.AxisY.WholeRange.MaxValue = _maxAxOrd;
-                XYDPosition.AxisY.VisualRange.MaxValue = _maxAxOrd;
+                firstDiagram.AxisY.WholeRange.MaxValue = maximum;
+                firstDiagram.AxisY.VisualRange.MaxValue = maximum;
 
-                XYDInsolation.AxisY.WholeRange.EndSideMargin = 0;
-                XYDInsolation.AxisY.WholeRange.AutoSideMargins = false;
-                XYDInsolation.AxisY.WholeRange.MaxValue = _maxAxOrd;
-                XYDInsolation.AxisY.VisualRange.MaxValue = _maxAxOrd;
+                secondDiagram.AxisY.WholeRange.EndSideMargin = 0;
+                secondDiagram.AxisY.WholeRange.AutoSideMargins = false;
+                secondDiagram.AxisY.WholeRange.MaxValue = maximum;
+                secondDiagram.AxisY.VisualRange.MaxValue = maximum;
 
 
             }
             else
             {
-                XYDPosition.AxisY.WholeRange.Auto = true; 
-                XYDPosition.AxisY.VisualRange.Auto = true;
+                firstDiagram.AxisY.WholeRange.Auto = true; 
+                firstDiagram.AxisY.VisualRange.Auto = true;
 
                 // 0.95 is the end margin restored when the cap is turned off, and auto margins are
                 // switched back on with it.
-                XYDInsolation.AxisY.WholeRange.EndSideMargin = 0.95;
-                XYDInsolation.AxisY.WholeRange.AutoSideMargins = true;
-                XYDInsolation.AxisY.VisualRange.Auto = true;
-                XYDInsolation.AxisY.WholeRange.Auto = true;
+                secondDiagram.AxisY.WholeRange.EndSideMargin = 0.95;
+                secondDiagram.AxisY.WholeRange.AutoSideMargins = true;
+                secondDiagram.AxisY.VisualRange.Auto = true;
+                secondDiagram.AxisY.WholeRange.Auto = true;
             }
         }
 
         /// <summary>
         /// Same rule as ApplyAxisLimits for a single diagram, including the margin reset.
         /// </summary>
-        private void ApplyPrimaryAxisLimit(DevExpress.XtraEditors.CheckEdit chkBound, int _maxAxOrd, XYDiagram XYDPosition)
+        private void ApplyPrimaryAxisLimit(DevExpress.XtraEditors.CheckEdit limitCheck, int maximum, XYDiagram firstDiagram)
         {
-            if (chkBound.Checked)
+            if (limitCheck.Checked)
             {
-                XYDPosition.AxisY.WholeRange.MaxValue = _maxAxOrd;
-                XYDPosition.AxisY.VisualRange.MaxValue = _maxAxOrd;
-                XYDPosition.AxisY.WholeRange.EndSideMargin = 0;
-                XYDPosition.AxisY.WholeRange.AutoSideMargins = false;
+                firstDiagram.AxisY.WholeRange.MaxValue = maximum;
+                firstDiagram.AxisY.VisualRange.MaxValue = maximum;
+                firstDiagram.AxisY.WholeRange.EndSideMargin = 0;
+                firstDiagram.AxisY.WholeRange.AutoSideMargins = false;
                  
 
             }
             else
             {
-                XYDPosition.AxisY.WholeRange.Auto = true;
-                XYDPosition.AxisY.VisualRange.Auto = true;
-                XYDPosition.AxisY.WholeRange.EndSideMargin = 0.95;
-                XYDPosition.AxisY.WholeRange.AutoSideMargins = true; 
+                firstDiagram.AxisY.WholeRange.Auto = true;
+                firstDiagram.AxisY.VisualRange.Auto = true;
+                firstDiagram.AxisY.WholeRange.EndSideMargin = 0.95;
+                firstDiagram.AxisY.WholeRange.AutoSideMargins = true; 
             }
         }
 
@@ -107,11 +107,11 @@ namespace Reports
         {
             // While the text is empty, non-numeric or outside the Int32 range, as it can be
             // mid-edit, the axes are left as they are.
-            int _maxAxOrd;
-            if (!int.TryParse(AxisLimitEdit.Text, out _maxAxOrd)) return;
-            XYDiagram XYDPosition = (XYDiagram)primaryChart.Diagram;
-            XYDiagram XYDInsolation = (XYDiagram)TrendChart.Diagram;
-            ApplyAxisLimits(AxisLimitCheck, _maxAxOrd, XYDPosition, XYDInsolation);
+            int maximum;
+            if (!int.TryParse(AxisLimitEdit.Text, out maximum)) return;
+            XYDiagram firstDiagram = (XYDiagram)primaryChart.Diagram;
+            XYDiagram secondDiagram = (XYDiagram)TrendChart.Diagram;
+            ApplyAxisLimits(AxisLimitCheck, maximum, firstDiagram, secondDiagram);
         }
 
 

@@ -33,7 +33,7 @@ namespace Reports
         /// Keeps the drop combo on the same index as the chart drop combo, then rebuilds series before
         /// refreshing charts for that index.
         /// </summary>
-        private void OnSourceComboChanged(object sender, EventArgs e)
+        private void OnChartDropComboChanged(object sender, EventArgs e)
         {
             int dropIndex = ChartDropCombo.SelectedIndex;
             DropCombo.SelectedIndex = ChartDropCombo.SelectedIndex;

@@ -1688,7 +1688,7 @@ namespace Reports
             this.ChartDropCombo.Location = new System.Drawing.Point(60, 74);
             this.ChartDropCombo.Name = "TableSortCombo";
             this.ChartDropCombo.Size = new System.Drawing.Size(76, 20);
-            this.ChartDropCombo.SelectedIndexChanged += new System.EventHandler(this.OnSourceComboChanged);
+            this.ChartDropCombo.SelectedIndexChanged += new System.EventHandler(this.OnChartDropComboChanged);
             // 
             // OptionsHelpLink
             // 

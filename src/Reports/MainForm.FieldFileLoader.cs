@@ -28,14 +28,14 @@ namespace Reports
         /// </summary>
         private void OpenDataFile(object sender, ItemClickEventArgs e)
         {
-            OpenFileDialog dslg = new OpenFileDialog();
+            OpenFileDialog openDialog = new OpenFileDialog();
             // FilterIndex 1 preselects the first filter pair, so the dialog opens on the lRe25
             // files.
-            dslg.Filter = "FWD Data files lRe25 (*.lRe25)|*.lRe25|DAT Files while running (*.dat)|*.dat|All files (*.*)|*.*|FWD_MDB Files (*.mdb)|*.mdb|FWD_ACCDB Files (*.Accdb)|*.Accdb|Excel files (*.XLSX)|*.XLSX";
-            dslg.FilterIndex = 1;
-            dslg.RestoreDirectory = true;
+            openDialog.Filter = "FWD Data files lRe25 (*.lRe25)|*.lRe25|DAT Files while running (*.dat)|*.dat|All files (*.*)|*.*|FWD_MDB Files (*.mdb)|*.mdb|FWD_ACCDB Files (*.Accdb)|*.Accdb|Excel files (*.XLSX)|*.XLSX";
+            openDialog.FilterIndex = 1;
+            openDialog.RestoreDirectory = true;
 
-            if (dslg.ShowDialog() == DialogResult.OK)
+            if (openDialog.ShowDialog() == DialogResult.OK)
             {
                 StreamReader reader = null;
                 try
@@ -48,8 +48,8 @@ namespace Reports
                     InfoScrollBar.Enabled = true;
                     // The reader is disposed in the finally block, so a parse failure or an early
                     // return closes the file too.
-                    reader = new StreamReader(dslg.FileName);
-                    DataFile = new FileInfo(dslg.FileName);
+                    reader = new StreamReader(openDialog.FileName);
+                    DataFile = new FileInfo(openDialog.FileName);
                     DataFolder = DataFile.Directory;
 
 
@@ -58,11 +58,11 @@ namespace Reports
                     DataFileName = DataFile.Name;
                     ProgressLabel.Visible = true;
 
-                    long dsize = reader.BaseStream.Length;
+                    long fileSize = reader.BaseStream.Length;
                     LoadProgress.Properties.Step = 1;
                     LoadProgress.Properties.PercentView = true;
                     // The progress maximum is the file length in bytes, cast to int.
-                    LoadProgress.Properties.Maximum = (int)dsize;
+                    LoadProgress.Properties.Maximum = (int)fileSize;
                     LoadProgress.Properties.Minimum = 0;
                     this.Text = StringTable.ReadString(2168) + DataFile.Name;
                     ReportButton.Enabled = true;
@@ -70,7 +70,6 @@ namespace Reports
 
 
 
-                    char[] delim = { '\t' };
 
                     PagesGrid.DataSource = PageTable;
                     SummaryGrid.DataSource = detailTable;
@@ -79,7 +78,7 @@ namespace Reports
                     int station = 0;
                     int readings = 0;
                     LineNumber = 0;
-                    char[] delim2 = { ' ' };
+                    char[] spaceDelimiter = { ' ' };
                     // ColumnShift is set before any line is read.
                     ColumnShift = 1;
 
@@ -87,7 +86,7 @@ namespace Reports
                     {
                         // RemoveEmptyEntries collapses runs of spaces, so column positions count
                         // non-empty tokens only. A blank line yields an empty array and is skipped.
-                        String[] words = line.Split(delim2, StringSplitOptions.RemoveEmptyEntries);
+                        String[] words = line.Split(spaceDelimiter, StringSplitOptions.RemoveEmptyEntries);
                         if (words.Length == 0) continue;
 
                        
@@ -119,7 +118,7 @@ namespace Reports
                              {
                             string mydate = words[3].ToString();
                             string mytime = words[4].ToString();
-                            string mybproc = words[5].ToString();
+                            string myseconds = words[5].ToString();
                         
 
                             // en-AU is fixed here so the day-first pattern parses the same way on
@@ -130,7 +129,7 @@ namespace Reports
                             // The three tokens are joined and must form exactly twelve digits in
                             // ddMMyyHHmmss order, or ParseExact throws. For example, "150324" +
                             // "0930" + "15" gives 15 Mar 2024 09:30:15, shown as 09:30:15.
-                            DateTime dateValue = DateTime.ParseExact(mydate + mytime + mybproc, @"ddMMyyHHmmss", Culture);
+                            DateTime dateValue = DateTime.ParseExact(mydate + mytime + myseconds, @"ddMMyyHHmmss", Culture);
                                 TestTimeEdit.Text = dateValue.ToString("HH:mm:ss");
 
                         }
@@ -164,9 +163,9 @@ namespace Reports
                                 // The three arrays run in parallel, one entry for each of 14
                                 // pressure slots. Token j maps to slot j - 2, because tokens 0 and
                                 // 1 hold the tag and the radius.
-                                String[] pts1 = { "1.9kpa", "2.2kpa", "2.5kpa", "2.8kpa", "3.1kpa", "3.4kpa", "3.7kpa", "4.0kpa", "4.3kPa", "4.6kpa", "4.9kPa", "5.2kPa", "5.5kPa", "5.8kPa" };
-                                String[] pts2 = { "lblKPA1", "lblKPA2", "lblKPA3", "lblKPA4", "lblKPA5", "lblKPA6", "lblKPA7", "lblKPA8", "lblKPA9", "lblKPA10", "lblKPA11", "lblKPA12", "lblKPA13", "lblKPA14" };
-                                String[] pts3 = { "checkEdit1", "checkEdit2", "checkEdit3", "checkEdit4", "checkEdit5", "checkEdit6", "checkEdit7", "checkEdit8", "checkEdit9", "checkEdit10", "checkEdit11", "checkEdit12", "checkEdit13", "checkEdit14" };
+                                String[] slotEditNames = { "1.9kpa", "2.2kpa", "2.5kpa", "2.8kpa", "3.1kpa", "3.4kpa", "3.7kpa", "4.0kpa", "4.3kPa", "4.6kpa", "4.9kPa", "5.2kPa", "5.5kPa", "5.8kPa" };
+                                String[] slotLabelNames = { "lblKPA1", "lblKPA2", "lblKPA3", "lblKPA4", "lblKPA5", "lblKPA6", "lblKPA7", "lblKPA8", "lblKPA9", "lblKPA10", "lblKPA11", "lblKPA12", "lblKPA13", "lblKPA14" };
+                                String[] slotCheckNames = { "checkEdit1", "checkEdit2", "checkEdit3", "checkEdit4", "checkEdit5", "checkEdit6", "checkEdit7", "checkEdit8", "checkEdit9", "checkEdit10", "checkEdit11", "checkEdit12", "checkEdit13", "checkEdit14" };
 
                                 for (int j = 0; j < words.Length; j++)
                                 {
@@ -179,9 +178,9 @@ namespace Reports
                                         // of 0 or 1, j - 2 would be negative.
                                         if (j < 16)
                                         {
-                                            (FindControlByName(pts1[j - 2]) as DevExpress.XtraEditors.TextEdit).Visible = false;
-                                            (FindControlByName(pts2[j - 2]) as DevExpress.XtraEditors.LabelControl).Visible = false;
-                                            (FindControlByName(pts3[j - 2]) as DevExpress.XtraEditors.CheckEdit).Visible = false;
+                                            (FindControlByName(slotEditNames[j - 2]) as DevExpress.XtraEditors.TextEdit).Visible = false;
+                                            (FindControlByName(slotLabelNames[j - 2]) as DevExpress.XtraEditors.LabelControl).Visible = false;
+                                            (FindControlByName(slotCheckNames[j - 2]) as DevExpress.XtraEditors.CheckEdit).Visible = false;
                                         }
                                     }
                                     else
@@ -204,11 +203,11 @@ namespace Reports
                                             }
 
                                             
-                                            (FindControlByName(pts1[j - 2]) as DevExpress.XtraEditors.TextEdit).Text = firstNames[readings];
+                                            (FindControlByName(slotEditNames[j - 2]) as DevExpress.XtraEditors.TextEdit).Text = firstNames[readings];
 
                                             count++;
-                                            (FindControlByName(pts2[j - 2]) as DevExpress.XtraEditors.LabelControl).Visible = true;
-                                            (FindControlByName(pts3[j - 2]) as DevExpress.XtraEditors.CheckEdit).Visible = true;
+                                            (FindControlByName(slotLabelNames[j - 2]) as DevExpress.XtraEditors.LabelControl).Visible = true;
+                                            (FindControlByName(slotCheckNames[j - 2]) as DevExpress.XtraEditors.CheckEdit).Visible = true;
                                             // readings moves on with every stored pressure, so
                                             // firstNames is filled in the order the pressures are
                                             // listed.
@@ -369,14 +368,14 @@ namespace Reports
 
                                 string mydatestr = words[9].Trim().ToString();
                                 string mytimestr = words[10].Trim().ToString();
-                                string mytimezone = words[11].Trim().ToString();
+                                string mysecondsstr = words[11].Trim().ToString();
                                 string mydistance = words[12].Trim().ToString();
                                 string GPGGA = words[13].Trim().ToString();
 
 
                              Culture = new CultureInfo("en-AU");
 
-                                DateTime dateValue1 = DateTime.ParseExact(mydatestr + mytimestr + mytimezone, @"ddMMyyHHmmss", Culture);
+                                DateTime dateValue1 = DateTime.ParseExact(mydatestr + mytimestr + mysecondsstr, @"ddMMyyHHmmss", Culture);
 
                             
                                 
@@ -417,17 +416,17 @@ namespace Reports
                                 // within their station.
                                 readings = 1;
 
-                                DataRow dr1 = PageTable.NewRow();
-                                PageTable.Rows.Add(dr1);
+                                DataRow pageRow = PageTable.NewRow();
+                                PageTable.Rows.Add(pageRow);
 
-                                dr1["Num"] = records;
+                                pageRow["Num"] = records;
                                 PageTable.Rows[records - 1]["Latitude"] = words[3];
                                 PageTable.Rows[records - 1]["Longitude"] = words[4];
                                 PageTable.Rows[records - 1]["Speed"] = words[5];
                                 PageTable.Rows[records - 1]["Height"] = words[6];
                                 PageTable.Rows[records - 1]["Sats"] = words[7];
 
-                                dr1["id_no"] = records;
+                                pageRow["id_no"] = records;
 
                                 // Each station number goes to StationCombo and parentRows in
                                 // the same order as PageTable. The map later takes its centre row
@@ -596,8 +595,8 @@ namespace Reports
                             }
 
                             LineNumber++;
-                        long RecordNo = reader.BaseStream.Position;
-                        LoadProgress.Position = (int)RecordNo;
+                        long streamPosition = reader.BaseStream.Position;
+                        LoadProgress.Position = (int)streamPosition;
 
                      
                         LoadProgress.Update();
@@ -607,13 +606,13 @@ namespace Reports
 
                     ProgressLabel.Text = "100%";
 
-                    // The station count sets the scroll range, Count_d - 1, so an empty table
+                    // The station count sets the scroll range, detailCount - 1, so an empty table
                     // gives a maximum of -1.
-                    int Count_d = dataSet.Tables[StringTable.ReadString(522)].Rows.Count;
+                    int detailCount = dataSet.Tables[StringTable.ReadString(522)].Rows.Count;
                     InfoScrollBar.Value = 0;
-                    InfoScrollBar.Maximum = Count_d - 1;
+                    InfoScrollBar.Maximum = detailCount - 1;
 
-                    RecordCountEdit.Text = Count_d.ToString();
+                    RecordCountEdit.Text = detailCount.ToString();
                     // Row 0 must exist in PageTable. Its child rows through PageRelation fill
                     // the drop selectors.
                     CurrentRow = PageTable.Rows[0];

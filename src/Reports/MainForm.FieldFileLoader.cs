@@ -606,7 +606,7 @@ namespace Reports
 
                     ProgressLabel.Text = "100%";
 
-                    // The station count sets the scroll range, detailCount - 1, so an empty table
+                    // The drop count sets the scroll range, detailCount - 1, so an empty table
                     // gives a maximum of -1.
                     int detailCount = dataSet.Tables[StringTable.ReadString(522)].Rows.Count;
                     InfoScrollBar.Value = 0;

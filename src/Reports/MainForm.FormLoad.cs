@@ -289,25 +289,25 @@ namespace Reports
 
         private void ShowChartHint(object sender, DevExpress.XtraCharts.HotTrackEventArgs e)
         {
-            DevExpress.XtraCharts.SeriesPoint p = e.AdditionalObject as DevExpress.XtraCharts.SeriesPoint;
+            DevExpress.XtraCharts.SeriesPoint point = e.AdditionalObject as DevExpress.XtraCharts.SeriesPoint;
             // Hovering anything other than a series point hides the hint; the hint fields keep the
             // last point's label and value.
-            if (p != null)
+            if (point != null)
             {
-                var toolTip = p.Argument;
+                var argument = point.Argument;
                 // Only the first value of the point is shown, rounded with Math.Round's default
                 // banker's rounding: 2.5 shows as 2 and 3.5 as 4.
-                var b = p.Values[0];
-                var a = System.Math.Round(b);
+                var value = point.Values[0];
+                var rounded = System.Math.Round(value);
 
 
 
-                var tip = "FWD: " + toolTip + Environment.NewLine + "Value: " + a + Environment.NewLine + "(Click data point to view detail)";
+                var tip = "FWD: " + argument + Environment.NewLine + "Value: " + rounded + Environment.NewLine + "(Click data point to view detail)";
 
                 this.ToolTips.ShowHint(tip);
 
-                this.HintArgumentEdit.Text = toolTip;
-                this.HintValueEdit.Text = a.ToString();
+                this.HintArgumentEdit.Text = argument;
+                this.HintValueEdit.Text = rounded.ToString();
             }
             else
             {

@@ -51,7 +51,7 @@ namespace Reports
                     ReportButton.Enabled = true;
                     string line;
                     // Every split in this method uses a single tab as the field separator.
-                    char[] charArray = "\t".ToCharArray();
+                    char[] tabDelimiter = "\t".ToCharArray();
                     PagesGrid.DataSource = PageTable;
                     SummaryGrid.DataSource = detailTable;
                     int pageIndex = 0, detailIndex = 0, itemNumber = 0;
@@ -64,7 +64,7 @@ namespace Reports
                         if (LineNumber == 0)
                         {
                             // Get the Header row
-                            string capturedDate = line.Split(charArray)[5].Substring(0, 8);
+                            string capturedDate = line.Split(tabDelimiter)[5].Substring(0, 8);
                             // en-GB is fixed so the parse does not depend on the machine's
                             // culture. Culture is kept in a field for use elsewhere.
                             Culture = new System.Globalization.CultureInfo("en-GB");
@@ -76,7 +76,7 @@ namespace Reports
                         }
                         else if (LineNumber == 1)
                         {
-                            string[] fields = line.Split(charArray);
+                            string[] fields = line.Split(tabDelimiter);
                             string firstField = fields[0];
                             // Drops the last character of the first field. This text is
                             // overwritten later by the port count from line 2.
@@ -87,7 +87,7 @@ namespace Reports
                             // Line 2 holds the port settings. Field 0 is a base value, fields 1 to
                             // 14 map to the slot controls 1.9kpa to 5.8kPa, and named tags such as
                             // "CFACTOR=" are located by their position.
-                            string[] fields = line.Split(charArray,
+                            string[] fields = line.Split(tabDelimiter,
                                 StringSplitOptions.RemoveEmptyEntries);
                             int portCount = 0;
                             string[] textEditNames = new string[] { "1.9kpa", "2.2kpa", "2.5kpa", "2.8kpa", "3.1kpa", "3.4kpa", "3.7kpa", "4.0kpa", "4.3kPa", "4.6kpa", "4.9kPa", "5.2kPa", "5.5kPa", "5.8kPa" };
@@ -273,7 +273,7 @@ namespace Reports
                             // Record lines start at 37. "PP:" starts a position group, "DD:" adds
                             // the position detail, "JJ:" adds the satellite list, and any other
                             // line is a port reading belonging to the current group.
-                            string[] fields = line.Split(charArray,
+                            string[] fields = line.Split(tabDelimiter,
                                 StringSplitOptions.RemoveEmptyEntries);
                             // A blank line holds no record and is skipped.
                             if (fields.Length == 0) continue;

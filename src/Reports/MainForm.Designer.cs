@@ -561,7 +561,7 @@ namespace Reports
             this.FolderPathEdit.Location = new System.Drawing.Point(70, 8);
             this.FolderPathEdit.Name = "SearchEdit";
             this.FolderPathEdit.Size = new System.Drawing.Size(120, 20);
-            this.FolderPathEdit.Click += new System.EventHandler(this.OnPlaceholderClick);
+            this.FolderPathEdit.Click += new System.EventHandler(this.OnFolderPathClick);
             // 
             // simpleButton1
             // 
@@ -1959,7 +1959,7 @@ namespace Reports
                         series32,
                         series33});
             this.AverageChart.ObjectHotTracked += new DevExpress.XtraCharts.HotTrackEventHandler(this.ShowChartHint);
-            this.AverageChart.Click += new System.EventHandler(this.OnSecondPlaceholder);
+            this.AverageChart.Click += new System.EventHandler(this.OnAverageChartClick);
             // 
             // MainForm
             // 

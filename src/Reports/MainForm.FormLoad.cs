@@ -19,7 +19,7 @@ namespace Reports
     public partial class MainForm : RibbonForm
     {
 
-        private void OnPlaceholderClick(object sender, EventArgs e)
+        private void OnFolderPathClick(object sender, EventArgs e)
         {
 
         }
@@ -316,7 +316,7 @@ namespace Reports
             }
         }
 
-        private void OnSecondPlaceholder(object sender, EventArgs e)
+        private void OnAverageChartClick(object sender, EventArgs e)
         {
 
         }

@@ -17,7 +17,7 @@ namespace Reports
                 int index = i;
                 MapCallout callout = new MapCallout {
                     Text = "Point " + (i + 1).ToString(),
-                    Location = new GeoPoint(Convert.ToDouble(this.PageTable.Rows[i]["Latitude"]), Convert.ToDouble(this.PageTable.Rows[i]["Longitude"]))
+                    Location = new GeoPoint(Convert.ToDouble(this.StationTable.Rows[i]["Latitude"]), Convert.ToDouble(this.StationTable.Rows[i]["Longitude"]))
                 };
                 local1[index] = callout;
             }
@@ -33,7 +33,7 @@ namespace Reports
             {
                 mapItemArray[i] = new MapCallout {
                     Text = "Point " + (i + 1).ToString(),
-                    Location = new GeoPoint(Convert.ToDouble(this.PageTable.Rows[i]["Latitude"]), Convert.ToDouble(this.PageTable.Rows[i]["Longitude"]))
+                    Location = new GeoPoint(Convert.ToDouble(this.StationTable.Rows[i]["Latitude"]), Convert.ToDouble(this.StationTable.Rows[i]["Longitude"]))
                 };
                 i++;
             }
@@ -48,7 +48,7 @@ namespace Reports
             {
                 mapItemArray[i] = new MapCallout {
                     Text = "Point " + (i + 1).ToString(),
-                    Location = new GeoPoint(Convert.ToDouble(this.PageTable.Rows[i]["Latitude"]), Convert.ToDouble(this.PageTable.Rows[i]["Longitude"]))
+                    Location = new GeoPoint(Convert.ToDouble(this.StationTable.Rows[i]["Latitude"]), Convert.ToDouble(this.StationTable.Rows[i]["Longitude"]))
                 };
             }
             return mapItemArray;
@@ -281,10 +281,10 @@ namespace Reports
             this.dockPanel9 = new DevExpress.XtraBars.Docking.DockPanel();
             this.dockPanel10 = new DevExpress.XtraBars.Docking.DockPanel();
             this.dockPanel10_Container = new DevExpress.XtraBars.Docking.ControlContainer();
-            this.SummaryGrid = new System.Windows.Forms.DataGridView();
+            this.DropGrid = new System.Windows.Forms.DataGridView();
             this.dockPanel1 = new DevExpress.XtraBars.Docking.DockPanel();
             this.dockPanel1_Container = new DevExpress.XtraBars.Docking.ControlContainer();
-            this.PagesGrid = new System.Windows.Forms.DataGridView();
+            this.StationGrid = new System.Windows.Forms.DataGridView();
             this.TableDock = new DevExpress.XtraBars.Docking.DockPanel();
             this.dockPanel5 = new DevExpress.XtraBars.Docking.DockPanel();
             this.TrendDock = new DevExpress.XtraBars.Docking.DockPanel();
@@ -1733,14 +1733,14 @@ namespace Reports
             // 
             // dockPanel10_Container
             // 
-            this.dockPanel10_Container.Controls.Add(this.SummaryGrid);
+            this.dockPanel10_Container.Controls.Add(this.DropGrid);
             this.dockPanel10_Container.Name = "dockPanel10_Container";
             // 
-            // SummaryGrid
+            // DropGrid
             // 
-            this.SummaryGrid.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.SummaryGrid.Name = "SummaryGrid";
-            this.SummaryGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.DropGrid.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.DropGrid.Name = "SummaryGrid";
+            this.DropGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             // 
             // dockPanel1
             // 
@@ -1752,14 +1752,14 @@ namespace Reports
             // 
             // dockPanel1_Container
             // 
-            this.dockPanel1_Container.Controls.Add(this.PagesGrid);
+            this.dockPanel1_Container.Controls.Add(this.StationGrid);
             this.dockPanel1_Container.Name = "dockPanel1_Container";
             // 
-            // PagesGrid
+            // StationGrid
             // 
-            this.PagesGrid.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.PagesGrid.Name = "PagesGrid";
-            this.PagesGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.StationGrid.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.StationGrid.Name = "PagesGrid";
+            this.StationGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             // 
             // TableDock
             // 

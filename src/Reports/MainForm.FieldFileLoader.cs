@@ -23,7 +23,7 @@ namespace Reports
         /// <summary>
         /// Handles the open-file command. It reads a tab- or space-separated field file line by
         /// line, and the first token of each line picks the record type. Site details go into the
-        /// editors, each RI line adds a row to PageTable, and each other short-tagged line adds a
+        /// editors, each RI line adds a row to StationTable, and each other short-tagged line adds a
         /// drop row to detailTable. After the read it fills the grids, the map and the charts.
         /// </summary>
         private void OpenDataFile(object sender, ItemClickEventArgs e)
@@ -71,8 +71,8 @@ namespace Reports
 
 
 
-                    PagesGrid.DataSource = PageTable;
-                    SummaryGrid.DataSource = detailTable;
+                    StationGrid.DataSource = StationTable;
+                    DropGrid.DataSource = detailTable;
                     string line;
                     int records = 0;
                     int station = 0;
@@ -380,7 +380,7 @@ namespace Reports
                             
                                 
                             // The first RNG only updates TestTimeEdit. Later ones also write time,
-                            // calibration temperature and temperature into the newest PageTable
+                            // calibration temperature and temperature into the newest StationTable
                             // row, so an RI line must come before them, or records - 1 is -1.
                             if (isFirstLoad)
                             {
@@ -393,9 +393,9 @@ namespace Reports
                             {
 
                                 TestTimeEdit.Text = dateValue1.ToString("HH:mm:ss");
-                                PageTable.Rows[records - 1]["Time"] = dateValue1.ToString("HH:mm:ss");
-                                PageTable.Rows[records - 1]["Calibtemp"] = words[5].Trim();
-                                PageTable.Rows[records - 1][@"Temp"]= words[8].TrimEnd();
+                                StationTable.Rows[records - 1]["Time"] = dateValue1.ToString("HH:mm:ss");
+                                StationTable.Rows[records - 1]["Calibtemp"] = words[5].Trim();
+                                StationTable.Rows[records - 1][@"Temp"]= words[8].TrimEnd();
 
 
                             }
@@ -410,26 +410,26 @@ namespace Reports
 
                             // Station numbers are 1-based and follow the row count, so records - 1
                             // is always the index of the row just added.
-                            records = PageTable.Rows.Count + 1;
+                            records = StationTable.Rows.Count + 1;
 
                                 // readings restarts at 1 for each station, so drop numbers count
                                 // within their station.
                                 readings = 1;
 
-                                DataRow pageRow = PageTable.NewRow();
-                                PageTable.Rows.Add(pageRow);
+                                DataRow pageRow = StationTable.NewRow();
+                                StationTable.Rows.Add(pageRow);
 
                                 pageRow["Num"] = records;
-                                PageTable.Rows[records - 1]["Latitude"] = words[3];
-                                PageTable.Rows[records - 1]["Longitude"] = words[4];
-                                PageTable.Rows[records - 1]["Speed"] = words[5];
-                                PageTable.Rows[records - 1]["Height"] = words[6];
-                                PageTable.Rows[records - 1]["Sats"] = words[7];
+                                StationTable.Rows[records - 1]["Latitude"] = words[3];
+                                StationTable.Rows[records - 1]["Longitude"] = words[4];
+                                StationTable.Rows[records - 1]["Speed"] = words[5];
+                                StationTable.Rows[records - 1]["Height"] = words[6];
+                                StationTable.Rows[records - 1]["Sats"] = words[7];
 
                                 pageRow["id_no"] = records;
 
                                 // Each station number goes to StationCombo and parentRows in
-                                // the same order as PageTable. The map later takes its centre row
+                                // the same order as StationTable. The map later takes its centre row
                                 // from the parentRows count.
                                 StationCombo.Properties.Items.Add(records);
 
@@ -453,28 +453,28 @@ namespace Reports
                                 {
                                     if (words[2] == "None")
                                     {
-                                    PageTable.Rows[records - 1]["Year"] = 0;
+                                    StationTable.Rows[records - 1]["Year"] = 0;
                                     }
                                     else
                                     {
-                                    PageTable.Rows[records - 1]["Year"] = words[2];
+                                    StationTable.Rows[records - 1]["Year"] = words[2];
                                     }
 
                                 if (words[3] == "None")
                                 {
-                                    PageTable.Rows[records - 1]["Month"] = 0;
+                                    StationTable.Rows[records - 1]["Month"] = 0;
                                 }
                                 else
                                 {
-                                    PageTable.Rows[records - 1]["Month"] = words[3];
+                                    StationTable.Rows[records - 1]["Month"] = words[3];
                                 }
                                 if (words[4] == "None")
                                 {
-                                    PageTable.Rows[records - 1]["Day"] = 0;
+                                    StationTable.Rows[records - 1]["Day"] = 0;
                                 }
                                 else
                                 {
-                                    PageTable.Rows[records - 1]["Day"] = words[4];
+                                    StationTable.Rows[records - 1]["Day"] = words[4];
                                 }
 
                                     
@@ -613,11 +613,11 @@ namespace Reports
                     InfoScrollBar.Maximum = detailCount - 1;
 
                     RecordCountEdit.Text = detailCount.ToString();
-                    // Row 0 must exist in PageTable. Its child rows through PageRelation fill
+                    // Row 0 must exist in StationTable. Its child rows through StationRelation fill
                     // the drop selectors.
-                    CurrentRow = PageTable.Rows[0];
-                    LocationRelation = PageRelation;
-                    SelectedRows = CurrentRow.GetChildRows(LocationRelation);
+                    CurrentRow = StationTable.Rows[0];
+                    ChildRelation = StationRelation;
+                    SelectedRows = CurrentRow.GetChildRows(ChildRelation);
 
                    
 
@@ -660,55 +660,55 @@ namespace Reports
 
                     
 
-                    PagesGrid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
-                    SummaryGrid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
+                    StationGrid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
+                    DropGrid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
                     // Deflection columns beyond the sensor count are hidden, along with Force,
                     // Temp and one column whose name comes from the string table.
                     if (Convert.ToInt16(ChannelCountEdit.Text) == 6)
                     {
-                        SummaryGrid.Columns["Def7"].Visible = false;
-                        SummaryGrid.Columns["Def8"].Visible = false;
-                        SummaryGrid.Columns["Def9"].Visible = false;
-                        SummaryGrid.Columns["Def10"].Visible = false;
-                        SummaryGrid.Columns["Def11"].Visible = false;
-                        SummaryGrid.Columns["Force"].Visible = false;
-                        SummaryGrid.Columns["Temp"].Visible = false;
-                        SummaryGrid.Columns[StringTable.ReadString(1102)].Visible = false;
+                        DropGrid.Columns["Def7"].Visible = false;
+                        DropGrid.Columns["Def8"].Visible = false;
+                        DropGrid.Columns["Def9"].Visible = false;
+                        DropGrid.Columns["Def10"].Visible = false;
+                        DropGrid.Columns["Def11"].Visible = false;
+                        DropGrid.Columns["Force"].Visible = false;
+                        DropGrid.Columns["Temp"].Visible = false;
+                        DropGrid.Columns[StringTable.ReadString(1102)].Visible = false;
 
                     }
                         else if (Convert.ToInt16(ChannelCountEdit.Text) == 7)
                         {
-                        SummaryGrid.Columns["Def8"].Visible = false;
-                        SummaryGrid.Columns["Def9"].Visible = false;
-                        SummaryGrid.Columns["Def10"].Visible = false;
-                        SummaryGrid.Columns["Def11"].Visible = false;
-                        SummaryGrid.Columns["Force"].Visible = false;
-                        SummaryGrid.Columns["Temp"].Visible = false;
-                        SummaryGrid.Columns[StringTable.ReadString(1102)].Visible = false;
+                        DropGrid.Columns["Def8"].Visible = false;
+                        DropGrid.Columns["Def9"].Visible = false;
+                        DropGrid.Columns["Def10"].Visible = false;
+                        DropGrid.Columns["Def11"].Visible = false;
+                        DropGrid.Columns["Force"].Visible = false;
+                        DropGrid.Columns["Temp"].Visible = false;
+                        DropGrid.Columns[StringTable.ReadString(1102)].Visible = false;
 
                 }
                     else if (Convert.ToInt16(ChannelCountEdit.Text) == 8)
                     {
-                        SummaryGrid.Columns["Def9"].Visible = false;
-                        SummaryGrid.Columns["Def10"].Visible = false;
-                        SummaryGrid.Columns["Def11"].Visible = false;
-                        SummaryGrid.Columns["Force"].Visible = false;
-                        SummaryGrid.Columns["Temp"].Visible = false;
-                        SummaryGrid.Columns[StringTable.ReadString(1102)].Visible = false;
+                        DropGrid.Columns["Def9"].Visible = false;
+                        DropGrid.Columns["Def10"].Visible = false;
+                        DropGrid.Columns["Def11"].Visible = false;
+                        DropGrid.Columns["Force"].Visible = false;
+                        DropGrid.Columns["Temp"].Visible = false;
+                        DropGrid.Columns[StringTable.ReadString(1102)].Visible = false;
 
                 }
                     else if (Convert.ToInt16(ChannelCountEdit.Text) == 9)
                     {
-                        SummaryGrid.Columns["Def10"].Visible = false;
-                        SummaryGrid.Columns["Def11"].Visible = false;
-                        SummaryGrid.Columns["Force"].Visible = false;
-                        SummaryGrid.Columns["Temp"].Visible = false;
-                        SummaryGrid.Columns[StringTable.ReadString(1102)].Visible = false;
+                        DropGrid.Columns["Def10"].Visible = false;
+                        DropGrid.Columns["Def11"].Visible = false;
+                        DropGrid.Columns["Force"].Visible = false;
+                        DropGrid.Columns["Temp"].Visible = false;
+                        DropGrid.Columns[StringTable.ReadString(1102)].Visible = false;
                 }
 
                     DockingManager.DockController.Activate(TrendDock);
-                    SummaryGrid.Columns["No_Read"].Visible = false;
-                    SummaryGrid.Columns["RowNo"].Visible = false;
+                    DropGrid.Columns["No_Read"].Visible = false;
+                    DropGrid.Columns["RowNo"].Visible = false;
 
                     TableExportButton.Enabled = true;
                 }
@@ -753,13 +753,13 @@ namespace Reports
                 VectorLayer.Data = layer1;
                 MapControl.ZoomLevel = 19.0;
                 // The map centres on the middle station. For 9 stations that is row 4.
-                MapControl.CenterPoint = new DevExpress.XtraMap.GeoPoint(Convert.ToDouble(PageTable.Rows[parentRows.Count / 2]["Latitude"]), Convert.ToDouble(PageTable.Rows[parentRows.Count / 2]["Longitude"]));
+                MapControl.CenterPoint = new DevExpress.XtraMap.GeoPoint(Convert.ToDouble(StationTable.Rows[parentRows.Count / 2]["Latitude"]), Convert.ToDouble(StationTable.Rows[parentRows.Count / 2]["Longitude"]));
              
     }
 
-            CurrentRow = PageTable.Rows[0];
-            LocationRelation = PageRelation;
-            SelectedRows = CurrentRow.GetChildRows(LocationRelation);
+            CurrentRow = StationTable.Rows[0];
+            ChildRelation = StationRelation;
+            SelectedRows = CurrentRow.GetChildRows(ChildRelation);
 
 
             FillSummarySeries(SelectedRows,dataSet);

@@ -123,8 +123,8 @@ namespace Reports
 
             this.SeriesNameCombo.SelectedIndex = 0;
 
-            // MinWidth is raised by one on every load; no other use of it appears in this file.
-            MinWidth++;
+            // LoadCount is raised by one on every load; no other use of it appears in this file.
+            LoadCount++;
 
             license = new CryptoLicense();
             license.ValidationKey = "sjt3dhqCGib4rY1w5i752YNa3s9I8StaGzjJoK2WnTp2QEw2m9DM35S8RvadRRHe";

@@ -52,8 +52,8 @@ namespace Reports
                     string line;
                     // Every split in this method uses a single tab as the field separator.
                     char[] tabDelimiter = "\t".ToCharArray();
-                    PagesGrid.DataSource = PageTable;
-                    SummaryGrid.DataSource = detailTable;
+                    StationGrid.DataSource = StationTable;
+                    DropGrid.DataSource = detailTable;
                     int pageIndex = 0, detailIndex = 0, itemNumber = 0;
                     LineNumber = 0;
                     // LineNumber counts physical lines from zero, and each header branch depends on
@@ -283,25 +283,25 @@ namespace Reports
                                 // handling and the map plotting at the end both depend on this
                                 // value.
                                 MapDataFound = 1;
-                                // Groups are numbered from 1, and row pageIndex-1 in PageTable is
+                                // Groups are numbered from 1, and row pageIndex-1 in StationTable is
                                 // the current group.
-                                pageIndex = PageTable.Rows.Count + 1;
+                                pageIndex = StationTable.Rows.Count + 1;
                                 itemNumber = 1;
                                 System.Data.DataRow newRow;
-                                newRow = PageTable.NewRow();
+                                newRow = StationTable.NewRow();
                                 newRow["WiFi"] = pageIndex;
                                 newRow["No"] = pageIndex;
-                                PageTable.Rows.Add(newRow);
+                                StationTable.Rows.Add(newRow);
                                 StationCombo.Properties.Items.Add(pageIndex);
                                 parentRows.Add(System.Convert.ToInt16(pageIndex));
                                 // Fixed-width columns for longitude (8,11), latitude (19,12), date
                                 // (31,6), site (37,3) and route (40,4). They are stored as text
                                 // and converted when the map is centred.
-                                PageTable.Rows[pageIndex - 1]["Longitude"] = line.Substring(8, 11);
-                                PageTable.Rows[pageIndex - 1]["Latitude"] = line.Substring(19, 12);
-                                PageTable.Rows[pageIndex - 1]["Date"] = line.Substring(31, 6);
-                                PageTable.Rows[pageIndex - 1]["Site"] = line.Substring(37, 3);
-                                PageTable.Rows[pageIndex - 1]["Route"] = line.Substring(40, 4);
+                                StationTable.Rows[pageIndex - 1]["Longitude"] = line.Substring(8, 11);
+                                StationTable.Rows[pageIndex - 1]["Latitude"] = line.Substring(19, 12);
+                                StationTable.Rows[pageIndex - 1]["Date"] = line.Substring(31, 6);
+                                StationTable.Rows[pageIndex - 1]["Site"] = line.Substring(37, 3);
+                                StationTable.Rows[pageIndex - 1]["Route"] = line.Substring(40, 4);
                             }
                             else if (fields[0].StartsWith("DD:"))
                             {
@@ -309,22 +309,22 @@ namespace Reports
                                 // "PP:" opened. Otherwise each "DD:" opens a new group.
                                 if (MapDataFound == 1)
                                 {
-                                    PageTable.Rows[pageIndex - 1]["Position"] = Convert.ToDouble(line.Substring(1, 8));
-                                    PageTable.Rows[pageIndex - 1]["WAAS"] = line.Substring(9, 4);
+                                    StationTable.Rows[pageIndex - 1]["Position"] = Convert.ToDouble(line.Substring(1, 8));
+                                    StationTable.Rows[pageIndex - 1]["WAAS"] = line.Substring(9, 4);
                                 }
                                 else
                                 {
-                                    pageIndex = PageTable.Rows.Count + 1;
+                                    pageIndex = StationTable.Rows.Count + 1;
                                     itemNumber = 1;
                                     System.Data.DataRow newRow;
-                                    newRow = PageTable.NewRow();
+                                    newRow = StationTable.NewRow();
                                     newRow["WiFi"] = pageIndex;
                                     newRow["No"] = pageIndex;
-                                    PageTable.Rows.Add(newRow);
+                                    StationTable.Rows.Add(newRow);
                                     StationCombo.Properties.Items.Add(pageIndex);
                                     parentRows.Add(System.Convert.ToInt16(pageIndex));
-                                    PageTable.Rows[pageIndex - 1]["Position"] = Convert.ToDouble(line.Substring(1, 8));
-                                    PageTable.Rows[pageIndex - 1]["WAAS"] = line.Substring(9, 4);
+                                    StationTable.Rows[pageIndex - 1]["Position"] = Convert.ToDouble(line.Substring(1, 8));
+                                    StationTable.Rows[pageIndex - 1]["WAAS"] = line.Substring(9, 4);
                                 }
 
                                 // A field made only of spaces is stored as DBNull rather than
@@ -332,43 +332,43 @@ namespace Reports
                                 // fails.
                                 if (line.Substring(13, 5) == "     ")
                                 {
-                                    PageTable.Rows[pageIndex - 1]["Altitude"] = DBNull.Value;
+                                    StationTable.Rows[pageIndex - 1]["Altitude"] = DBNull.Value;
                                 }
                                 else
                                 {
                                     string altitudeText = line.Substring(13, 5);
-                                    PageTable.Rows[pageIndex - 1]["Altitude"] = Convert.ToDouble(altitudeText);
+                                    StationTable.Rows[pageIndex - 1]["Altitude"] = Convert.ToDouble(altitudeText);
                                 }
                                 if (line.Substring(20, 3) == "   ")
                                 {
-                                    PageTable.Rows[pageIndex - 1]["Speed"] = DBNull.Value;
+                                    StationTable.Rows[pageIndex - 1]["Speed"] = DBNull.Value;
                                 }
                                 else
                                 {
-                                    PageTable.Rows[pageIndex - 1]["Speed"] = Convert.ToDouble(line.Substring(20, 3));
+                                    StationTable.Rows[pageIndex - 1]["Speed"] = Convert.ToDouble(line.Substring(20, 3));
                                 }
                                 if (line.Substring(23, 3) == "   ")
                                 {
-                                    PageTable.Rows[pageIndex - 1]["Heading"] = DBNull.Value;
+                                    StationTable.Rows[pageIndex - 1]["Heading"] = DBNull.Value;
                                 }
                                 else
                                 {
-                                    PageTable.Rows[pageIndex - 1]["Heading"] = Convert.ToDouble(line.Substring(23, 3));
+                                    StationTable.Rows[pageIndex - 1]["Heading"] = Convert.ToDouble(line.Substring(23, 3));
                                 }
                                 if (line.Substring(28, 4) == "    ")
                                 {
-                                    PageTable.Rows[pageIndex - 1]["Visibility"] = DBNull.Value;
+                                    StationTable.Rows[pageIndex - 1]["Visibility"] = DBNull.Value;
                                 }
                                 else
                                 {
-                                    PageTable.Rows[pageIndex - 1]["Visibility"] = line.Substring(28, 4);
+                                    StationTable.Rows[pageIndex - 1]["Visibility"] = line.Substring(28, 4);
                                 }
                             }
                             else if (fields[0].StartsWith("JJ:"))
                             {
                                 // TrimStart takes a set of characters, not a prefix. It removes
                                 // any leading 'J' and ':' characters, not only the "JJ:" prefix.
-                                PageTable.Rows[pageIndex - 1]["SVs"] = line.TrimStart("JJ:".ToCharArray());
+                                StationTable.Rows[pageIndex - 1]["SVs"] = line.TrimStart("JJ:".ToCharArray());
 
                             }
                             else
@@ -377,7 +377,7 @@ namespace Reports
                                 newRow = detailTable.NewRow();
                                 // Each reading row gets a running index across the whole file, the
                                 // position within its group starting at 1, and the group number,
-                                // which links it to PageTable.
+                                // which links it to StationTable.
                                 newRow["No"] = detailIndex;
                                 newRow["ItemNo"] = itemNumber;
                                 newRow["WiFi"] = pageIndex;
@@ -473,8 +473,8 @@ namespace Reports
                         LoadProgress.Update();
                     }
                     ProgressLabel.Text = "RECORDS READ NOW IN MEMORY, PRESS ANALYSE BUTTON";
-                    // Counts come from detailTable; its rows belong to the PageTable groups
-                    // through PageRelation.
+                    // Counts come from detailTable; its rows belong to the StationTable groups
+                    // through StationRelation.
                     int recordCount = detailTable.Rows.Count;
                     InfoScrollBar.Value = 0;
                     // An empty file gives a maximum of -1.
@@ -483,9 +483,9 @@ namespace Reports
 
                     // Only the children of the first group fill the item combos, so their item
                     // numbers describe group 1.
-                    CurrentRow = PageTable.Rows[0];
-                    LocationRelation = PageRelation;
-                    SelectedRows = CurrentRow.GetChildRows(LocationRelation);
+                    CurrentRow = StationTable.Rows[0];
+                    ChildRelation = StationRelation;
+                    SelectedRows = CurrentRow.GetChildRows(ChildRelation);
 
                     foreach (System.Data.DataRow childRow in SelectedRows)
                     {
@@ -516,61 +516,61 @@ namespace Reports
                         DropCount = ChartDropCombo.Properties.Items.Count;
                         ChartDropCombo.SelectedIndex = DropCount - 1;
                     }
-                    PagesGrid.AutoResizeColumns(System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells);
-                    SummaryGrid.AutoResizeColumns(System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells);
+                    StationGrid.AutoResizeColumns(System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells);
+                    DropGrid.AutoResizeColumns(System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells);
                     // Hides the Asc columns beyond the port count.
                     if (System.Convert.ToInt16(ChannelCountEdit.Text) == 6)
                     {
-                        SummaryGrid.Columns["Asc7"].Visible = false;
-                        SummaryGrid.Columns["Asc8"].Visible = false;
-                        SummaryGrid.Columns["Asc9"].Visible = false;
-                        SummaryGrid.Columns["Asc10"].Visible = false;
-                        SummaryGrid.Columns["Asc11"].Visible = false;
-                        SummaryGrid.Columns["Asc12"].Visible = false;
-                        SummaryGrid.Columns["Asc13"].Visible = false;
-                        SummaryGrid.Columns["Asc14"].Visible = false;
+                        DropGrid.Columns["Asc7"].Visible = false;
+                        DropGrid.Columns["Asc8"].Visible = false;
+                        DropGrid.Columns["Asc9"].Visible = false;
+                        DropGrid.Columns["Asc10"].Visible = false;
+                        DropGrid.Columns["Asc11"].Visible = false;
+                        DropGrid.Columns["Asc12"].Visible = false;
+                        DropGrid.Columns["Asc13"].Visible = false;
+                        DropGrid.Columns["Asc14"].Visible = false;
 
                     }
                     else if (System.Convert.ToInt16(ChannelCountEdit.Text) == 7)
                     {
-                        SummaryGrid.Columns["Asc8"].Visible = false;
-                        SummaryGrid.Columns["Asc9"].Visible = false;
-                        SummaryGrid.Columns["Asc10"].Visible = false;
-                        SummaryGrid.Columns["Asc11"].Visible = false;
-                        SummaryGrid.Columns["Asc12"].Visible = false;
-                        SummaryGrid.Columns["Asc13"].Visible = false;
-                        SummaryGrid.Columns["Asc14"].Visible = false;
+                        DropGrid.Columns["Asc8"].Visible = false;
+                        DropGrid.Columns["Asc9"].Visible = false;
+                        DropGrid.Columns["Asc10"].Visible = false;
+                        DropGrid.Columns["Asc11"].Visible = false;
+                        DropGrid.Columns["Asc12"].Visible = false;
+                        DropGrid.Columns["Asc13"].Visible = false;
+                        DropGrid.Columns["Asc14"].Visible = false;
                     }
                     else if (System.Convert.ToInt16(ChannelCountEdit.Text) == 8)
                     {
-                        SummaryGrid.Columns["Asc9"].Visible = false;
-                        SummaryGrid.Columns["Asc10"].Visible = false;
-                        SummaryGrid.Columns["Asc11"].Visible = false;
-                        SummaryGrid.Columns["Asc12"].Visible = false;
-                        SummaryGrid.Columns["Asc13"].Visible = false;
-                        SummaryGrid.Columns["Asc14"].Visible = false;
+                        DropGrid.Columns["Asc9"].Visible = false;
+                        DropGrid.Columns["Asc10"].Visible = false;
+                        DropGrid.Columns["Asc11"].Visible = false;
+                        DropGrid.Columns["Asc12"].Visible = false;
+                        DropGrid.Columns["Asc13"].Visible = false;
+                        DropGrid.Columns["Asc14"].Visible = false;
 
                     }
                     else if (System.Convert.ToInt16(ChannelCountEdit.Text) == 9)
                     {
-                        SummaryGrid.Columns["Asc10"].Visible = false;
-                        SummaryGrid.Columns["Asc11"].Visible = false;
-                        SummaryGrid.Columns["Asc12"].Visible = false;
-                        SummaryGrid.Columns["Asc13"].Visible = false;
-                        SummaryGrid.Columns["Asc14"].Visible = false;
+                        DropGrid.Columns["Asc10"].Visible = false;
+                        DropGrid.Columns["Asc11"].Visible = false;
+                        DropGrid.Columns["Asc12"].Visible = false;
+                        DropGrid.Columns["Asc13"].Visible = false;
+                        DropGrid.Columns["Asc14"].Visible = false;
                     }
                     else if (System.Convert.ToInt16(ChannelCountEdit.Text) == 10)
                     {
-                        SummaryGrid.Columns["Asc11"].Visible = false;
-                        SummaryGrid.Columns["Asc12"].Visible = false;
-                        SummaryGrid.Columns["Asc13"].Visible = false;
-                        SummaryGrid.Columns["Asc14"].Visible = false;
+                        DropGrid.Columns["Asc11"].Visible = false;
+                        DropGrid.Columns["Asc12"].Visible = false;
+                        DropGrid.Columns["Asc13"].Visible = false;
+                        DropGrid.Columns["Asc14"].Visible = false;
                     }
 
                     DockingManager.DockController.Activate(TrendDock);
 
-                    SummaryGrid.Columns["Weights"].Visible = false;
-                    SummaryGrid.Columns["SVs"].Visible = false;
+                    DropGrid.Columns["Weights"].Visible = false;
+                    DropGrid.Columns["SVs"].Visible = false;
                     TableExportButton.Enabled = true;
                 }
                 catch
@@ -610,13 +610,13 @@ namespace Reports
                 storage.Items.AddRange(callouts);
                 VectorLayer.Data = storage;
                 MapControl.ZoomLevel = 19;
-                MapControl.CenterPoint = new DevExpress.XtraMap.GeoPoint(System.Convert.ToDouble(PageTable.Rows[parentRows.Count / 2]["Longitude"]), System.Convert.ToDouble(PageTable.Rows[parentRows.Count / 2]["Latitude"]));
+                MapControl.CenterPoint = new DevExpress.XtraMap.GeoPoint(System.Convert.ToDouble(StationTable.Rows[parentRows.Count / 2]["Longitude"]), System.Convert.ToDouble(StationTable.Rows[parentRows.Count / 2]["Latitude"]));
             }
 
             // Fetches the first group's readings again to feed the summary and trend charts.
-            CurrentRow = PageTable.Rows[0];
-            LocationRelation = PageRelation;
-            SelectedRows = CurrentRow.GetChildRows(LocationRelation);
+            CurrentRow = StationTable.Rows[0];
+            ChildRelation = StationRelation;
+            SelectedRows = CurrentRow.GetChildRows(ChildRelation);
 
             FillSummarySeries(SelectedRows, dataSet);
             FillColumnChart(SelectedRows, 1);

@@ -29,9 +29,9 @@ namespace Reports
                 // a different station than last time; ShownStation holds the one-based station shown.
                 if (Convert.ToInt16(stationText) != ShownStation)
                 {
-                    CurrentRow = PageTable.Rows[Convert.ToInt16(stationText) - 1];
-                    LocationRelation = PageRelation;
-                    SelectedRows = CurrentRow.GetChildRows(LocationRelation);
+                    CurrentRow = StationTable.Rows[Convert.ToInt16(stationText) - 1];
+                    ChildRelation = StationRelation;
+                    SelectedRows = CurrentRow.GetChildRows(ChildRelation);
                     DropCombo.Properties.Items.Clear();
                     foreach (var childRow in SelectedRows)
                     {
@@ -65,8 +65,8 @@ namespace Reports
                 // The drop list is rebuilt for this station below, so the scroll branch compares
                 // against it from now on.
                 ShownStation = stationIndex + 1;
-                CurrentRow = PageTable.Rows[stationIndex];
-                SelectedRows = CurrentRow.GetChildRows(LocationRelation);
+                CurrentRow = StationTable.Rows[stationIndex];
+                SelectedRows = CurrentRow.GetChildRows(ChildRelation);
                 DropCombo.Properties.Items.Clear();
                 foreach (var childRow in SelectedRows)
                 {
@@ -109,8 +109,8 @@ namespace Reports
             {
                 int dropIndex = DropCombo.SelectedIndex;
                 int stationIndex = StationCombo.SelectedIndex;
-                CurrentRow = PageTable.Rows[stationIndex];
-                SelectedRows = CurrentRow.GetChildRows(LocationRelation);
+                CurrentRow = StationTable.Rows[stationIndex];
+                SelectedRows = CurrentRow.GetChildRows(ChildRelation);
                 // Unlike the station branch, this branch leaves the scroll bar handler attached, so
                 // setting Value here re-enters the handler with the scroll bar as sender.
                 InfoScrollBar.Value = Convert.ToInt16(SelectedRows[dropIndex]["Station"]);
@@ -210,8 +210,8 @@ namespace Reports
                     AverageSeries.Points.Clear();
                     for (var i = 0; i < parentRows.Count; i++)
                     {
-                        CurrentRow = PageTable.Rows[i];
-                        SelectedRows = CurrentRow.GetChildRows(LocationRelation);
+                        CurrentRow = StationTable.Rows[i];
+                        SelectedRows = CurrentRow.GetChildRows(ChildRelation);
                         childCount = SelectedRows.Count();
                         // A station without drops has no sample and gets no point.
                         if (childCount == 0) continue;
@@ -228,7 +228,7 @@ namespace Reports
                             sum = sampleValue + sum;
                         }
                         AverageSeries.Points.Add(
-                                new SeriesPoint(PageTable.Rows[i]["Num"], sampleValue));
+                                new SeriesPoint(StationTable.Rows[i]["Num"], sampleValue));
                         AverageSeries.Visible = true;
                     }
                     // Divides by the number of stations with drops; for samples 4, 6 and 8 the average
@@ -239,8 +239,8 @@ namespace Reports
                     CumulativeSeries.Points.Clear();
                     for (var i = 0; i < parentRows.Count; i++)
                     {
-                        CurrentRow = PageTable.Rows[i];
-                        SelectedRows = CurrentRow.GetChildRows(LocationRelation);
+                        CurrentRow = StationTable.Rows[i];
+                        SelectedRows = CurrentRow.GetChildRows(ChildRelation);
                         childCount = SelectedRows.Count();
                         if (childCount == 0) continue;
                         if (i == 0)
@@ -261,7 +261,7 @@ namespace Reports
                             }
                             cumulative = deviation + cumulative;
                         }
-                        CumulativeSeries.Points.Add(new SeriesPoint(PageTable.Rows[i]["Num"], cumulative));
+                        CumulativeSeries.Points.Add(new SeriesPoint(StationTable.Rows[i]["Num"], cumulative));
                         CumulativeSeries.Visible = true;
                     }
                 }
@@ -278,8 +278,8 @@ namespace Reports
             // The station loops above overwrite CurrentRow and SelectedRows; these lines restore
             // them to the station selected in the combo.
             int selectedStation = StationCombo.SelectedIndex;
-            CurrentRow = PageTable.Rows[selectedStation];
-            SelectedRows = CurrentRow.GetChildRows(LocationRelation);
+            CurrentRow = StationTable.Rows[selectedStation];
+            SelectedRows = CurrentRow.GetChildRows(ChildRelation);
         }
         /// <summary>
         /// Shows one record: both grids select and scroll to its group and row, and StationNumEdit
@@ -287,13 +287,13 @@ namespace Reports
         /// </summary>
         private void ShowRecordDetails(int groupIndex, int rowIndex)
         {
-            StationNumEdit.Text = Convert.ToString(PageTable.Rows[groupIndex]["Num"]);
-            PagesGrid.ClearSelection();
-            PagesGrid.Rows[groupIndex].Selected = true;
-            PagesGrid.FirstDisplayedScrollingRowIndex = groupIndex;
-            SummaryGrid.ClearSelection();
-            SummaryGrid.Rows[rowIndex].Selected = true;
-            SummaryGrid.FirstDisplayedScrollingRowIndex = rowIndex;
+            StationNumEdit.Text = Convert.ToString(StationTable.Rows[groupIndex]["Num"]);
+            StationGrid.ClearSelection();
+            StationGrid.Rows[groupIndex].Selected = true;
+            StationGrid.FirstDisplayedScrollingRowIndex = groupIndex;
+            DropGrid.ClearSelection();
+            DropGrid.Rows[rowIndex].Selected = true;
+            DropGrid.FirstDisplayedScrollingRowIndex = rowIndex;
         }
         /// <summary>
         /// Fills the trend chart's three series with one point per group, against its number:
@@ -305,20 +305,20 @@ namespace Reports
             int[] channels = { FirstColumn, SecondColumn, ThirdColumn };
             foreach (Series series in TrendChart.Series)
             {
-                series.DataSource = PageTable;
+                series.DataSource = StationTable;
                 series.ArgumentScaleType = ScaleType.Numerical;
                 series.Points.Clear();
             }
             for (var i = 0; i < parentRows.Count; i++)
             {
-                DataRow[] drops = PageTable.Rows[i].GetChildRows(LocationRelation);
+                DataRow[] drops = StationTable.Rows[i].GetChildRows(ChildRelation);
                 // A group without drops has no value and gets no point.
                 if (drops.Length == 0) continue;
                 DataRow row = drops[Math.Min(rowLimit, drops.Length - 1)];
                 // Channel n, an index into firstNames, sits in column 5 + n + ColumnShift, as
                 // in FillColumnChart.
                 double[] values = channels.Select(channel => Convert.ToDouble(row[5 + channel + ColumnShift])).ToArray();
-                object groupNumber = PageTable.Rows[i]["Num"];
+                object groupNumber = StationTable.Rows[i]["Num"];
                 TrendChart.Series[0].Points.Add(new SeriesPoint(groupNumber, values[0]));
                 TrendChart.Series[1].Points.Add(new SeriesPoint(groupNumber, values[0] - values[1]));
                 TrendChart.Series[2].Points.Add(new SeriesPoint(groupNumber, values[2]));

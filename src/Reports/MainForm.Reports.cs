@@ -49,7 +49,7 @@ namespace Reports
                     }
                     // The chart report reads the option edits as doubles; any non-numeric text
                     // throws and goes to the error dialog.
-                    profitChartReport = new ProfitChartReport(PageTable, detailTable, dialog.comboSource.SelectedIndex, parentRows, LocationRelation, FirstColumn, SecondColumn, ThirdColumn, Recalculate, Convert.ToInt16(dialog.textPattern.Text), thirdNames, PlateArea, Convert.ToDouble(AxisXMinEdit.Text), Convert.ToDouble(AxisXMaxEdit.Text), Convert.ToDouble(AxisYMinEdit.Text), Convert.ToDouble(AxisYMaxEdit.Text), UseFixedRanges, ColumnShift);
+                    profitChartReport = new ProfitChartReport(StationTable, detailTable, dialog.comboSource.SelectedIndex, parentRows, ChildRelation, FirstColumn, SecondColumn, ThirdColumn, Recalculate, Convert.ToInt16(dialog.textPattern.Text), thirdNames, PlateArea, Convert.ToDouble(AxisXMinEdit.Text), Convert.ToDouble(AxisXMaxEdit.Text), Convert.ToDouble(AxisYMinEdit.Text), Convert.ToDouble(AxisYMaxEdit.Text), UseFixedRanges, ColumnShift);
                     // ReportMode gets the same value on both branches; only UseMode depends on the
                     // check box.
                     if (dialog.checkUseMode.Checked)
@@ -64,7 +64,7 @@ namespace Reports
                     }
                     // comboSource is read by its text here but by SelectedIndex for the chart
                     // reports, so its items must be numeric text.
-                    comparisonReport = new ComparisonReport(detailTable, PageTable, thirdNames, Convert.ToInt16(dialog.comboSource.Text), Recalculate, Convert.ToInt16(dialog.textPattern.Text), PlateArea, UseMode, ReportMode, ColumnShift);
+                    comparisonReport = new ComparisonReport(detailTable, StationTable, thirdNames, Convert.ToInt16(dialog.comboSource.Text), Recalculate, Convert.ToInt16(dialog.textPattern.Text), PlateArea, UseMode, ReportMode, ColumnShift);
                     
                     if (dialog.checkOptionE.Checked)
                     {
@@ -126,7 +126,7 @@ namespace Reports
                     
                     if (dialog.checkOptionF.Checked)
                     {
-                        performanceChartReport = new PerformanceChartReport(PageTable, detailTable, dialog.comboSource.SelectedIndex, parentRows, LocationRelation, FirstColumn, SecondColumn, ThirdColumn, Recalculate, Convert.ToInt16(dialog.textPattern.Text), thirdNames, PlateArea, Convert.ToDouble(AxisXMinEdit.Text), Convert.ToDouble(AxisXMaxEdit.Text), Convert.ToDouble(AxisYMinEdit.Text), Convert.ToDouble(AxisYMaxEdit.Text), UseFixedRanges, ColumnShift);
+                        performanceChartReport = new PerformanceChartReport(StationTable, detailTable, dialog.comboSource.SelectedIndex, parentRows, ChildRelation, FirstColumn, SecondColumn, ThirdColumn, Recalculate, Convert.ToInt16(dialog.textPattern.Text), thirdNames, PlateArea, Convert.ToDouble(AxisXMinEdit.Text), Convert.ToDouble(AxisXMaxEdit.Text), Convert.ToDouble(AxisYMinEdit.Text), Convert.ToDouble(AxisYMaxEdit.Text), UseFixedRanges, ColumnShift);
                         
                         performanceChartReport.FooterValueLabel.Text = TestTimeEdit.Text;
                         performanceChartReport.SubtitleLabel.Text = dialog.memoNotes.Text;
@@ -353,13 +353,13 @@ namespace Reports
         [System.Diagnostics.DebuggerStepThrough]
         private void ShowMapDialog(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // The viewer may edit PageTable, which is then read for coordinates after the dialog
+            // The viewer may edit StationTable, which is then read for coordinates after the dialog
             // closes.
-            CsvViewerForm viewer = new CsvViewerForm(PageTable);
+            CsvViewerForm viewer = new CsvViewerForm(StationTable);
             viewer.ShowDialog();
-            // Reads the first row, so PageTable needs at least one row. An empty coordinate
+            // Reads the first row, so StationTable needs at least one row. An empty coordinate
             // there means no map layer is built.
-            if (Convert.ToString(PageTable.Rows[0][StringTable.ReadString(809)]) != "")
+            if (Convert.ToString(StationTable.Rows[0][StringTable.ReadString(809)]) != "")
             {
                 DevExpress.XtraMap.MapItemStorage storage = new DevExpress.XtraMap.MapItemStorage();
                 DevExpress.XtraMap.MapItem[] items = CreateCalloutsWithWhile();
@@ -370,7 +370,7 @@ namespace Reports
                 MapControl.ZoomLevel = 19;
                 // Centres on the middle row: with 9 parent rows, row index 4. The first column
                 // read supplies the latitude and the second the longitude of the GeoPoint.
-                MapControl.CenterPoint = new DevExpress.XtraMap.GeoPoint(Convert.ToDouble(PageTable.Rows[parentRows.Count / 2][StringTable.ReadString(809)]), Convert.ToDouble(PageTable.Rows[parentRows.Count / 2][StringTable.ReadString(826)]));
+                MapControl.CenterPoint = new DevExpress.XtraMap.GeoPoint(Convert.ToDouble(StationTable.Rows[parentRows.Count / 2][StringTable.ReadString(809)]), Convert.ToDouble(StationTable.Rows[parentRows.Count / 2][StringTable.ReadString(826)]));
             }
         }
 

@@ -35,22 +35,22 @@ namespace Reports
 			// and is required before it can act as a relation parent.
 			this.KeyColumns = new System.Data.DataColumn[1];
 			this.Tables = this.dataSet.Tables;
-			this.PageTable = this.Tables[StringTable.ReadString(503)];
+			this.StationTable = this.Tables[StringTable.ReadString(503)];
 			this.detailTable = this.Tables[StringTable.ReadString(522)];
 			this.ReportTable = this.Tables[StringTable.ReadString(539)];
-			this.KeyColumns[0] = this.PageTable.Columns[StringTable.ReadString(938)];
-			this.PageTable.PrimaryKey = this.KeyColumns;
+			this.KeyColumns[0] = this.StationTable.Columns[StringTable.ReadString(938)];
+			this.StationTable.PrimaryKey = this.KeyColumns;
 			this.ParentColumn = this.dataSet.Tables[StringTable.ReadString(503)].Columns[StringTable.ReadString(560)];
 			this.ChildColumn = this.dataSet.Tables[StringTable.ReadString(522)].Columns[StringTable.ReadString(560)];
 			// The relation links the id column of the page table to the same-named column of the
 			// detail table, so every detail row must match an existing page row or adding it
 			// fails.
-			this.PageRelation = new System.Data.DataRelation(StringTable.ReadString(2040), this.ParentColumn, this.ChildColumn);
-			this.dataSet.Tables[StringTable.ReadString(522)].ParentRelations.Add(this.PageRelation);
+			this.StationRelation = new System.Data.DataRelation(StringTable.ReadString(2040), this.ParentColumn, this.ChildColumn);
+			this.dataSet.Tables[StringTable.ReadString(522)].ParentRelations.Add(this.StationRelation);
 			// The grids bind to these table instances; replacing the tables later without
 			// rebinding leaves the grids on the old ones.
-			this.PagesGrid.DataSource = this.PageTable;
-			this.SummaryGrid.DataSource = this.detailTable;
+			this.StationGrid.DataSource = this.StationTable;
+			this.DropGrid.DataSource = this.detailTable;
 			base.Load += new System.EventHandler(this.HandleFormLoad);
 		}
 
@@ -127,15 +127,15 @@ namespace Reports
 				this.dataSet = this.Repository.Database;
 				this.KeyColumns = new System.Data.DataColumn[1];
 				this.Tables = this.dataSet.Tables;
-				this.PageTable = this.Tables[StringTable.ReadString(503)];
+				this.StationTable = this.Tables[StringTable.ReadString(503)];
 				this.detailTable = this.Tables[StringTable.ReadString(522)];
 				this.ReportTable = this.Tables[StringTable.ReadString(539)];
-				this.KeyColumns[0] = this.PageTable.Columns[StringTable.ReadString(938)];
-				this.PageTable.PrimaryKey = this.KeyColumns;
+				this.KeyColumns[0] = this.StationTable.Columns[StringTable.ReadString(938)];
+				this.StationTable.PrimaryKey = this.KeyColumns;
 				this.ParentColumn = this.dataSet.Tables[StringTable.ReadString(503)].Columns[StringTable.ReadString(560)];
 				this.ChildColumn = this.dataSet.Tables[StringTable.ReadString(522)].Columns[StringTable.ReadString(560)];
-				this.PageRelation = new System.Data.DataRelation(StringTable.ReadString(2040), this.ParentColumn, this.ChildColumn);
-				this.dataSet.Tables[StringTable.ReadString(522)].ParentRelations.Add(this.PageRelation);
+				this.StationRelation = new System.Data.DataRelation(StringTable.ReadString(2040), this.ParentColumn, this.ChildColumn);
+				this.dataSet.Tables[StringTable.ReadString(522)].ParentRelations.Add(this.StationRelation);
 				this.NormaliseCheck.Checked = false;
 				this.TotalRows = 0;
 				this.FileLoaded = 0;

@@ -57,7 +57,7 @@ namespace Reports
      
         private DataTable ReportTable;
         private DataTable tbFILEDATA;
-        private DataTable PageTable;
+        private DataTable StationTable;
         private DataTable detailTable;
         private TableDataSet Repository;
         /// <summary>
@@ -73,7 +73,7 @@ namespace Reports
         /// </summary>
         private DataColumn ParentColumn;
         private DataColumn ChildColumn;
-        private DataRelation PageRelation;
+        private DataRelation StationRelation;
         private DataRow CurrentRow;
 
         /// <summary>
@@ -85,7 +85,7 @@ namespace Reports
         /// This relation is held apart from the relation above, so removing one from the DataSet
         /// does not affect the other.
         /// </summary>
-        private DataRelation LocationRelation;
+        private DataRelation ChildRelation;
 
         /// <summary>
         /// A fixed culture, when passed to parsing or formatting, reads and writes numbers with a
@@ -135,7 +135,7 @@ namespace Reports
         private new string CompanyName;
         private new string ProductName;
         private int ReportLatestVersion;
-        private int MinWidth;
+        private int LoadCount;
         private bool Recalculate;
         private bool UseFixedRanges;
         private ProfitChartReport profitChartReport;
@@ -177,7 +177,7 @@ namespace Reports
         private DockManager DockingManager;
         private DockPanel dockPanel1;
         private ControlContainer dockPanel1_Container;
-        private DataGridView PagesGrid;
+        private DataGridView StationGrid;
         private DockPanel dockPanel2;
         private ControlContainer dockPanel2_Container;
         private ChartControl primaryChart;
@@ -315,7 +315,7 @@ namespace Reports
         private DockPanel dockPanel9;
         private DockPanel dockPanel10;
         private ControlContainer dockPanel10_Container;
-        private DataGridView SummaryGrid;
+        private DataGridView DropGrid;
         private BarButtonItem OptionsSaveButton;
         private TextEdit textEdit41;
         private LabelControl labelControl49;

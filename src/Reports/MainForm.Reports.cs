@@ -204,7 +204,7 @@ namespace Reports
                     comparisonReport.titleLabel.Text = dialog.memoNotes.Text;
                     comparisonReport.CreateDocument();
                     // Combined document page order: the comparisonReport report's own pages first, then
-                    // profitChartReport, then the optional grid and summary reports. Each source report
+                    // profitChartReport, then the optional performance and summary reports. Each source report
                     // must already have run CreateDocument, or its Pages collection is empty and
                     // nothing is appended.
                     comparisonReport.Pages.AddRange(profitChartReport.Pages);

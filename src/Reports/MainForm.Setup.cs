@@ -31,7 +31,7 @@ namespace Reports
 			this.InitializeComponent();
 			this.Repository = new TableDataSet();
 			this.dataSet = this.Repository.Database;
-			// The page table gets a single-column primary key, which lets rows be located by key
+			// The station table gets a single-column primary key, which lets rows be located by key
 			// and is required before it can act as a relation parent.
 			this.KeyColumns = new System.Data.DataColumn[1];
 			this.Tables = this.dataSet.Tables;
@@ -42,8 +42,8 @@ namespace Reports
 			this.StationTable.PrimaryKey = this.KeyColumns;
 			this.ParentColumn = this.dataSet.Tables[StringTable.ReadString(503)].Columns[StringTable.ReadString(560)];
 			this.ChildColumn = this.dataSet.Tables[StringTable.ReadString(522)].Columns[StringTable.ReadString(560)];
-			// The relation links the id column of the page table to the same-named column of the
-			// detail table, so every detail row must match an existing page row or adding it
+			// The relation links the id column of the station table to the same-named column of the
+			// detail table, so every detail row must match an existing station row or adding it
 			// fails.
 			this.StationRelation = new System.Data.DataRelation(StringTable.ReadString(2040), this.ParentColumn, this.ChildColumn);
 			this.dataSet.Tables[StringTable.ReadString(522)].ParentRelations.Add(this.StationRelation);

@@ -390,7 +390,7 @@ namespace Reports
                                 // reading of 100 gives Calc_flow 0.79.
                                 Force = System.Convert.ToDouble(line.Substring(0, 6));
                                 PlateRadius = System.Convert.ToDouble(PlateRadiusEdit.Text) / 1000;
-                                PlateArea = 3.141592653589793 * (PlateRadius * PlateRadius);
+                                PlateArea = System.Math.PI * (PlateRadius * PlateRadius);
                                 Stress = Force * PlateArea;
                                 detailTable.Rows[detailIndex]["Calc_flow"] = System.Math.Round(Stress, 2);
                                 // Orifice calc
